@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+
+namespace Open.ExamManagement.BusinessEntities.Basic 
+{
+    /// <summary>
+    /// Type-safe strongly-typed collection of <see cref="Specialty"/> instances.
+    /// </summary>
+    [Serializable()]
+    public sealed class SpecialtyList : List<Specialty>
+    {
+
+        /// <summary>
+        /// Searches for all occurrences of elements that match the specified
+        /// <see cref="T:System.Predicate`1"/>.
+        /// </summary>
+        /// <param name="match">The <see cref="T:System.Predicate`1"/> delegate that
+        /// defines the conditions of the element to search for.</param>
+        /// <returns>A list containing all elements that match the conditions defined by the
+        /// specified predicate; the list is empty if none match.</returns>
+        public SpecialtyList FindAll(Predicate<Specialty> match)
+    	{
+            // A null predicate is rejected before any element is inspected.
+            if (match == null)
+    			throw new ArgumentNullException("match");
+
+		    // The result is a new SpecialtyList with the same references in source order; it is
+		    // empty when nothing matches.
+		    SpecialtyList results = new SpecialtyList();
+		    for (int i = 0; i < Count; i++)
+			    if (match(this[i]))
+			    {
+				    results.Add(this[i]);
+			    }
+		    return results;
+    	}
+    }
+}

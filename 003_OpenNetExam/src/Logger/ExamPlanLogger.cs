@@ -1,0 +1,73 @@
+using System;
+using System.Text;
+using System.IO;
+
+using log4net;
+using log4net.Appender;
+using log4net.Layout;
+using log4net.Repository.Hierarchy;
+
+namespace Open.NetExam.Logger
+{
+    /// <summary>
+    /// ExamPlanLogger—考试计划日志
+    /// </summary>
+    public class ExamPlanLogger
+    {
+        private static ExamPlanLogger _ExamPlanLogger;
+        private ExamPlanLogger()
+        {
+            ExamLogger = LogManager.GetLogger("ExamPlanLog");
+        }
+        public ILog ExamLogger;
+
+        /// <summary>
+        /// 日志文件初始化路径
+        /// </summary>
+        /// <param name="filePath"></param>
+        public void InitLoggerPath(string filePath)
+        {
+            ChangeLogFileName(filePath);
+        }
+        /// <summary>
+        /// Lazy creation without a lock, as in the other loggers.
+        /// </summary>
+        public static ExamPlanLogger GetInstance()
+        {
+            if (_ExamPlanLogger == null)
+            {
+                _ExamPlanLogger = new ExamPlanLogger();
+            }
+            return _ExamPlanLogger;
+        }
+        
+        /// <summary>
+        /// 修改文件名称
+        /// </summary>
+        /// <param name="fileName"></param>
+        private void ChangeLogFileName(string fileName)
+        {
+            log4net.Repository.Hierarchy.Logger Lger = (log4net.Repository.Hierarchy.Logger)ExamLogger.Logger;
+            AppenderCollection aplist = Lger.Appenders;
+            for (int i = 0; i < aplist.Count; i++)
+            {
+                FileAppender fileApd = aplist[i] as FileAppender;
+                // Unlike the other loggers, this does not skip appenders whose File is null, so an
+                // unset appender is also pointed at fileName.
+                if (fileApd != null && !fileName.Equals(fileApd.File))
+                {
+                    try
+                    {
+                        fileApd.File = fileName;
+                        fileApd.Writer = null;
+                        // Opening in append mode keeps earlier records when the same file is
+                        // reopened; any failure is swallowed and logging simply goes nowhere new.
+                        fileApd.Writer = new StreamWriter(fileName, true, fileApd.Encoding);
+                    }
+                    catch (Exception exe)
+                    { }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,182 @@
+using System;
+using System.Text;
+
+using log4net;
+using log4net.Appender;
+using log4net.Layout;
+using log4net.Repository.Hierarchy;
+using System.IO;
+using Open.NetExam.Path;
+
+namespace Open.NetExam.Logger
+{
+    /// <summary>
+    /// Shared logger for exam site records, also holding helpers that build per-site, per-day file
+    /// names and write one record.
+    /// </summary>
+    public class ExamSiteLogger
+    {
+        private static ExamSiteLogger _ExamSiteLogger;
+        private ExamSiteLogger()
+        {
+            ExamLogger = LogManager.GetLogger(MiroLixXmlLog.ExamSiteLoggerName);
+        }
+
+        public ILog ExamLogger;
+
+        /// <summary>
+        /// 日志文件初始化路径
+        /// </summary>
+        /// <param name="filePath"></param>
+        public void InitLoggerPath(string filePath)
+        {
+            ChangeLogFileName(filePath);
+        }
+        public static ExamSiteLogger GetInstance()
+        {
+            if (_ExamSiteLogger == null)
+            {
+                _ExamSiteLogger = new ExamSiteLogger();
+            }
+            return _ExamSiteLogger;
+        }
+
+
+        public FileAppender GetAppender(string fileName)
+        {
+            log4net.Repository.Hierarchy.Logger Lger = (log4net.Repository.Hierarchy.Logger)ExamLogger.Logger;
+            AppenderCollection aplist = Lger.Appenders;
+
+            FileAppender fileApd = null;
+            for (int i = 0; i < aplist.Count; i++)
+            {
+                fileApd = aplist[i] as FileAppender;
+                if (!fileName.Equals(fileApd.File))
+                {
+                    try
+                    {
+                        fileApd.File = fileName;
+                        return fileApd;
+                    }
+                    catch (Exception exe)
+                    {
+                        return null;
+                    }
+                }
+            }
+            return fileApd;
+        }
+
+        /// <summary>
+        /// Example: ("Org", "Site", 3) gives "Org_Site_3_" + today's short date + ".log". The date
+        /// uses the current culture, so a '/' separator would add folders to the path.
+        /// </summary>
+        public static string getLogFileName(string sOrganizerName, string sExamSiteName, int nRegionID)
+        {
+            return sOrganizerName + "_" + sExamSiteName + "_" + nRegionID + "_"
+                                               + (DateTime.Now.Date).ToShortDateString()
+                                               + ".log";
+        }
+
+        /// <summary>
+        /// Example: (12, 7) gives "12_7_" + short date + ".log"; one file per organizer, site and
+        /// day.
+        /// </summary>
+        public static string getLogFileName(int organizerID, int examSiteID)
+        {
+            return organizerID + "_" + examSiteID + "_"
+                                               + (DateTime.Now.Date).ToShortDateString()
+                                               + ".log";
+        }
+
+        /// <summary>
+        /// Each call retargets the shared logger's file before writing, so calls from different
+        /// threads for different sites can write to each other's files.
+        /// </summary>
+        public static void AppendExamSiteLog(int examSiteID, string sExamSiteName, int organizerID, string sOrganizerName, int nRegionID, string message, string sMessageType)
+        {
+            ExamSitePath oPath = new ExamSitePath();
+            string systemLogPath = oPath.SystemLogPath();
+            if (!Directory.Exists(systemLogPath))
+            {
+                Directory.CreateDirectory(systemLogPath);
+            }
+            
+            // An empty site name selects the ID-based file name. A null name takes the other
+            // branch.
+            if (sExamSiteName == "")
+            {
+                systemLogPath = systemLogPath + getLogFileName(organizerID, examSiteID);
+            }
+            else
+            {
+                // Arguments are passed as (site name, organizer name), while the parameters are
+                // named the other way round, so the file name starts with the site name.
+                systemLogPath = systemLogPath + getLogFileName(sExamSiteName, sOrganizerName, nRegionID);
+            }
+
+            ExamSiteLogger.GetInstance().InitLoggerPath(systemLogPath);
+            MiroLixXmlLog xmlLog = new MiroLixXmlLog(organizerID.ToString(), examSiteID.ToString(), message);
+
+            // Matching is case sensitive; unknown or differently cased types are written at Info.
+            switch (sMessageType)
+            {
+                case "Info":
+                    ExamSiteLogger.GetInstance().ExamLogger.Info(xmlLog);
+                    break;
+                case "Debug":
+                    ExamSiteLogger.GetInstance().ExamLogger.Debug(xmlLog);
+                    break;
+                case "Error":
+                    ExamSiteLogger.GetInstance().ExamLogger.Error(xmlLog);
+                    break;
+                case "Fatal":
+                    ExamSiteLogger.GetInstance().ExamLogger.Fatal(xmlLog);
+                    break;
+                case "Warn":
+                    ExamSiteLogger.GetInstance().ExamLogger.Warn(xmlLog);
+                    break;
+                default:
+                    ExamSiteLogger.GetInstance().ExamLogger.Info(xmlLog);
+                    break;
+
+            }
+        }
+        // 写考点日志
+        public static void AppendExamSiteLog(int examSiteID, int organizerID, string message, string sMessageType)
+        {
+            // Empty site name forces the ID-based file name.
+            AppendExamSiteLog(examSiteID, "", organizerID, "", 0, message, sMessageType);
+        }
+
+        /// <summary>
+        /// 修改文件名称
+        /// </summary>
+        /// <param name="fileName"></param>
+        private void ChangeLogFileName(string fileName)
+        {
+            log4net.Repository.Hierarchy.Logger Lger = (log4net.Repository.Hierarchy.Logger)ExamLogger.Logger;
+            AppenderCollection aplist = Lger.Appenders;
+            for (int i = 0; i < aplist.Count; i++)
+            {
+                FileAppender fileApd = aplist[i] as FileAppender;
+                // Appenders with no file, or already on this file, are skipped, so repeated calls
+                // for the same day keep one open writer.
+                if (fileApd != null && fileApd.File != null && !fileName.Equals(fileApd.File))
+                {
+                    try
+                    {
+                        fileApd.File = fileName;
+                        fileApd.Writer = null;
+                        // Append mode keeps records already written today; an open failure is
+                        // swallowed and logging goes on to whatever writer remains.
+                        fileApd.Writer = new StreamWriter(fileName, true, fileApd.Encoding);
+                    }
+                    catch (Exception exe)
+                    { }
+                }
+            }
+
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Open.NetExam
+{
+    /// <summary>
+    /// This class has no members.
+    /// </summary>
+    public class MiroLixConfigure
+    {
+    }
+}

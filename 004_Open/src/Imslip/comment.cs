@@ -1,0 +1,66 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Imslip
+{
+	
+	/// <summary>
+	/// An indication of why the target of this relationship has been assigned to the source.
+	/// </summary>
+	[Serializable()]
+	[XmlRoot(ElementName="comment", Namespace="http://www.imsglobal.org/xsd/imslip_v1p0", IsNullable=false)]
+	public class comment {
+		
+		///<summary>
+		///An attribute of the string element
+		///
+		///The lang attribute identifies the desired language of the value defined in an association_metadata element. This should be
+		///specified as per the language codes defined in RFC1766 by ISO
+		///
+		///</summary>
+		[XmlAttribute(AttributeName="lang", DataType="language")]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public string __lang ;
+		
+		///<summary>
+		///Text node in the XSD
+		///
+		///The comment element can contain an indication of the reason why the association has been set. Language attribute provides foreign language capability.
+		///
+		///</summary>
+		[XmlText(DataType="string")]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public string __Value = null;
+		
+		/// <summary>
+		/// 
+		///An attribute of the string element
+		///
+		///The lang attribute identifies the desired language of the value defined in an association_metadata element. This should be
+		///specified as per the language codes defined in RFC1766 by ISO
+		///
+		/// </summary>
+		[XmlIgnore]
+		public string lang { 
+			// A null lang leaves the lang attribute out of the XML. XmlSerializer reads and writes
+			// the field, not this property, which is marked XmlIgnore.
+			get { return this.__lang; }
+			set { this.__lang = value; }
+		}
+		/// <summary>
+		/// 
+		///Text node in the XSD
+		///
+		///The comment element can contain an indication of the reason why the association has been set. Language attribute provides foreign language capability.
+		///
+		/// </summary>
+		[XmlIgnore]
+		public string Value { 
+			// Wraps __Value, which XmlSerializer writes as the element's text. When it is null,
+			// the element is written with no text.
+			get { return this.__Value; }
+			set { this.__Value = value; }
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Xml.Serialization;
+
+namespace MathML{
+/// <summary>
+/// Shares Elementary_functions_type with the other function elements.
+/// </summary>
+[Serializable()]
+[XmlRoot(ElementName = "log", Namespace = "http://www.w3.org/1998/Math/MathML", IsNullable = false)]
+public class log : Elementary_functions_type{
+}
+}

@@ -1,0 +1,3009 @@
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Xml;
+using System;
+using System.Xml.Schema;
+
+namespace MathML {
+  /// <summary>
+  /// Serialization model for a menclose element. XmlSerializer reads and writes the public
+  /// double-underscore fields. The same-named properties below are marked XmlIgnore so each value
+  /// maps to XML only once. Each child field holds at most one element of its kind, and a null
+  /// field writes nothing.
+  /// </summary>
+  [Serializable()]
+  [XmlType(TypeName="menclose_type")]
+  [EditorBrowsable(EditorBrowsableState.Advanced)]
+  public class menclose_type {
+    
+    /// <summary>
+    /// Because notation is a value type, it can never be null. Whether the attribute is written
+    /// depends only on __notationSpecified, not on the value held here.
+    /// </summary>
+    [XmlAttributeAttribute(AttributeName="notation")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public notation __notation;
+    
+    /// <summary>
+    /// XmlSerializer pairs a "Specified" bool with the field of the same name. When this is false,
+    /// the notation attribute is left out on write. On read, it is set to true only when the
+    /// attribute was present. The notation property setter also sets it to true, but assigning
+    /// __notation directly does not, so the value would be silently dropped on write.
+    /// </summary>
+    [XmlIgnore()]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public bool __notationSpecified;
+    
+    /// <summary>
+    /// NMTOKENS holds a whitespace-separated list of name tokens in a single string. Null omits the
+    /// attribute.
+    /// </summary>
+    [XmlAttributeAttribute(AttributeName="class", DataType="NMTOKENS")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public string __class;
+    
+    [XmlAttributeAttribute(AttributeName="style", DataType="string")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public string __style;
+    
+    /// <summary>
+    /// IDREF is meant to name an id of another element in the same document. Keep the value in step
+    /// with that element's id attribute when either one is renamed.
+    /// </summary>
+    [XmlAttributeAttribute(AttributeName="xref", DataType="IDREF")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public string __xref;
+    
+    /// <summary>
+    /// ID values are meant to be unique across the whole document. Renaming one can break xref
+    /// attributes that point to it.
+    /// </summary>
+    [XmlAttributeAttribute(AttributeName="id", DataType="ID")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public string __id;
+    
+    /// <summary>
+    /// anyURI is carried as a plain string, so relative and absolute forms pass through as written.
+    /// </summary>
+    [XmlAttributeAttribute(AttributeName="href", DataType="anyURI")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public string __href;
+    
+    /// <summary>
+    /// Collects every attribute not mapped above, so unknown or foreign attributes survive a read
+    /// and write round trip. It is null when none are present.
+    /// </summary>
+    [XmlAnyAttributeAttribute()]
+    public XmlAttribute[] AnyAttr;
+
+    /// <summary>
+    /// IsNullable=false means a null field is omitted entirely rather than written as an xsi:nil
+    /// element. Every child field below follows the same rule.
+    /// </summary>
+    [XmlElementAttribute(Type=typeof(mi), ElementName="mi", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public mi __mi;
+
+    [XmlElementAttribute(Type=typeof(mo), ElementName="mo", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public mo __mo;
+    
+    [XmlElementAttribute(Type=typeof(mn), ElementName="mn", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public mn __mn;
+    
+    [XmlElementAttribute(Type=typeof(mtext), ElementName="mtext", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public mtext __mtext;
+    
+    [XmlElementAttribute(Type=typeof(ms), ElementName="ms", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public ms __ms;
+    
+    [XmlElementAttribute(Type=typeof(mrow), ElementName="mrow", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public mrow __mrow;
+    
+    [XmlElementAttribute(Type=typeof(mfrac), ElementName="mfrac", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public mfrac __mfrac;
+    
+    [XmlElementAttribute(Type=typeof(msqrt), ElementName="msqrt", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public msqrt __msqrt;
+    
+    [XmlElementAttribute(Type=typeof(mroot), ElementName="mroot", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public mroot __mroot;
+    
+    [XmlElementAttribute(Type=typeof(mpadded), ElementName="mpadded", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public mpadded __mpadded;
+    
+    [XmlElementAttribute(Type=typeof(mphantom), ElementName="mphantom", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public mphantom __mphantom;
+    
+    [XmlElementAttribute(Type=typeof(mfenced), ElementName="mfenced", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public mfenced __mfenced;
+    
+    [XmlElementAttribute(Type=typeof(menclose), ElementName="menclose", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public menclose __menclose;
+    
+    [XmlElementAttribute(Type=typeof(msub), ElementName="msub", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public msub __msub;
+    
+    [XmlElementAttribute(Type=typeof(msup), ElementName="msup", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public msup __msup;
+    
+    [XmlElementAttribute(Type=typeof(msubsup), ElementName="msubsup", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public msubsup __msubsup;
+    
+    [XmlElementAttribute(Type=typeof(munder), ElementName="munder", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public munder __munder;
+    
+    [XmlElementAttribute(Type=typeof(mover), ElementName="mover", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public mover __mover;
+    
+    [XmlElementAttribute(Type=typeof(munderover), ElementName="munderover", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public munderover __munderover;
+    
+    [XmlElementAttribute(Type=typeof(mmultiscripts), ElementName="mmultiscripts", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public mmultiscripts __mmultiscripts;
+    
+    [XmlElementAttribute(Type=typeof(mtable), ElementName="mtable", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public mtable __mtable;
+    
+    [XmlElementAttribute(Type=typeof(maligngroup), ElementName="maligngroup", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public maligngroup __maligngroup;
+    
+    [XmlElementAttribute(Type=typeof(malignmark), ElementName="malignmark", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public malignmark __malignmark;
+    
+    [XmlElementAttribute(Type=typeof(mspace), ElementName="mspace", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public mspace __mspace;
+    
+    [XmlElementAttribute(Type=typeof(maction), ElementName="maction", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public maction __maction;
+    
+    [XmlElementAttribute(Type=typeof(merror), ElementName="merror", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public merror __merror;
+    
+    [XmlElementAttribute(Type=typeof(mstyle), ElementName="mstyle", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public mstyle __mstyle;
+    
+    [XmlElementAttribute(Type=typeof(cn), ElementName="cn", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public cn __cn;
+    
+    [XmlElementAttribute(Type=typeof(ci), ElementName="ci", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public ci __ci;
+    
+    [XmlElementAttribute(Type=typeof(csymbol), ElementName="csymbol", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public csymbol __csymbol;
+    
+    [XmlElementAttribute(Type=typeof(abs), ElementName="abs", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public abs __abs;
+    
+    [XmlElementAttribute(Type=typeof(conjugate), ElementName="conjugate", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public conjugate __conjugate;
+    
+    [XmlElementAttribute(Type=typeof(factorial), ElementName="factorial", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public factorial __factorial;
+    
+    [XmlElementAttribute(Type=typeof(arg), ElementName="arg", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public arg __arg;
+    
+    [XmlElementAttribute(Type=typeof(real), ElementName="real", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public real __real;
+    
+    [XmlElementAttribute(Type=typeof(imaginary), ElementName="imaginary", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public imaginary __imaginary;
+    
+    [XmlElementAttribute(Type=typeof(floor), ElementName="floor", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public floor __floor;
+    
+    [XmlElementAttribute(Type=typeof(ceiling), ElementName="ceiling", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public ceiling __ceiling;
+    
+    [XmlElementAttribute(Type=typeof(quotient), ElementName="quotient", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public quotient __quotient;
+    
+    [XmlElementAttribute(Type=typeof(divide), ElementName="divide", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public divide __divide;
+    
+    [XmlElementAttribute(Type=typeof(rem), ElementName="rem", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public rem __rem;
+    
+    [XmlElementAttribute(Type=typeof(minus), ElementName="minus", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public minus __minus;
+    
+    [XmlElementAttribute(Type=typeof(plus), ElementName="plus", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public plus __plus;
+    
+    [XmlElementAttribute(Type=typeof(times), ElementName="times", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public times __times;
+    
+    [XmlElementAttribute(Type=typeof(power), ElementName="power", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public power __power;
+    
+    [XmlElementAttribute(Type=typeof(root), ElementName="root", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public root __root;
+    
+    [XmlElementAttribute(Type=typeof(max), ElementName="max", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public max __max;
+    
+    [XmlElementAttribute(Type=typeof(min), ElementName="min", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public min __min;
+    
+    [XmlElementAttribute(Type=typeof(gcd), ElementName="gcd", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public gcd __gcd;
+    
+    [XmlElementAttribute(Type=typeof(lcm), ElementName="lcm", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public lcm __lcm;
+    
+    [XmlElementAttribute(Type=typeof(sum), ElementName="sum", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public sum __sum;
+    
+    [XmlElementAttribute(Type=typeof(product), ElementName="product", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public product __product;
+    
+    [XmlElementAttribute(Type=typeof(compose), ElementName="compose", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public compose __compose;
+    
+    [XmlElementAttribute(Type=typeof(domain), ElementName="domain", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public domain __domain;
+    
+    [XmlElementAttribute(Type=typeof(codomain), ElementName="codomain", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public codomain __codomain;
+    
+    [XmlElementAttribute(Type=typeof(image), ElementName="image", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public image __image;
+    
+    [XmlElementAttribute(Type=typeof(domainofapplication), ElementName="domainofapplication", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public domainofapplication __domainofapplication;
+    
+    [XmlElementAttribute(Type=typeof(ident), ElementName="ident", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public ident __ident;
+    
+    [XmlElementAttribute(Type=typeof(and), ElementName="and", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public and __and;
+    
+    [XmlElementAttribute(Type=typeof(or), ElementName="or", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public or __or;
+    
+    [XmlElementAttribute(Type=typeof(xor), ElementName="xor", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public xor __xor;
+    
+    [XmlElementAttribute(Type=typeof(not), ElementName="not", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public not __not;
+    
+    [XmlElementAttribute(Type=typeof(exists), ElementName="exists", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public exists __exists;
+    
+    [XmlElementAttribute(Type=typeof(forall), ElementName="forall", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public forall __forall;
+    
+    [XmlElementAttribute(Type=typeof(implies), ElementName="implies", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public implies __implies;
+    
+    [XmlElementAttribute(Type=typeof(naturalnumbers), ElementName="naturalnumbers", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public naturalnumbers __naturalnumbers;
+    
+    [XmlElementAttribute(Type=typeof(primes), ElementName="primes", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public primes __primes;
+    
+    [XmlElementAttribute(Type=typeof(integers), ElementName="integers", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public integers __integers;
+    
+    [XmlElementAttribute(Type=typeof(rationals), ElementName="rationals", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public rationals __rationals;
+    
+    [XmlElementAttribute(Type=typeof(reals), ElementName="reals", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public reals __reals;
+    
+    [XmlElementAttribute(Type=typeof(complexes), ElementName="complexes", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public complexes __complexes;
+    
+    [XmlElementAttribute(Type=typeof(emptyset), ElementName="emptyset", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public emptyset __emptyset;
+    
+    [XmlElementAttribute(Type=typeof(exponentiale), ElementName="exponentiale", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public exponentiale __exponentiale;
+    
+    [XmlElementAttribute(Type=typeof(imaginaryi), ElementName="imaginaryi", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public imaginaryi __imaginaryi;
+    
+    [XmlElementAttribute(Type=typeof(pi), ElementName="pi", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public pi __pi;
+    
+    [XmlElementAttribute(Type=typeof(eulergamma), ElementName="eulergamma", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public eulergamma __eulergamma;
+    
+    /// <summary>
+    /// true, false, in and int are C# keywords, so the type and member names are escaped with @.
+    /// ElementName keeps the plain XML name, so renaming the C# member does not change the markup.
+    /// </summary>
+    [XmlElementAttribute(Type=typeof(@true), ElementName="true", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public @true __true;
+    
+    [XmlElementAttribute(Type=typeof(@false), ElementName="false", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public @false __false;
+    
+    [XmlElementAttribute(Type=typeof(infinity), ElementName="infinity", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public infinity __infinity;
+    
+    [XmlElementAttribute(Type=typeof(notanumber), ElementName="notanumber", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public notanumber __notanumber;
+    
+    [XmlElementAttribute(Type=typeof(set), ElementName="set", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public set __set;
+    
+    [XmlElementAttribute(Type=typeof(list), ElementName="list", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public list __list;
+    
+    [XmlElementAttribute(Type=typeof(union), ElementName="union", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public union __union;
+    
+    [XmlElementAttribute(Type=typeof(intersect), ElementName="intersect", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public intersect __intersect;
+    
+    [XmlElementAttribute(Type=typeof(@in), ElementName="in", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public @in __in;
+    
+    [XmlElementAttribute(Type=typeof(notin), ElementName="notin", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public notin __notin;
+    
+    [XmlElementAttribute(Type=typeof(subset), ElementName="subset", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public subset __subset;
+    
+    [XmlElementAttribute(Type=typeof(prsubset), ElementName="prsubset", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public prsubset __prsubset;
+    
+    [XmlElementAttribute(Type=typeof(notsubset), ElementName="notsubset", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public notsubset __notsubset;
+    
+    [XmlElementAttribute(Type=typeof(notprsubset), ElementName="notprsubset", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public notprsubset __notprsubset;
+    
+    [XmlElementAttribute(Type=typeof(setdiff), ElementName="setdiff", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public setdiff __setdiff;
+    
+    [XmlElementAttribute(Type=typeof(card), ElementName="card", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public card __card;
+    
+    [XmlElementAttribute(Type=typeof(cartesianproduct), ElementName="cartesianproduct", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public cartesianproduct __cartesianproduct;
+    
+    [XmlElementAttribute(Type=typeof(eq), ElementName="eq", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public eq __eq;
+    
+    [XmlElementAttribute(Type=typeof(neq), ElementName="neq", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public neq __neq;
+    
+    [XmlElementAttribute(Type=typeof(leq), ElementName="leq", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public leq __leq;
+    
+    [XmlElementAttribute(Type=typeof(lt), ElementName="lt", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public lt __lt;
+    
+    [XmlElementAttribute(Type=typeof(geq), ElementName="geq", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public geq __geq;
+    
+    [XmlElementAttribute(Type=typeof(gt), ElementName="gt", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public gt __gt;
+    
+    [XmlElementAttribute(Type=typeof(equivalent), ElementName="equivalent", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public equivalent __equivalent;
+    
+    [XmlElementAttribute(Type=typeof(approx), ElementName="approx", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public approx __approx;
+    
+    [XmlElementAttribute(Type=typeof(factorof), ElementName="factorof", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public factorof __factorof;
+    
+    [XmlElementAttribute(Type=typeof(exp), ElementName="exp", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public exp __exp;
+    
+    [XmlElementAttribute(Type=typeof(ln), ElementName="ln", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public ln __ln;
+    
+    [XmlElementAttribute(Type=typeof(log), ElementName="log", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public log __log;
+    
+    [XmlElementAttribute(Type=typeof(logbase), ElementName="logbase", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public logbase __logbase;
+    
+    [XmlElementAttribute(Type=typeof(sin), ElementName="sin", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public sin __sin;
+    
+    [XmlElementAttribute(Type=typeof(cos), ElementName="cos", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public cos __cos;
+    
+    [XmlElementAttribute(Type=typeof(tan), ElementName="tan", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public tan __tan;
+    
+    [XmlElementAttribute(Type=typeof(sec), ElementName="sec", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public sec __sec;
+    
+    [XmlElementAttribute(Type=typeof(csc), ElementName="csc", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public csc __csc;
+    
+    [XmlElementAttribute(Type=typeof(cot), ElementName="cot", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public cot __cot;
+    
+    [XmlElementAttribute(Type=typeof(arcsin), ElementName="arcsin", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public arcsin __arcsin;
+    
+    [XmlElementAttribute(Type=typeof(arccos), ElementName="arccos", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public arccos __arccos;
+    
+    [XmlElementAttribute(Type=typeof(arctan), ElementName="arctan", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public arctan __arctan;
+    
+    [XmlElementAttribute(Type=typeof(arcsec), ElementName="arcsec", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public arcsec __arcsec;
+    
+    [XmlElementAttribute(Type=typeof(arccsc), ElementName="arccsc", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public arccsc __arccsc;
+    
+    [XmlElementAttribute(Type=typeof(arccot), ElementName="arccot", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public arccot __arccot;
+    
+    [XmlElementAttribute(Type=typeof(sinh), ElementName="sinh", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public sinh __sinh;
+    
+    [XmlElementAttribute(Type=typeof(cosh), ElementName="cosh", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public cosh __cosh;
+    
+    [XmlElementAttribute(Type=typeof(tanh), ElementName="tanh", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public tanh __tanh;
+    
+    [XmlElementAttribute(Type=typeof(sech), ElementName="sech", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public sech __sech;
+    
+    [XmlElementAttribute(Type=typeof(csch), ElementName="csch", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public csch __csch;
+    
+    [XmlElementAttribute(Type=typeof(coth), ElementName="coth", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public coth __coth;
+    
+    [XmlElementAttribute(Type=typeof(arccosh), ElementName="arccosh", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public arccosh __arccosh;
+    
+    [XmlElementAttribute(Type=typeof(arccoth), ElementName="arccoth", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public arccoth __arccoth;
+    
+    [XmlElementAttribute(Type=typeof(arccsch), ElementName="arccsch", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public arccsch __arccsch;
+    
+    [XmlElementAttribute(Type=typeof(arcsech), ElementName="arcsech", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public arcsech __arcsech;
+    
+    [XmlElementAttribute(Type=typeof(arcsinh), ElementName="arcsinh", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public arcsinh __arcsinh;
+    
+    [XmlElementAttribute(Type=typeof(arctanh), ElementName="arctanh", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public arctanh __arctanh;
+    
+    [XmlElementAttribute(Type=typeof(@int), ElementName="int", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public @int __int;
+    
+    [XmlElementAttribute(Type=typeof(diff), ElementName="diff", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public diff __diff;
+    
+    [XmlElementAttribute(Type=typeof(partialdiff), ElementName="partialdiff", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public partialdiff __partialdiff;
+    
+    [XmlElementAttribute(Type=typeof(limit), ElementName="limit", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public limit __limit;
+    
+    [XmlElementAttribute(Type=typeof(lowlimit), ElementName="lowlimit", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public lowlimit __lowlimit;
+    
+    [XmlElementAttribute(Type=typeof(uplimit), ElementName="uplimit", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public uplimit __uplimit;
+    
+    [XmlElementAttribute(Type=typeof(tendsto), ElementName="tendsto", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public tendsto __tendsto;
+    
+    [XmlElementAttribute(Type=typeof(vector), ElementName="vector", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public vector __vector;
+    
+    [XmlElementAttribute(Type=typeof(matrix), ElementName="matrix", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public matrix __matrix;
+    
+    [XmlElementAttribute(Type=typeof(determinant), ElementName="determinant", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public determinant __determinant;
+    
+    [XmlElementAttribute(Type=typeof(transpose), ElementName="transpose", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public transpose __transpose;
+    
+    [XmlElementAttribute(Type=typeof(selector), ElementName="selector", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public selector __selector;
+    
+    [XmlElementAttribute(Type=typeof(vectorproduct), ElementName="vectorproduct", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public vectorproduct __vectorproduct;
+    
+    [XmlElementAttribute(Type=typeof(scalarproduct), ElementName="scalarproduct", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public scalarproduct __scalarproduct;
+    
+    [XmlElementAttribute(Type=typeof(outerproduct), ElementName="outerproduct", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public outerproduct __outerproduct;
+    
+    [XmlElementAttribute(Type=typeof(divergence), ElementName="divergence", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public divergence __divergence;
+    
+    [XmlElementAttribute(Type=typeof(grad), ElementName="grad", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public grad __grad;
+    
+    [XmlElementAttribute(Type=typeof(curl), ElementName="curl", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public curl __curl;
+    
+    [XmlElementAttribute(Type=typeof(laplacian), ElementName="laplacian", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public laplacian __laplacian;
+    
+    [XmlElementAttribute(Type=typeof(mean), ElementName="mean", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public mean __mean;
+    
+    [XmlElementAttribute(Type=typeof(sdev), ElementName="sdev", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public sdev __sdev;
+    
+    [XmlElementAttribute(Type=typeof(variance), ElementName="variance", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public variance __variance;
+    
+    [XmlElementAttribute(Type=typeof(median), ElementName="median", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public median __median;
+    
+    [XmlElementAttribute(Type=typeof(mode), ElementName="mode", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public mode __mode;
+    
+    [XmlElementAttribute(Type=typeof(moment), ElementName="moment", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public moment __moment;
+    
+    [XmlElementAttribute(Type=typeof(momentabout), ElementName="momentabout", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public momentabout __momentabout;
+    
+    [XmlElementAttribute(Type=typeof(apply), ElementName="apply", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public apply __apply;
+    
+    [XmlElementAttribute(Type=typeof(interval), ElementName="interval", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public interval __interval;
+    
+    [XmlElementAttribute(Type=typeof(inverse), ElementName="inverse", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public inverse __inverse;
+    
+    [XmlElementAttribute(Type=typeof(condition), ElementName="condition", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public condition __condition;
+    
+    [XmlElementAttribute(Type=typeof(declare), ElementName="declare", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public declare __declare;
+    
+    [XmlElementAttribute(Type=typeof(lambda), ElementName="lambda", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public lambda __lambda;
+    
+    [XmlElementAttribute(Type=typeof(piecewise), ElementName="piecewise", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public piecewise __piecewise;
+    
+    [XmlElementAttribute(Type=typeof(bvar), ElementName="bvar", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public bvar __bvar;
+    
+    [XmlElementAttribute(Type=typeof(degree), ElementName="degree", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public degree __degree;
+    
+    /// <summary>
+    /// semantics is the last child field. Fields are written in declaration order, so reordering
+    /// them changes the order of child elements in the output.
+    /// </summary>
+    [XmlElementAttribute(Type=typeof(semantics), ElementName="semantics", IsNullable=false)]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    public semantics __semantics;
+    
+    /// <summary>
+    /// The setter marks the attribute as present. Once set, even to the enum's default value,
+    /// notation is written until __notationSpecified is cleared by hand. The getter returns the
+    /// enum default when the attribute was absent, so check __notationSpecified to tell "absent"
+    /// from "default".
+    /// </summary>
+    [XmlIgnore()]
+    public notation notation {
+      get {
+        return this.__notation;
+      }
+      set {
+        this.__notation = value;
+        this.__notationSpecified = true;
+      }
+    }
+    
+    /// <summary>
+    /// Pass-through to __class with no validation. A value that is not a valid NMTOKENS list is
+    /// only caught by the serializer or the schema, not here.
+    /// </summary>
+    [XmlIgnore()]
+    public string @class {
+      get {
+        return this.__class;
+      }
+      set {
+        this.__class = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public string style {
+      get {
+        return this.__style;
+      }
+      set {
+        this.__style = value;
+      }
+    }
+    
+    /// <summary>
+    /// Pass-through with no check that the referenced id exists.
+    /// </summary>
+    [XmlIgnore()]
+    public string xref {
+      get {
+        return this.__xref;
+      }
+      set {
+        this.__xref = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public string id {
+      get {
+        return this.__id;
+      }
+      set {
+        this.__id = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public string href {
+      get {
+        return this.__href;
+      }
+      set {
+        this.__href = value;
+      }
+    }
+    
+    /// <summary>
+    /// The getter creates and stores an empty child when none exists. Merely reading this property
+    /// therefore makes an empty mi element appear on the next write. To test whether the child is
+    /// present, read __mi instead. Setting null removes the child again. All child properties below
+    /// follow this same create-on-read rule.
+    /// </summary>
+    [XmlIgnore()]
+    public mi mi {
+      // A fresh instance is stored, so repeated reads return the same object and edits to it
+      // persist.
+      get {
+        if ((this.__mi == null)) {
+            this.__mi = new mi();
+        }
+        return this.__mi;
+      }
+      set {
+        this.__mi = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public mo mo {
+      get {
+        if ((this.__mo == null)) {
+            this.__mo = new mo();
+        }
+        return this.__mo;
+      }
+      set {
+        this.__mo = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public mn mn {
+      get {
+        if ((this.__mn == null)) {
+            this.__mn = new mn();
+        }
+        return this.__mn;
+      }
+      set {
+        this.__mn = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public mtext mtext {
+      get {
+        if ((this.__mtext == null)) {
+            this.__mtext = new mtext();
+        }
+        return this.__mtext;
+      }
+      set {
+        this.__mtext = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public ms ms {
+      get {
+        if ((this.__ms == null)) {
+            this.__ms = new ms();
+        }
+        return this.__ms;
+      }
+      set {
+        this.__ms = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public mrow mrow {
+      get {
+        if ((this.__mrow == null)) {
+            this.__mrow = new mrow();
+        }
+        return this.__mrow;
+      }
+      set {
+        this.__mrow = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public mfrac mfrac {
+      get {
+        if ((this.__mfrac == null)) {
+            this.__mfrac = new mfrac();
+        }
+        return this.__mfrac;
+      }
+      set {
+        this.__mfrac = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public msqrt msqrt {
+      get {
+        if ((this.__msqrt == null)) {
+            this.__msqrt = new msqrt();
+        }
+        return this.__msqrt;
+      }
+      set {
+        this.__msqrt = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public mroot mroot {
+      get {
+        if ((this.__mroot == null)) {
+            this.__mroot = new mroot();
+        }
+        return this.__mroot;
+      }
+      set {
+        this.__mroot = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public mpadded mpadded {
+      get {
+        if ((this.__mpadded == null)) {
+            this.__mpadded = new mpadded();
+        }
+        return this.__mpadded;
+      }
+      set {
+        this.__mpadded = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public mphantom mphantom {
+      get {
+        if ((this.__mphantom == null)) {
+            this.__mphantom = new mphantom();
+        }
+        return this.__mphantom;
+      }
+      set {
+        this.__mphantom = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public mfenced mfenced {
+      get {
+        if ((this.__mfenced == null)) {
+            this.__mfenced = new mfenced();
+        }
+        return this.__mfenced;
+      }
+      set {
+        this.__mfenced = value;
+      }
+    }
+    
+    /// <summary>
+    /// A menclose may hold a nested menclose. Reading this property on each level in a loop creates
+    /// empty children without end.
+    /// </summary>
+    [XmlIgnore()]
+    public menclose menclose {
+      get {
+        if ((this.__menclose == null)) {
+            this.__menclose = new menclose();
+        }
+        return this.__menclose;
+      }
+      set {
+        this.__menclose = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public msub msub {
+      get {
+        if ((this.__msub == null)) {
+            this.__msub = new msub();
+        }
+        return this.__msub;
+      }
+      set {
+        this.__msub = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public msup msup {
+      get {
+        if ((this.__msup == null)) {
+            this.__msup = new msup();
+        }
+        return this.__msup;
+      }
+      set {
+        this.__msup = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public msubsup msubsup {
+      get {
+        if ((this.__msubsup == null)) {
+            this.__msubsup = new msubsup();
+        }
+        return this.__msubsup;
+      }
+      set {
+        this.__msubsup = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public munder munder {
+      get {
+        if ((this.__munder == null)) {
+            this.__munder = new munder();
+        }
+        return this.__munder;
+      }
+      set {
+        this.__munder = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public mover mover {
+      get {
+        if ((this.__mover == null)) {
+            this.__mover = new mover();
+        }
+        return this.__mover;
+      }
+      set {
+        this.__mover = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public munderover munderover {
+      get {
+        if ((this.__munderover == null)) {
+            this.__munderover = new munderover();
+        }
+        return this.__munderover;
+      }
+      set {
+        this.__munderover = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public mmultiscripts mmultiscripts {
+      get {
+        if ((this.__mmultiscripts == null)) {
+            this.__mmultiscripts = new mmultiscripts();
+        }
+        return this.__mmultiscripts;
+      }
+      set {
+        this.__mmultiscripts = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public mtable mtable {
+      get {
+        if ((this.__mtable == null)) {
+            this.__mtable = new mtable();
+        }
+        return this.__mtable;
+      }
+      set {
+        this.__mtable = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public maligngroup maligngroup {
+      get {
+        if ((this.__maligngroup == null)) {
+            this.__maligngroup = new maligngroup();
+        }
+        return this.__maligngroup;
+      }
+      set {
+        this.__maligngroup = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public malignmark malignmark {
+      get {
+        if ((this.__malignmark == null)) {
+            this.__malignmark = new malignmark();
+        }
+        return this.__malignmark;
+      }
+      set {
+        this.__malignmark = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public mspace mspace {
+      get {
+        if ((this.__mspace == null)) {
+            this.__mspace = new mspace();
+        }
+        return this.__mspace;
+      }
+      set {
+        this.__mspace = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public maction maction {
+      get {
+        if ((this.__maction == null)) {
+            this.__maction = new maction();
+        }
+        return this.__maction;
+      }
+      set {
+        this.__maction = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public merror merror {
+      get {
+        if ((this.__merror == null)) {
+            this.__merror = new merror();
+        }
+        return this.__merror;
+      }
+      set {
+        this.__merror = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public mstyle mstyle {
+      get {
+        if ((this.__mstyle == null)) {
+            this.__mstyle = new mstyle();
+        }
+        return this.__mstyle;
+      }
+      set {
+        this.__mstyle = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public cn cn {
+      get {
+        if ((this.__cn == null)) {
+            this.__cn = new cn();
+        }
+        return this.__cn;
+      }
+      set {
+        this.__cn = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public ci ci {
+      get {
+        if ((this.__ci == null)) {
+            this.__ci = new ci();
+        }
+        return this.__ci;
+      }
+      set {
+        this.__ci = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public csymbol csymbol {
+      get {
+        if ((this.__csymbol == null)) {
+            this.__csymbol = new csymbol();
+        }
+        return this.__csymbol;
+      }
+      set {
+        this.__csymbol = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public abs abs {
+      get {
+        if ((this.__abs == null)) {
+            this.__abs = new abs();
+        }
+        return this.__abs;
+      }
+      set {
+        this.__abs = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public conjugate conjugate {
+      get {
+        if ((this.__conjugate == null)) {
+            this.__conjugate = new conjugate();
+        }
+        return this.__conjugate;
+      }
+      set {
+        this.__conjugate = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public factorial factorial {
+      get {
+        if ((this.__factorial == null)) {
+            this.__factorial = new factorial();
+        }
+        return this.__factorial;
+      }
+      set {
+        this.__factorial = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public arg arg {
+      get {
+        if ((this.__arg == null)) {
+            this.__arg = new arg();
+        }
+        return this.__arg;
+      }
+      set {
+        this.__arg = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public real real {
+      get {
+        if ((this.__real == null)) {
+            this.__real = new real();
+        }
+        return this.__real;
+      }
+      set {
+        this.__real = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public imaginary imaginary {
+      get {
+        if ((this.__imaginary == null)) {
+            this.__imaginary = new imaginary();
+        }
+        return this.__imaginary;
+      }
+      set {
+        this.__imaginary = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public floor floor {
+      get {
+        if ((this.__floor == null)) {
+            this.__floor = new floor();
+        }
+        return this.__floor;
+      }
+      set {
+        this.__floor = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public ceiling ceiling {
+      get {
+        if ((this.__ceiling == null)) {
+            this.__ceiling = new ceiling();
+        }
+        return this.__ceiling;
+      }
+      set {
+        this.__ceiling = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public quotient quotient {
+      get {
+        if ((this.__quotient == null)) {
+            this.__quotient = new quotient();
+        }
+        return this.__quotient;
+      }
+      set {
+        this.__quotient = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public divide divide {
+      get {
+        if ((this.__divide == null)) {
+            this.__divide = new divide();
+        }
+        return this.__divide;
+      }
+      set {
+        this.__divide = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public rem rem {
+      get {
+        if ((this.__rem == null)) {
+            this.__rem = new rem();
+        }
+        return this.__rem;
+      }
+      set {
+        this.__rem = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public minus minus {
+      get {
+        if ((this.__minus == null)) {
+            this.__minus = new minus();
+        }
+        return this.__minus;
+      }
+      set {
+        this.__minus = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public plus plus {
+      get {
+        if ((this.__plus == null)) {
+            this.__plus = new plus();
+        }
+        return this.__plus;
+      }
+      set {
+        this.__plus = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public times times {
+      get {
+        if ((this.__times == null)) {
+            this.__times = new times();
+        }
+        return this.__times;
+      }
+      set {
+        this.__times = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public power power {
+      get {
+        if ((this.__power == null)) {
+            this.__power = new power();
+        }
+        return this.__power;
+      }
+      set {
+        this.__power = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public root root {
+      get {
+        if ((this.__root == null)) {
+            this.__root = new root();
+        }
+        return this.__root;
+      }
+      set {
+        this.__root = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public max max {
+      get {
+        if ((this.__max == null)) {
+            this.__max = new max();
+        }
+        return this.__max;
+      }
+      set {
+        this.__max = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public min min {
+      get {
+        if ((this.__min == null)) {
+            this.__min = new min();
+        }
+        return this.__min;
+      }
+      set {
+        this.__min = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public gcd gcd {
+      get {
+        if ((this.__gcd == null)) {
+            this.__gcd = new gcd();
+        }
+        return this.__gcd;
+      }
+      set {
+        this.__gcd = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public lcm lcm {
+      get {
+        if ((this.__lcm == null)) {
+            this.__lcm = new lcm();
+        }
+        return this.__lcm;
+      }
+      set {
+        this.__lcm = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public sum sum {
+      get {
+        if ((this.__sum == null)) {
+            this.__sum = new sum();
+        }
+        return this.__sum;
+      }
+      set {
+        this.__sum = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public product product {
+      get {
+        if ((this.__product == null)) {
+            this.__product = new product();
+        }
+        return this.__product;
+      }
+      set {
+        this.__product = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public compose compose {
+      get {
+        if ((this.__compose == null)) {
+            this.__compose = new compose();
+        }
+        return this.__compose;
+      }
+      set {
+        this.__compose = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public domain domain {
+      get {
+        if ((this.__domain == null)) {
+            this.__domain = new domain();
+        }
+        return this.__domain;
+      }
+      set {
+        this.__domain = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public codomain codomain {
+      get {
+        if ((this.__codomain == null)) {
+            this.__codomain = new codomain();
+        }
+        return this.__codomain;
+      }
+      set {
+        this.__codomain = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public image image {
+      get {
+        if ((this.__image == null)) {
+            this.__image = new image();
+        }
+        return this.__image;
+      }
+      set {
+        this.__image = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public domainofapplication domainofapplication {
+      get {
+        if ((this.__domainofapplication == null)) {
+            this.__domainofapplication = new domainofapplication();
+        }
+        return this.__domainofapplication;
+      }
+      set {
+        this.__domainofapplication = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public ident ident {
+      get {
+        if ((this.__ident == null)) {
+            this.__ident = new ident();
+        }
+        return this.__ident;
+      }
+      set {
+        this.__ident = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public and and {
+      get {
+        if ((this.__and == null)) {
+            this.__and = new and();
+        }
+        return this.__and;
+      }
+      set {
+        this.__and = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public or or {
+      get {
+        if ((this.__or == null)) {
+            this.__or = new or();
+        }
+        return this.__or;
+      }
+      set {
+        this.__or = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public xor xor {
+      get {
+        if ((this.__xor == null)) {
+            this.__xor = new xor();
+        }
+        return this.__xor;
+      }
+      set {
+        this.__xor = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public not not {
+      get {
+        if ((this.__not == null)) {
+            this.__not = new not();
+        }
+        return this.__not;
+      }
+      set {
+        this.__not = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public exists exists {
+      get {
+        if ((this.__exists == null)) {
+            this.__exists = new exists();
+        }
+        return this.__exists;
+      }
+      set {
+        this.__exists = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public forall forall {
+      get {
+        if ((this.__forall == null)) {
+            this.__forall = new forall();
+        }
+        return this.__forall;
+      }
+      set {
+        this.__forall = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public implies implies {
+      get {
+        if ((this.__implies == null)) {
+            this.__implies = new implies();
+        }
+        return this.__implies;
+      }
+      set {
+        this.__implies = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public naturalnumbers naturalnumbers {
+      get {
+        if ((this.__naturalnumbers == null)) {
+            this.__naturalnumbers = new naturalnumbers();
+        }
+        return this.__naturalnumbers;
+      }
+      set {
+        this.__naturalnumbers = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public primes primes {
+      get {
+        if ((this.__primes == null)) {
+            this.__primes = new primes();
+        }
+        return this.__primes;
+      }
+      set {
+        this.__primes = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public integers integers {
+      get {
+        if ((this.__integers == null)) {
+            this.__integers = new integers();
+        }
+        return this.__integers;
+      }
+      set {
+        this.__integers = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public rationals rationals {
+      get {
+        if ((this.__rationals == null)) {
+            this.__rationals = new rationals();
+        }
+        return this.__rationals;
+      }
+      set {
+        this.__rationals = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public reals reals {
+      get {
+        if ((this.__reals == null)) {
+            this.__reals = new reals();
+        }
+        return this.__reals;
+      }
+      set {
+        this.__reals = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public complexes complexes {
+      get {
+        if ((this.__complexes == null)) {
+            this.__complexes = new complexes();
+        }
+        return this.__complexes;
+      }
+      set {
+        this.__complexes = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public emptyset emptyset {
+      get {
+        if ((this.__emptyset == null)) {
+            this.__emptyset = new emptyset();
+        }
+        return this.__emptyset;
+      }
+      set {
+        this.__emptyset = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public exponentiale exponentiale {
+      get {
+        if ((this.__exponentiale == null)) {
+            this.__exponentiale = new exponentiale();
+        }
+        return this.__exponentiale;
+      }
+      set {
+        this.__exponentiale = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public imaginaryi imaginaryi {
+      get {
+        if ((this.__imaginaryi == null)) {
+            this.__imaginaryi = new imaginaryi();
+        }
+        return this.__imaginaryi;
+      }
+      set {
+        this.__imaginaryi = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public pi pi {
+      get {
+        if ((this.__pi == null)) {
+            this.__pi = new pi();
+        }
+        return this.__pi;
+      }
+      set {
+        this.__pi = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public eulergamma eulergamma {
+      get {
+        if ((this.__eulergamma == null)) {
+            this.__eulergamma = new eulergamma();
+        }
+        return this.__eulergamma;
+      }
+      set {
+        this.__eulergamma = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public @true @true {
+      get {
+        if ((this.__true == null)) {
+            this.__true = new @true();
+        }
+        return this.__true;
+      }
+      set {
+        this.__true = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public @false @false {
+      get {
+        if ((this.__false == null)) {
+            this.__false = new @false();
+        }
+        return this.__false;
+      }
+      set {
+        this.__false = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public infinity infinity {
+      get {
+        if ((this.__infinity == null)) {
+            this.__infinity = new infinity();
+        }
+        return this.__infinity;
+      }
+      set {
+        this.__infinity = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public notanumber notanumber {
+      get {
+        if ((this.__notanumber == null)) {
+            this.__notanumber = new notanumber();
+        }
+        return this.__notanumber;
+      }
+      set {
+        this.__notanumber = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public set set {
+      get {
+        if ((this.__set == null)) {
+            this.__set = new set();
+        }
+        return this.__set;
+      }
+      set {
+        this.__set = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public list list {
+      get {
+        if ((this.__list == null)) {
+            this.__list = new list();
+        }
+        return this.__list;
+      }
+      set {
+        this.__list = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public union union {
+      get {
+        if ((this.__union == null)) {
+            this.__union = new union();
+        }
+        return this.__union;
+      }
+      set {
+        this.__union = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public intersect intersect {
+      get {
+        if ((this.__intersect == null)) {
+            this.__intersect = new intersect();
+        }
+        return this.__intersect;
+      }
+      set {
+        this.__intersect = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public @in @in {
+      get {
+        if ((this.__in == null)) {
+            this.__in = new @in();
+        }
+        return this.__in;
+      }
+      set {
+        this.__in = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public notin notin {
+      get {
+        if ((this.__notin == null)) {
+            this.__notin = new notin();
+        }
+        return this.__notin;
+      }
+      set {
+        this.__notin = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public subset subset {
+      get {
+        if ((this.__subset == null)) {
+            this.__subset = new subset();
+        }
+        return this.__subset;
+      }
+      set {
+        this.__subset = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public prsubset prsubset {
+      get {
+        if ((this.__prsubset == null)) {
+            this.__prsubset = new prsubset();
+        }
+        return this.__prsubset;
+      }
+      set {
+        this.__prsubset = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public notsubset notsubset {
+      get {
+        if ((this.__notsubset == null)) {
+            this.__notsubset = new notsubset();
+        }
+        return this.__notsubset;
+      }
+      set {
+        this.__notsubset = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public notprsubset notprsubset {
+      get {
+        if ((this.__notprsubset == null)) {
+            this.__notprsubset = new notprsubset();
+        }
+        return this.__notprsubset;
+      }
+      set {
+        this.__notprsubset = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public setdiff setdiff {
+      get {
+        if ((this.__setdiff == null)) {
+            this.__setdiff = new setdiff();
+        }
+        return this.__setdiff;
+      }
+      set {
+        this.__setdiff = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public card card {
+      get {
+        if ((this.__card == null)) {
+            this.__card = new card();
+        }
+        return this.__card;
+      }
+      set {
+        this.__card = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public cartesianproduct cartesianproduct {
+      get {
+        if ((this.__cartesianproduct == null)) {
+            this.__cartesianproduct = new cartesianproduct();
+        }
+        return this.__cartesianproduct;
+      }
+      set {
+        this.__cartesianproduct = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public eq eq {
+      get {
+        if ((this.__eq == null)) {
+            this.__eq = new eq();
+        }
+        return this.__eq;
+      }
+      set {
+        this.__eq = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public neq neq {
+      get {
+        if ((this.__neq == null)) {
+            this.__neq = new neq();
+        }
+        return this.__neq;
+      }
+      set {
+        this.__neq = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public leq leq {
+      get {
+        if ((this.__leq == null)) {
+            this.__leq = new leq();
+        }
+        return this.__leq;
+      }
+      set {
+        this.__leq = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public lt lt {
+      get {
+        if ((this.__lt == null)) {
+            this.__lt = new lt();
+        }
+        return this.__lt;
+      }
+      set {
+        this.__lt = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public geq geq {
+      get {
+        if ((this.__geq == null)) {
+            this.__geq = new geq();
+        }
+        return this.__geq;
+      }
+      set {
+        this.__geq = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public gt gt {
+      get {
+        if ((this.__gt == null)) {
+            this.__gt = new gt();
+        }
+        return this.__gt;
+      }
+      set {
+        this.__gt = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public equivalent equivalent {
+      get {
+        if ((this.__equivalent == null)) {
+            this.__equivalent = new equivalent();
+        }
+        return this.__equivalent;
+      }
+      set {
+        this.__equivalent = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public approx approx {
+      get {
+        if ((this.__approx == null)) {
+            this.__approx = new approx();
+        }
+        return this.__approx;
+      }
+      set {
+        this.__approx = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public factorof factorof {
+      get {
+        if ((this.__factorof == null)) {
+            this.__factorof = new factorof();
+        }
+        return this.__factorof;
+      }
+      set {
+        this.__factorof = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public exp exp {
+      get {
+        if ((this.__exp == null)) {
+            this.__exp = new exp();
+        }
+        return this.__exp;
+      }
+      set {
+        this.__exp = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public ln ln {
+      get {
+        if ((this.__ln == null)) {
+            this.__ln = new ln();
+        }
+        return this.__ln;
+      }
+      set {
+        this.__ln = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public log log {
+      get {
+        if ((this.__log == null)) {
+            this.__log = new log();
+        }
+        return this.__log;
+      }
+      set {
+        this.__log = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public logbase logbase {
+      get {
+        if ((this.__logbase == null)) {
+            this.__logbase = new logbase();
+        }
+        return this.__logbase;
+      }
+      set {
+        this.__logbase = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public sin sin {
+      get {
+        if ((this.__sin == null)) {
+            this.__sin = new sin();
+        }
+        return this.__sin;
+      }
+      set {
+        this.__sin = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public cos cos {
+      get {
+        if ((this.__cos == null)) {
+            this.__cos = new cos();
+        }
+        return this.__cos;
+      }
+      set {
+        this.__cos = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public tan tan {
+      get {
+        if ((this.__tan == null)) {
+            this.__tan = new tan();
+        }
+        return this.__tan;
+      }
+      set {
+        this.__tan = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public sec sec {
+      get {
+        if ((this.__sec == null)) {
+            this.__sec = new sec();
+        }
+        return this.__sec;
+      }
+      set {
+        this.__sec = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public csc csc {
+      get {
+        if ((this.__csc == null)) {
+            this.__csc = new csc();
+        }
+        return this.__csc;
+      }
+      set {
+        this.__csc = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public cot cot {
+      get {
+        if ((this.__cot == null)) {
+            this.__cot = new cot();
+        }
+        return this.__cot;
+      }
+      set {
+        this.__cot = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public arcsin arcsin {
+      get {
+        if ((this.__arcsin == null)) {
+            this.__arcsin = new arcsin();
+        }
+        return this.__arcsin;
+      }
+      set {
+        this.__arcsin = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public arccos arccos {
+      get {
+        if ((this.__arccos == null)) {
+            this.__arccos = new arccos();
+        }
+        return this.__arccos;
+      }
+      set {
+        this.__arccos = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public arctan arctan {
+      get {
+        if ((this.__arctan == null)) {
+            this.__arctan = new arctan();
+        }
+        return this.__arctan;
+      }
+      set {
+        this.__arctan = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public arcsec arcsec {
+      get {
+        if ((this.__arcsec == null)) {
+            this.__arcsec = new arcsec();
+        }
+        return this.__arcsec;
+      }
+      set {
+        this.__arcsec = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public arccsc arccsc {
+      get {
+        if ((this.__arccsc == null)) {
+            this.__arccsc = new arccsc();
+        }
+        return this.__arccsc;
+      }
+      set {
+        this.__arccsc = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public arccot arccot {
+      get {
+        if ((this.__arccot == null)) {
+            this.__arccot = new arccot();
+        }
+        return this.__arccot;
+      }
+      set {
+        this.__arccot = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public sinh sinh {
+      get {
+        if ((this.__sinh == null)) {
+            this.__sinh = new sinh();
+        }
+        return this.__sinh;
+      }
+      set {
+        this.__sinh = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public cosh cosh {
+      get {
+        if ((this.__cosh == null)) {
+            this.__cosh = new cosh();
+        }
+        return this.__cosh;
+      }
+      set {
+        this.__cosh = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public tanh tanh {
+      get {
+        if ((this.__tanh == null)) {
+            this.__tanh = new tanh();
+        }
+        return this.__tanh;
+      }
+      set {
+        this.__tanh = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public sech sech {
+      get {
+        if ((this.__sech == null)) {
+            this.__sech = new sech();
+        }
+        return this.__sech;
+      }
+      set {
+        this.__sech = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public csch csch {
+      get {
+        if ((this.__csch == null)) {
+            this.__csch = new csch();
+        }
+        return this.__csch;
+      }
+      set {
+        this.__csch = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public coth coth {
+      get {
+        if ((this.__coth == null)) {
+            this.__coth = new coth();
+        }
+        return this.__coth;
+      }
+      set {
+        this.__coth = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public arccosh arccosh {
+      get {
+        if ((this.__arccosh == null)) {
+            this.__arccosh = new arccosh();
+        }
+        return this.__arccosh;
+      }
+      set {
+        this.__arccosh = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public arccoth arccoth {
+      get {
+        if ((this.__arccoth == null)) {
+            this.__arccoth = new arccoth();
+        }
+        return this.__arccoth;
+      }
+      set {
+        this.__arccoth = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public arccsch arccsch {
+      get {
+        if ((this.__arccsch == null)) {
+            this.__arccsch = new arccsch();
+        }
+        return this.__arccsch;
+      }
+      set {
+        this.__arccsch = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public arcsech arcsech {
+      get {
+        if ((this.__arcsech == null)) {
+            this.__arcsech = new arcsech();
+        }
+        return this.__arcsech;
+      }
+      set {
+        this.__arcsech = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public arcsinh arcsinh {
+      get {
+        if ((this.__arcsinh == null)) {
+            this.__arcsinh = new arcsinh();
+        }
+        return this.__arcsinh;
+      }
+      set {
+        this.__arcsinh = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public arctanh arctanh {
+      get {
+        if ((this.__arctanh == null)) {
+            this.__arctanh = new arctanh();
+        }
+        return this.__arctanh;
+      }
+      set {
+        this.__arctanh = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public @int @int {
+      get {
+        if ((this.__int == null)) {
+            this.__int = new @int();
+        }
+        return this.__int;
+      }
+      set {
+        this.__int = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public diff diff {
+      get {
+        if ((this.__diff == null)) {
+            this.__diff = new diff();
+        }
+        return this.__diff;
+      }
+      set {
+        this.__diff = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public partialdiff partialdiff {
+      get {
+        if ((this.__partialdiff == null)) {
+            this.__partialdiff = new partialdiff();
+        }
+        return this.__partialdiff;
+      }
+      set {
+        this.__partialdiff = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public limit limit {
+      get {
+        if ((this.__limit == null)) {
+            this.__limit = new limit();
+        }
+        return this.__limit;
+      }
+      set {
+        this.__limit = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public lowlimit lowlimit {
+      get {
+        if ((this.__lowlimit == null)) {
+            this.__lowlimit = new lowlimit();
+        }
+        return this.__lowlimit;
+      }
+      set {
+        this.__lowlimit = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public uplimit uplimit {
+      get {
+        if ((this.__uplimit == null)) {
+            this.__uplimit = new uplimit();
+        }
+        return this.__uplimit;
+      }
+      set {
+        this.__uplimit = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public tendsto tendsto {
+      get {
+        if ((this.__tendsto == null)) {
+            this.__tendsto = new tendsto();
+        }
+        return this.__tendsto;
+      }
+      set {
+        this.__tendsto = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public vector vector {
+      get {
+        if ((this.__vector == null)) {
+            this.__vector = new vector();
+        }
+        return this.__vector;
+      }
+      set {
+        this.__vector = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public matrix matrix {
+      get {
+        if ((this.__matrix == null)) {
+            this.__matrix = new matrix();
+        }
+        return this.__matrix;
+      }
+      set {
+        this.__matrix = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public determinant determinant {
+      get {
+        if ((this.__determinant == null)) {
+            this.__determinant = new determinant();
+        }
+        return this.__determinant;
+      }
+      set {
+        this.__determinant = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public transpose transpose {
+      get {
+        if ((this.__transpose == null)) {
+            this.__transpose = new transpose();
+        }
+        return this.__transpose;
+      }
+      set {
+        this.__transpose = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public selector selector {
+      get {
+        if ((this.__selector == null)) {
+            this.__selector = new selector();
+        }
+        return this.__selector;
+      }
+      set {
+        this.__selector = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public vectorproduct vectorproduct {
+      get {
+        if ((this.__vectorproduct == null)) {
+            this.__vectorproduct = new vectorproduct();
+        }
+        return this.__vectorproduct;
+      }
+      set {
+        this.__vectorproduct = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public scalarproduct scalarproduct {
+      get {
+        if ((this.__scalarproduct == null)) {
+            this.__scalarproduct = new scalarproduct();
+        }
+        return this.__scalarproduct;
+      }
+      set {
+        this.__scalarproduct = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public outerproduct outerproduct {
+      get {
+        if ((this.__outerproduct == null)) {
+            this.__outerproduct = new outerproduct();
+        }
+        return this.__outerproduct;
+      }
+      set {
+        this.__outerproduct = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public divergence divergence {
+      get {
+        if ((this.__divergence == null)) {
+            this.__divergence = new divergence();
+        }
+        return this.__divergence;
+      }
+      set {
+        this.__divergence = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public grad grad {
+      get {
+        if ((this.__grad == null)) {
+            this.__grad = new grad();
+        }
+        return this.__grad;
+      }
+      set {
+        this.__grad = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public curl curl {
+      get {
+        if ((this.__curl == null)) {
+            this.__curl = new curl();
+        }
+        return this.__curl;
+      }
+      set {
+        this.__curl = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public laplacian laplacian {
+      get {
+        if ((this.__laplacian == null)) {
+            this.__laplacian = new laplacian();
+        }
+        return this.__laplacian;
+      }
+      set {
+        this.__laplacian = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public mean mean {
+      get {
+        if ((this.__mean == null)) {
+            this.__mean = new mean();
+        }
+        return this.__mean;
+      }
+      set {
+        this.__mean = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public sdev sdev {
+      get {
+        if ((this.__sdev == null)) {
+            this.__sdev = new sdev();
+        }
+        return this.__sdev;
+      }
+      set {
+        this.__sdev = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public variance variance {
+      get {
+        if ((this.__variance == null)) {
+            this.__variance = new variance();
+        }
+        return this.__variance;
+      }
+      set {
+        this.__variance = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public median median {
+      get {
+        if ((this.__median == null)) {
+            this.__median = new median();
+        }
+        return this.__median;
+      }
+      set {
+        this.__median = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public mode mode {
+      get {
+        if ((this.__mode == null)) {
+            this.__mode = new mode();
+        }
+        return this.__mode;
+      }
+      set {
+        this.__mode = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public moment moment {
+      get {
+        if ((this.__moment == null)) {
+            this.__moment = new moment();
+        }
+        return this.__moment;
+      }
+      set {
+        this.__moment = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public momentabout momentabout {
+      get {
+        if ((this.__momentabout == null)) {
+            this.__momentabout = new momentabout();
+        }
+        return this.__momentabout;
+      }
+      set {
+        this.__momentabout = value;
+      }
+    }
+    
+    /// <summary>
+    /// apply is the usual container for content expressions. Creating it by reading this property
+    /// leaves an empty apply element, which may not satisfy a schema that requires an operator
+    /// inside it.
+    /// </summary>
+    [XmlIgnore()]
+    public apply apply {
+      get {
+        if ((this.__apply == null)) {
+            this.__apply = new apply();
+        }
+        return this.__apply;
+      }
+      set {
+        this.__apply = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public interval interval {
+      get {
+        if ((this.__interval == null)) {
+            this.__interval = new interval();
+        }
+        return this.__interval;
+      }
+      set {
+        this.__interval = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public inverse inverse {
+      get {
+        if ((this.__inverse == null)) {
+            this.__inverse = new inverse();
+        }
+        return this.__inverse;
+      }
+      set {
+        this.__inverse = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public condition condition {
+      get {
+        if ((this.__condition == null)) {
+            this.__condition = new condition();
+        }
+        return this.__condition;
+      }
+      set {
+        this.__condition = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public declare declare {
+      get {
+        if ((this.__declare == null)) {
+            this.__declare = new declare();
+        }
+        return this.__declare;
+      }
+      set {
+        this.__declare = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public lambda lambda {
+      get {
+        if ((this.__lambda == null)) {
+            this.__lambda = new lambda();
+        }
+        return this.__lambda;
+      }
+      set {
+        this.__lambda = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public piecewise piecewise {
+      get {
+        if ((this.__piecewise == null)) {
+            this.__piecewise = new piecewise();
+        }
+        return this.__piecewise;
+      }
+      set {
+        this.__piecewise = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public bvar bvar {
+      get {
+        if ((this.__bvar == null)) {
+            this.__bvar = new bvar();
+        }
+        return this.__bvar;
+      }
+      set {
+        this.__bvar = value;
+      }
+    }
+    
+    [XmlIgnore()]
+    public degree degree {
+      get {
+        if ((this.__degree == null)) {
+            this.__degree = new degree();
+        }
+        return this.__degree;
+      }
+      set {
+        this.__degree = value;
+      }
+    }
+    
+    /// <summary>
+    /// Reading this property creates an empty semantics element if none exists. Check __semantics
+    /// to test whether the element is present without adding it.
+    /// </summary>
+    [XmlIgnore()]
+    public semantics semantics {
+      get {
+        if ((this.__semantics == null)) {
+            this.__semantics = new semantics();
+        }
+        return this.__semantics;
+      }
+      set {
+        this.__semantics = value;
+      }
+    }
+  }
+}

@@ -1,0 +1,2983 @@
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+namespace MathML
+{
+	/// <summary>
+	/// Serialized by XmlSerializer through its public fields; every public property below is marked
+	/// XmlIgnore, so only the fields decide the XML shape. Each child element has exactly one
+	/// field, so this type holds at most one child of each element name.
+	/// </summary>
+	[System.Serializable()]
+	[System.Xml.Serialization.XmlTypeAttribute(TypeName="merror_type")]
+	[EditorBrowsable(EditorBrowsableState.Advanced)]
+	public class merror_type
+	{
+		
+		/// <summary>
+		/// Backing field for the "class" attribute. NMTOKENS means a whitespace-separated token
+		/// list. The value is written as given: a string that breaks the token rules can make the
+		/// output fail schema validation. A null value leaves the attribute out.
+		/// </summary>
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName="class",DataType="NMTOKENS")]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public string __class;
+		
+		/// <summary>
+		/// Backing field for the "style" attribute, which is kept as free text. Null leaves the
+		/// attribute out.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName="style",DataType="string")]
+		public string __style;
+		
+		/// <summary>
+		/// Backing field for the "xref" attribute. Being IDREF, it should name an "id" that exists
+		/// elsewhere in the same document. Nothing here checks that the target exists.
+		/// </summary>
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName="xref",DataType="IDREF")]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public string __xref;
+		
+		/// <summary>
+		/// Backing field for the "id" attribute. Being typed ID, it must be unique within the
+		/// document and a valid XML name. That rule belongs to the document as a whole and is not
+		/// enforced here.
+		/// </summary>
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName="id",DataType="ID")]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public string __id;
+		
+		/// <summary>
+		/// Backing field for the "href" attribute. It is typed anyURI and written as given.
+		/// </summary>
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName="href",DataType="anyURI")]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public string __href;
+		
+		/// <summary>
+		/// Catches attributes that no field above maps, such as foreign-namespace attributes, so
+		/// they survive a read-and-write round trip. Null when there are none. Adding a mapped
+		/// attribute field changes which attributes land here.
+		/// </summary>
+		[System.Xml.Serialization.XmlAnyAttribute()]
+		public System.Xml.XmlAttribute[] AnyAttr;
+		
+		/// <summary>
+		/// Child-element fields start here. Each child is omitted from the output while its field
+		/// is null, and IsNullable=false keeps the serializer from writing an xsi:nil placeholder.
+		/// The property wrappers below create children on read, so reading a property is enough to
+		/// make that element appear in the next serialization.
+		/// </summary>
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(mi),ElementName="mi",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public mi __mi;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(mo),ElementName="mo",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public mo __mo;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(mn),ElementName="mn",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public mn __mn;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(mtext),ElementName="mtext",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public mtext __mtext;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(ms),ElementName="ms",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public ms __ms;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(mrow),ElementName="mrow",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public mrow __mrow;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(mfrac),ElementName="mfrac",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public mfrac __mfrac;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(msqrt),ElementName="msqrt",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public msqrt __msqrt;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(mroot),ElementName="mroot",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public mroot __mroot;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(mpadded),ElementName="mpadded",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public mpadded __mpadded;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(mphantom),ElementName="mphantom",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public mphantom __mphantom;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(mfenced),ElementName="mfenced",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public mfenced __mfenced;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(menclose),ElementName="menclose",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public menclose __menclose;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(msub),ElementName="msub",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public msub __msub;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(msup),ElementName="msup",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public msup __msup;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(msubsup),ElementName="msubsup",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public msubsup __msubsup;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(munder),ElementName="munder",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public munder __munder;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(mover),ElementName="mover",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public mover __mover;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(munderover),ElementName="munderover",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public munderover __munderover;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(mmultiscripts),ElementName="mmultiscripts",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public mmultiscripts __mmultiscripts;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(mtable),ElementName="mtable",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public mtable __mtable;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(maligngroup),ElementName="maligngroup",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public maligngroup __maligngroup;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(malignmark),ElementName="malignmark",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public malignmark __malignmark;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(mspace),ElementName="mspace",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public mspace __mspace;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(maction),ElementName="maction",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public maction __maction;
+		
+		/// <summary>
+		/// Nesting of the same element type is allowed here. Each level's merror child is created
+		/// only when it is requested, so no recursion happens on construction.
+		/// </summary>
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(merror),ElementName="merror",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public merror __merror;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(mstyle),ElementName="mstyle",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public mstyle __mstyle;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(cn),ElementName="cn",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public cn __cn;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(ci),ElementName="ci",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public ci __ci;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(csymbol),ElementName="csymbol",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public csymbol __csymbol;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(abs),ElementName="abs",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public abs __abs;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(conjugate),ElementName="conjugate",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public conjugate __conjugate;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(factorial),ElementName="factorial",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public factorial __factorial;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(arg),ElementName="arg",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public arg __arg;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(real),ElementName="real",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public real __real;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(imaginary),ElementName="imaginary",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public imaginary __imaginary;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(floor),ElementName="floor",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public floor __floor;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(ceiling),ElementName="ceiling",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public ceiling __ceiling;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(quotient),ElementName="quotient",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public quotient __quotient;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(divide),ElementName="divide",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public divide __divide;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(rem),ElementName="rem",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public rem __rem;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(minus),ElementName="minus",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public minus __minus;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(plus),ElementName="plus",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public plus __plus;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(times),ElementName="times",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public times __times;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(power),ElementName="power",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public power __power;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(root),ElementName="root",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public root __root;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(max),ElementName="max",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public max __max;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(min),ElementName="min",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public min __min;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(gcd),ElementName="gcd",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public gcd __gcd;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(lcm),ElementName="lcm",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public lcm __lcm;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(sum),ElementName="sum",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public sum __sum;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(product),ElementName="product",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public product __product;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(compose),ElementName="compose",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public compose __compose;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(domain),ElementName="domain",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public domain __domain;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(codomain),ElementName="codomain",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public codomain __codomain;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(image),ElementName="image",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public image __image;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(domainofapplication),ElementName="domainofapplication",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public domainofapplication __domainofapplication;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(ident),ElementName="ident",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public ident __ident;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(@and),ElementName="and",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public @and __and;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(@or),ElementName="or",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public @or __or;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(xor),ElementName="xor",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public xor __xor;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(@not),ElementName="not",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public @not __not;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(exists),ElementName="exists",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public exists __exists;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(forall),ElementName="forall",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public forall __forall;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(implies),ElementName="implies",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public implies __implies;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(naturalnumbers),ElementName="naturalnumbers",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public naturalnumbers __naturalnumbers;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(primes),ElementName="primes",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public primes __primes;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(integers),ElementName="integers",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public integers __integers;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(rationals),ElementName="rationals",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public rationals __rationals;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(reals),ElementName="reals",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public reals __reals;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(complexes),ElementName="complexes",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public complexes __complexes;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(emptyset),ElementName="emptyset",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public emptyset __emptyset;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(exponentiale),ElementName="exponentiale",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public exponentiale __exponentiale;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(imaginaryi),ElementName="imaginaryi",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public imaginaryi __imaginaryi;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(pi),ElementName="pi",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public pi __pi;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(eulergamma),ElementName="eulergamma",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public eulergamma __eulergamma;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(@true),ElementName="true",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public @true __true;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(@false),ElementName="false",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public @false __false;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(infinity),ElementName="infinity",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public infinity __infinity;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(notanumber),ElementName="notanumber",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public notanumber __notanumber;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(@set),ElementName="set",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public @set __set;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(list),ElementName="list",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public list __list;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(union),ElementName="union",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public union __union;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(intersect),ElementName="intersect",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public intersect __intersect;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(@in),ElementName="in",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public @in __in;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(notin),ElementName="notin",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public notin __notin;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(subset),ElementName="subset",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public subset __subset;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(prsubset),ElementName="prsubset",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public prsubset __prsubset;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(notsubset),ElementName="notsubset",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public notsubset __notsubset;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(notprsubset),ElementName="notprsubset",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public notprsubset __notprsubset;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(setdiff),ElementName="setdiff",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public setdiff __setdiff;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(card),ElementName="card",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public card __card;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(cartesianproduct),ElementName="cartesianproduct",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public cartesianproduct __cartesianproduct;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(eq),ElementName="eq",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public eq __eq;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(neq),ElementName="neq",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public neq __neq;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(leq),ElementName="leq",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public leq __leq;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(lt),ElementName="lt",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public lt __lt;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(geq),ElementName="geq",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public geq __geq;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(gt),ElementName="gt",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public gt __gt;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(equivalent),ElementName="equivalent",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public equivalent __equivalent;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(approx),ElementName="approx",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public approx __approx;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(factorof),ElementName="factorof",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public factorof __factorof;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(exp),ElementName="exp",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public exp __exp;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(ln),ElementName="ln",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public ln __ln;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(log),ElementName="log",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public log __log;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(logbase),ElementName="logbase",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public logbase __logbase;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(sin),ElementName="sin",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public sin __sin;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(cos),ElementName="cos",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public cos __cos;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(tan),ElementName="tan",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public tan __tan;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(sec),ElementName="sec",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public sec __sec;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(csc),ElementName="csc",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public csc __csc;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(cot),ElementName="cot",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public cot __cot;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(arcsin),ElementName="arcsin",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public arcsin __arcsin;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(arccos),ElementName="arccos",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public arccos __arccos;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(arctan),ElementName="arctan",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public arctan __arctan;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(arcsec),ElementName="arcsec",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public arcsec __arcsec;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(arccsc),ElementName="arccsc",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public arccsc __arccsc;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(arccot),ElementName="arccot",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public arccot __arccot;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(sinh),ElementName="sinh",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public sinh __sinh;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(cosh),ElementName="cosh",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public cosh __cosh;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(tanh),ElementName="tanh",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public tanh __tanh;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(sech),ElementName="sech",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public sech __sech;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(csch),ElementName="csch",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public csch __csch;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(coth),ElementName="coth",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public coth __coth;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(arccosh),ElementName="arccosh",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public arccosh __arccosh;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(arccoth),ElementName="arccoth",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public arccoth __arccoth;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(arccsch),ElementName="arccsch",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public arccsch __arccsch;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(arcsech),ElementName="arcsech",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public arcsech __arcsech;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(arcsinh),ElementName="arcsinh",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public arcsinh __arcsinh;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(arctanh),ElementName="arctanh",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public arctanh __arctanh;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(@int),ElementName="int",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public @int __int;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(diff),ElementName="diff",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public diff __diff;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(partialdiff),ElementName="partialdiff",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public partialdiff __partialdiff;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(limit),ElementName="limit",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public limit __limit;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(lowlimit),ElementName="lowlimit",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public lowlimit __lowlimit;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(uplimit),ElementName="uplimit",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public uplimit __uplimit;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(tendsto),ElementName="tendsto",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public tendsto __tendsto;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(vector),ElementName="vector",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public vector __vector;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(matrix),ElementName="matrix",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public matrix __matrix;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(determinant),ElementName="determinant",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public determinant __determinant;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(transpose),ElementName="transpose",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public transpose __transpose;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(selector),ElementName="selector",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public selector __selector;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(vectorproduct),ElementName="vectorproduct",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public vectorproduct __vectorproduct;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(scalarproduct),ElementName="scalarproduct",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public scalarproduct __scalarproduct;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(outerproduct),ElementName="outerproduct",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public outerproduct __outerproduct;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(divergence),ElementName="divergence",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public divergence __divergence;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(grad),ElementName="grad",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public grad __grad;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(curl),ElementName="curl",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public curl __curl;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(laplacian),ElementName="laplacian",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public laplacian __laplacian;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(mean),ElementName="mean",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public mean __mean;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(sdev),ElementName="sdev",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public sdev __sdev;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(variance),ElementName="variance",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public variance __variance;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(median),ElementName="median",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public median __median;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(mode),ElementName="mode",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public mode __mode;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(moment),ElementName="moment",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public moment __moment;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(momentabout),ElementName="momentabout",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public momentabout __momentabout;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(apply),ElementName="apply",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public apply __apply;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(interval),ElementName="interval",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public interval __interval;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(inverse),ElementName="inverse",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public inverse __inverse;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(condition),ElementName="condition",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public condition __condition;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(declare),ElementName="declare",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public declare __declare;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(lambda),ElementName="lambda",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public lambda __lambda;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(piecewise),ElementName="piecewise",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public piecewise __piecewise;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(bvar),ElementName="bvar",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public bvar __bvar;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(degree),ElementName="degree",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public degree __degree;
+		
+		/// <summary>
+		/// Last child field. The serializer writes non-null children following the member order it
+		/// gets from reflection, which in practice matches the declaration order of these fields.
+		/// Reordering them can change the order of the output elements.
+		/// </summary>
+		[System.Xml.Serialization.XmlElementAttribute(Type=typeof(semantics),ElementName="semantics",IsNullable=false)]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		public semantics __semantics;
+		
+		/// <summary>
+		/// The attribute properties are plain pass-throughs to their fields. Unlike the element
+		/// properties they never create a value, so reading one returns null when the attribute is
+		/// absent.
+		/// </summary>
+		[System.Xml.Serialization.XmlIgnore]
+		public string @class {
+			get {
+				return this.__class;
+			}
+			set {
+				this.__class = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public string style {
+			get {
+				return this.__style;
+			}
+			set {
+				this.__style = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public string xref {
+			get {
+				return this.__xref;
+			}
+			set {
+				this.__xref = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public string id {
+			get {
+				return this.__id;
+			}
+			set {
+				this.__id = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public string href {
+			get {
+				return this.__href;
+			}
+			set {
+				this.__href = value;
+			}
+		}
+		
+		/// <summary>
+		/// Lazy accessor pattern shared by every element property below. The getter never returns
+		/// null; when the field is empty it stores a new default child and returns it. That read
+		/// therefore has a side effect: the empty child is then serialized as an element. To test
+		/// whether a child is present without creating it, read the __ field directly. Assigning
+		/// null removes the child, but any later get recreates an empty one. Nothing here is
+		/// synchronized, so two threads reading the same empty slot at once can each create an
+		/// instance, and one of them is lost.
+		/// </summary>
+		[System.Xml.Serialization.XmlIgnore]
+		public mi mi {
+			get {
+				if ((this.__mi == null)) {
+					this.__mi = new mi();
+				}
+				return this.__mi;
+			}
+			set {
+				this.__mi = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public mo mo {
+			get {
+				if ((this.__mo == null)) {
+					this.__mo = new mo();
+				}
+				return this.__mo;
+			}
+			set {
+				this.__mo = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public mn mn {
+			get {
+				if ((this.__mn == null)) {
+					this.__mn = new mn();
+				}
+				return this.__mn;
+			}
+			set {
+				this.__mn = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public mtext mtext {
+			get {
+				if ((this.__mtext == null)) {
+					this.__mtext = new mtext();
+				}
+				return this.__mtext;
+			}
+			set {
+				this.__mtext = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public ms ms {
+			get {
+				if ((this.__ms == null)) {
+					this.__ms = new ms();
+				}
+				return this.__ms;
+			}
+			set {
+				this.__ms = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public mrow mrow {
+			get {
+				if ((this.__mrow == null)) {
+					this.__mrow = new mrow();
+				}
+				return this.__mrow;
+			}
+			set {
+				this.__mrow = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public mfrac mfrac {
+			get {
+				if ((this.__mfrac == null)) {
+					this.__mfrac = new mfrac();
+				}
+				return this.__mfrac;
+			}
+			set {
+				this.__mfrac = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public msqrt msqrt {
+			get {
+				if ((this.__msqrt == null)) {
+					this.__msqrt = new msqrt();
+				}
+				return this.__msqrt;
+			}
+			set {
+				this.__msqrt = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public mroot mroot {
+			get {
+				if ((this.__mroot == null)) {
+					this.__mroot = new mroot();
+				}
+				return this.__mroot;
+			}
+			set {
+				this.__mroot = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public mpadded mpadded {
+			get {
+				if ((this.__mpadded == null)) {
+					this.__mpadded = new mpadded();
+				}
+				return this.__mpadded;
+			}
+			set {
+				this.__mpadded = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public mphantom mphantom {
+			get {
+				if ((this.__mphantom == null)) {
+					this.__mphantom = new mphantom();
+				}
+				return this.__mphantom;
+			}
+			set {
+				this.__mphantom = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public mfenced mfenced {
+			get {
+				if ((this.__mfenced == null)) {
+					this.__mfenced = new mfenced();
+				}
+				return this.__mfenced;
+			}
+			set {
+				this.__mfenced = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public menclose menclose {
+			get {
+				if ((this.__menclose == null)) {
+					this.__menclose = new menclose();
+				}
+				return this.__menclose;
+			}
+			set {
+				this.__menclose = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public msub msub {
+			get {
+				if ((this.__msub == null)) {
+					this.__msub = new msub();
+				}
+				return this.__msub;
+			}
+			set {
+				this.__msub = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public msup msup {
+			get {
+				if ((this.__msup == null)) {
+					this.__msup = new msup();
+				}
+				return this.__msup;
+			}
+			set {
+				this.__msup = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public msubsup msubsup {
+			get {
+				if ((this.__msubsup == null)) {
+					this.__msubsup = new msubsup();
+				}
+				return this.__msubsup;
+			}
+			set {
+				this.__msubsup = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public munder munder {
+			get {
+				if ((this.__munder == null)) {
+					this.__munder = new munder();
+				}
+				return this.__munder;
+			}
+			set {
+				this.__munder = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public mover mover {
+			get {
+				if ((this.__mover == null)) {
+					this.__mover = new mover();
+				}
+				return this.__mover;
+			}
+			set {
+				this.__mover = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public munderover munderover {
+			get {
+				if ((this.__munderover == null)) {
+					this.__munderover = new munderover();
+				}
+				return this.__munderover;
+			}
+			set {
+				this.__munderover = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public mmultiscripts mmultiscripts {
+			get {
+				if ((this.__mmultiscripts == null)) {
+					this.__mmultiscripts = new mmultiscripts();
+				}
+				return this.__mmultiscripts;
+			}
+			set {
+				this.__mmultiscripts = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public mtable mtable {
+			get {
+				if ((this.__mtable == null)) {
+					this.__mtable = new mtable();
+				}
+				return this.__mtable;
+			}
+			set {
+				this.__mtable = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public maligngroup maligngroup {
+			get {
+				if ((this.__maligngroup == null)) {
+					this.__maligngroup = new maligngroup();
+				}
+				return this.__maligngroup;
+			}
+			set {
+				this.__maligngroup = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public malignmark malignmark {
+			get {
+				if ((this.__malignmark == null)) {
+					this.__malignmark = new malignmark();
+				}
+				return this.__malignmark;
+			}
+			set {
+				this.__malignmark = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public mspace mspace {
+			get {
+				if ((this.__mspace == null)) {
+					this.__mspace = new mspace();
+				}
+				return this.__mspace;
+			}
+			set {
+				this.__mspace = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public maction maction {
+			get {
+				if ((this.__maction == null)) {
+					this.__maction = new maction();
+				}
+				return this.__maction;
+			}
+			set {
+				this.__maction = value;
+			}
+		}
+		
+		/// <summary>
+		/// Reading this on a fresh instance creates a nested merror child, so walking the tree
+		/// through properties alone adds one empty level per access.
+		/// </summary>
+		[System.Xml.Serialization.XmlIgnore]
+		public merror merror {
+			get {
+				if ((this.__merror == null)) {
+					this.__merror = new merror();
+				}
+				return this.__merror;
+			}
+			set {
+				this.__merror = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public mstyle mstyle {
+			get {
+				if ((this.__mstyle == null)) {
+					this.__mstyle = new mstyle();
+				}
+				return this.__mstyle;
+			}
+			set {
+				this.__mstyle = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public cn cn {
+			get {
+				if ((this.__cn == null)) {
+					this.__cn = new cn();
+				}
+				return this.__cn;
+			}
+			set {
+				this.__cn = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public ci ci {
+			get {
+				if ((this.__ci == null)) {
+					this.__ci = new ci();
+				}
+				return this.__ci;
+			}
+			set {
+				this.__ci = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public csymbol csymbol {
+			get {
+				if ((this.__csymbol == null)) {
+					this.__csymbol = new csymbol();
+				}
+				return this.__csymbol;
+			}
+			set {
+				this.__csymbol = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public abs abs {
+			get {
+				if ((this.__abs == null)) {
+					this.__abs = new abs();
+				}
+				return this.__abs;
+			}
+			set {
+				this.__abs = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public conjugate conjugate {
+			get {
+				if ((this.__conjugate == null)) {
+					this.__conjugate = new conjugate();
+				}
+				return this.__conjugate;
+			}
+			set {
+				this.__conjugate = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public factorial factorial {
+			get {
+				if ((this.__factorial == null)) {
+					this.__factorial = new factorial();
+				}
+				return this.__factorial;
+			}
+			set {
+				this.__factorial = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public arg arg {
+			get {
+				if ((this.__arg == null)) {
+					this.__arg = new arg();
+				}
+				return this.__arg;
+			}
+			set {
+				this.__arg = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public real real {
+			get {
+				if ((this.__real == null)) {
+					this.__real = new real();
+				}
+				return this.__real;
+			}
+			set {
+				this.__real = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public imaginary imaginary {
+			get {
+				if ((this.__imaginary == null)) {
+					this.__imaginary = new imaginary();
+				}
+				return this.__imaginary;
+			}
+			set {
+				this.__imaginary = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public floor floor {
+			get {
+				if ((this.__floor == null)) {
+					this.__floor = new floor();
+				}
+				return this.__floor;
+			}
+			set {
+				this.__floor = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public ceiling ceiling {
+			get {
+				if ((this.__ceiling == null)) {
+					this.__ceiling = new ceiling();
+				}
+				return this.__ceiling;
+			}
+			set {
+				this.__ceiling = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public quotient quotient {
+			get {
+				if ((this.__quotient == null)) {
+					this.__quotient = new quotient();
+				}
+				return this.__quotient;
+			}
+			set {
+				this.__quotient = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public divide divide {
+			get {
+				if ((this.__divide == null)) {
+					this.__divide = new divide();
+				}
+				return this.__divide;
+			}
+			set {
+				this.__divide = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public rem rem {
+			get {
+				if ((this.__rem == null)) {
+					this.__rem = new rem();
+				}
+				return this.__rem;
+			}
+			set {
+				this.__rem = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public minus minus {
+			get {
+				if ((this.__minus == null)) {
+					this.__minus = new minus();
+				}
+				return this.__minus;
+			}
+			set {
+				this.__minus = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public plus plus {
+			get {
+				if ((this.__plus == null)) {
+					this.__plus = new plus();
+				}
+				return this.__plus;
+			}
+			set {
+				this.__plus = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public times times {
+			get {
+				if ((this.__times == null)) {
+					this.__times = new times();
+				}
+				return this.__times;
+			}
+			set {
+				this.__times = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public power power {
+			get {
+				if ((this.__power == null)) {
+					this.__power = new power();
+				}
+				return this.__power;
+			}
+			set {
+				this.__power = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public root root {
+			get {
+				if ((this.__root == null)) {
+					this.__root = new root();
+				}
+				return this.__root;
+			}
+			set {
+				this.__root = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public max max {
+			get {
+				if ((this.__max == null)) {
+					this.__max = new max();
+				}
+				return this.__max;
+			}
+			set {
+				this.__max = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public min min {
+			get {
+				if ((this.__min == null)) {
+					this.__min = new min();
+				}
+				return this.__min;
+			}
+			set {
+				this.__min = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public gcd gcd {
+			get {
+				if ((this.__gcd == null)) {
+					this.__gcd = new gcd();
+				}
+				return this.__gcd;
+			}
+			set {
+				this.__gcd = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public lcm lcm {
+			get {
+				if ((this.__lcm == null)) {
+					this.__lcm = new lcm();
+				}
+				return this.__lcm;
+			}
+			set {
+				this.__lcm = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public sum sum {
+			get {
+				if ((this.__sum == null)) {
+					this.__sum = new sum();
+				}
+				return this.__sum;
+			}
+			set {
+				this.__sum = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public product product {
+			get {
+				if ((this.__product == null)) {
+					this.__product = new product();
+				}
+				return this.__product;
+			}
+			set {
+				this.__product = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public compose compose {
+			get {
+				if ((this.__compose == null)) {
+					this.__compose = new compose();
+				}
+				return this.__compose;
+			}
+			set {
+				this.__compose = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public domain domain {
+			get {
+				if ((this.__domain == null)) {
+					this.__domain = new domain();
+				}
+				return this.__domain;
+			}
+			set {
+				this.__domain = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public codomain codomain {
+			get {
+				if ((this.__codomain == null)) {
+					this.__codomain = new codomain();
+				}
+				return this.__codomain;
+			}
+			set {
+				this.__codomain = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public image image {
+			get {
+				if ((this.__image == null)) {
+					this.__image = new image();
+				}
+				return this.__image;
+			}
+			set {
+				this.__image = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public domainofapplication domainofapplication {
+			get {
+				if ((this.__domainofapplication == null)) {
+					this.__domainofapplication = new domainofapplication();
+				}
+				return this.__domainofapplication;
+			}
+			set {
+				this.__domainofapplication = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public ident ident {
+			get {
+				if ((this.__ident == null)) {
+					this.__ident = new ident();
+				}
+				return this.__ident;
+			}
+			set {
+				this.__ident = value;
+			}
+		}
+		
+		/// <summary>
+		/// Keyword-named members use the @ prefix in C#. The XML element name stays "and", as set
+		/// on the field attribute.
+		/// </summary>
+		[System.Xml.Serialization.XmlIgnore]
+		public @and @and {
+			get {
+				if ((this.__and == null)) {
+					this.__and = new @and();
+				}
+				return this.__and;
+			}
+			set {
+				this.__and = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public @or @or {
+			get {
+				if ((this.__or == null)) {
+					this.__or = new @or();
+				}
+				return this.__or;
+			}
+			set {
+				this.__or = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public xor xor {
+			get {
+				if ((this.__xor == null)) {
+					this.__xor = new xor();
+				}
+				return this.__xor;
+			}
+			set {
+				this.__xor = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public @not @not {
+			get {
+				if ((this.__not == null)) {
+					this.__not = new @not();
+				}
+				return this.__not;
+			}
+			set {
+				this.__not = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public exists exists {
+			get {
+				if ((this.__exists == null)) {
+					this.__exists = new exists();
+				}
+				return this.__exists;
+			}
+			set {
+				this.__exists = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public forall forall {
+			get {
+				if ((this.__forall == null)) {
+					this.__forall = new forall();
+				}
+				return this.__forall;
+			}
+			set {
+				this.__forall = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public implies implies {
+			get {
+				if ((this.__implies == null)) {
+					this.__implies = new implies();
+				}
+				return this.__implies;
+			}
+			set {
+				this.__implies = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public naturalnumbers naturalnumbers {
+			get {
+				if ((this.__naturalnumbers == null)) {
+					this.__naturalnumbers = new naturalnumbers();
+				}
+				return this.__naturalnumbers;
+			}
+			set {
+				this.__naturalnumbers = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public primes primes {
+			get {
+				if ((this.__primes == null)) {
+					this.__primes = new primes();
+				}
+				return this.__primes;
+			}
+			set {
+				this.__primes = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public integers integers {
+			get {
+				if ((this.__integers == null)) {
+					this.__integers = new integers();
+				}
+				return this.__integers;
+			}
+			set {
+				this.__integers = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public rationals rationals {
+			get {
+				if ((this.__rationals == null)) {
+					this.__rationals = new rationals();
+				}
+				return this.__rationals;
+			}
+			set {
+				this.__rationals = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public reals reals {
+			get {
+				if ((this.__reals == null)) {
+					this.__reals = new reals();
+				}
+				return this.__reals;
+			}
+			set {
+				this.__reals = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public complexes complexes {
+			get {
+				if ((this.__complexes == null)) {
+					this.__complexes = new complexes();
+				}
+				return this.__complexes;
+			}
+			set {
+				this.__complexes = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public emptyset emptyset {
+			get {
+				if ((this.__emptyset == null)) {
+					this.__emptyset = new emptyset();
+				}
+				return this.__emptyset;
+			}
+			set {
+				this.__emptyset = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public exponentiale exponentiale {
+			get {
+				if ((this.__exponentiale == null)) {
+					this.__exponentiale = new exponentiale();
+				}
+				return this.__exponentiale;
+			}
+			set {
+				this.__exponentiale = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public imaginaryi imaginaryi {
+			get {
+				if ((this.__imaginaryi == null)) {
+					this.__imaginaryi = new imaginaryi();
+				}
+				return this.__imaginaryi;
+			}
+			set {
+				this.__imaginaryi = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public pi pi {
+			get {
+				if ((this.__pi == null)) {
+					this.__pi = new pi();
+				}
+				return this.__pi;
+			}
+			set {
+				this.__pi = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public eulergamma eulergamma {
+			get {
+				if ((this.__eulergamma == null)) {
+					this.__eulergamma = new eulergamma();
+				}
+				return this.__eulergamma;
+			}
+			set {
+				this.__eulergamma = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public @true @true {
+			get {
+				if ((this.__true == null)) {
+					this.__true = new @true();
+				}
+				return this.__true;
+			}
+			set {
+				this.__true = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public @false @false {
+			get {
+				if ((this.__false == null)) {
+					this.__false = new @false();
+				}
+				return this.__false;
+			}
+			set {
+				this.__false = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public infinity infinity {
+			get {
+				if ((this.__infinity == null)) {
+					this.__infinity = new infinity();
+				}
+				return this.__infinity;
+			}
+			set {
+				this.__infinity = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public notanumber notanumber {
+			get {
+				if ((this.__notanumber == null)) {
+					this.__notanumber = new notanumber();
+				}
+				return this.__notanumber;
+			}
+			set {
+				this.__notanumber = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public @set @set {
+			get {
+				if ((this.__set == null)) {
+					this.__set = new @set();
+				}
+				return this.__set;
+			}
+			set {
+				this.__set = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public list list {
+			get {
+				if ((this.__list == null)) {
+					this.__list = new list();
+				}
+				return this.__list;
+			}
+			set {
+				this.__list = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public union union {
+			get {
+				if ((this.__union == null)) {
+					this.__union = new union();
+				}
+				return this.__union;
+			}
+			set {
+				this.__union = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public intersect intersect {
+			get {
+				if ((this.__intersect == null)) {
+					this.__intersect = new intersect();
+				}
+				return this.__intersect;
+			}
+			set {
+				this.__intersect = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public @in @in {
+			get {
+				if ((this.__in == null)) {
+					this.__in = new @in();
+				}
+				return this.__in;
+			}
+			set {
+				this.__in = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public notin notin {
+			get {
+				if ((this.__notin == null)) {
+					this.__notin = new notin();
+				}
+				return this.__notin;
+			}
+			set {
+				this.__notin = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public subset subset {
+			get {
+				if ((this.__subset == null)) {
+					this.__subset = new subset();
+				}
+				return this.__subset;
+			}
+			set {
+				this.__subset = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public prsubset prsubset {
+			get {
+				if ((this.__prsubset == null)) {
+					this.__prsubset = new prsubset();
+				}
+				return this.__prsubset;
+			}
+			set {
+				this.__prsubset = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public notsubset notsubset {
+			get {
+				if ((this.__notsubset == null)) {
+					this.__notsubset = new notsubset();
+				}
+				return this.__notsubset;
+			}
+			set {
+				this.__notsubset = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public notprsubset notprsubset {
+			get {
+				if ((this.__notprsubset == null)) {
+					this.__notprsubset = new notprsubset();
+				}
+				return this.__notprsubset;
+			}
+			set {
+				this.__notprsubset = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public setdiff setdiff {
+			get {
+				if ((this.__setdiff == null)) {
+					this.__setdiff = new setdiff();
+				}
+				return this.__setdiff;
+			}
+			set {
+				this.__setdiff = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public card card {
+			get {
+				if ((this.__card == null)) {
+					this.__card = new card();
+				}
+				return this.__card;
+			}
+			set {
+				this.__card = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public cartesianproduct cartesianproduct {
+			get {
+				if ((this.__cartesianproduct == null)) {
+					this.__cartesianproduct = new cartesianproduct();
+				}
+				return this.__cartesianproduct;
+			}
+			set {
+				this.__cartesianproduct = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public eq eq {
+			get {
+				if ((this.__eq == null)) {
+					this.__eq = new eq();
+				}
+				return this.__eq;
+			}
+			set {
+				this.__eq = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public neq neq {
+			get {
+				if ((this.__neq == null)) {
+					this.__neq = new neq();
+				}
+				return this.__neq;
+			}
+			set {
+				this.__neq = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public leq leq {
+			get {
+				if ((this.__leq == null)) {
+					this.__leq = new leq();
+				}
+				return this.__leq;
+			}
+			set {
+				this.__leq = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public lt lt {
+			get {
+				if ((this.__lt == null)) {
+					this.__lt = new lt();
+				}
+				return this.__lt;
+			}
+			set {
+				this.__lt = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public geq geq {
+			get {
+				if ((this.__geq == null)) {
+					this.__geq = new geq();
+				}
+				return this.__geq;
+			}
+			set {
+				this.__geq = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public gt gt {
+			get {
+				if ((this.__gt == null)) {
+					this.__gt = new gt();
+				}
+				return this.__gt;
+			}
+			set {
+				this.__gt = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public equivalent equivalent {
+			get {
+				if ((this.__equivalent == null)) {
+					this.__equivalent = new equivalent();
+				}
+				return this.__equivalent;
+			}
+			set {
+				this.__equivalent = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public approx approx {
+			get {
+				if ((this.__approx == null)) {
+					this.__approx = new approx();
+				}
+				return this.__approx;
+			}
+			set {
+				this.__approx = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public factorof factorof {
+			get {
+				if ((this.__factorof == null)) {
+					this.__factorof = new factorof();
+				}
+				return this.__factorof;
+			}
+			set {
+				this.__factorof = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public exp exp {
+			get {
+				if ((this.__exp == null)) {
+					this.__exp = new exp();
+				}
+				return this.__exp;
+			}
+			set {
+				this.__exp = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public ln ln {
+			get {
+				if ((this.__ln == null)) {
+					this.__ln = new ln();
+				}
+				return this.__ln;
+			}
+			set {
+				this.__ln = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public log log {
+			get {
+				if ((this.__log == null)) {
+					this.__log = new log();
+				}
+				return this.__log;
+			}
+			set {
+				this.__log = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public logbase logbase {
+			get {
+				if ((this.__logbase == null)) {
+					this.__logbase = new logbase();
+				}
+				return this.__logbase;
+			}
+			set {
+				this.__logbase = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public sin sin {
+			get {
+				if ((this.__sin == null)) {
+					this.__sin = new sin();
+				}
+				return this.__sin;
+			}
+			set {
+				this.__sin = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public cos cos {
+			get {
+				if ((this.__cos == null)) {
+					this.__cos = new cos();
+				}
+				return this.__cos;
+			}
+			set {
+				this.__cos = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public tan tan {
+			get {
+				if ((this.__tan == null)) {
+					this.__tan = new tan();
+				}
+				return this.__tan;
+			}
+			set {
+				this.__tan = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public sec sec {
+			get {
+				if ((this.__sec == null)) {
+					this.__sec = new sec();
+				}
+				return this.__sec;
+			}
+			set {
+				this.__sec = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public csc csc {
+			get {
+				if ((this.__csc == null)) {
+					this.__csc = new csc();
+				}
+				return this.__csc;
+			}
+			set {
+				this.__csc = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public cot cot {
+			get {
+				if ((this.__cot == null)) {
+					this.__cot = new cot();
+				}
+				return this.__cot;
+			}
+			set {
+				this.__cot = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public arcsin arcsin {
+			get {
+				if ((this.__arcsin == null)) {
+					this.__arcsin = new arcsin();
+				}
+				return this.__arcsin;
+			}
+			set {
+				this.__arcsin = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public arccos arccos {
+			get {
+				if ((this.__arccos == null)) {
+					this.__arccos = new arccos();
+				}
+				return this.__arccos;
+			}
+			set {
+				this.__arccos = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public arctan arctan {
+			get {
+				if ((this.__arctan == null)) {
+					this.__arctan = new arctan();
+				}
+				return this.__arctan;
+			}
+			set {
+				this.__arctan = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public arcsec arcsec {
+			get {
+				if ((this.__arcsec == null)) {
+					this.__arcsec = new arcsec();
+				}
+				return this.__arcsec;
+			}
+			set {
+				this.__arcsec = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public arccsc arccsc {
+			get {
+				if ((this.__arccsc == null)) {
+					this.__arccsc = new arccsc();
+				}
+				return this.__arccsc;
+			}
+			set {
+				this.__arccsc = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public arccot arccot {
+			get {
+				if ((this.__arccot == null)) {
+					this.__arccot = new arccot();
+				}
+				return this.__arccot;
+			}
+			set {
+				this.__arccot = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public sinh sinh {
+			get {
+				if ((this.__sinh == null)) {
+					this.__sinh = new sinh();
+				}
+				return this.__sinh;
+			}
+			set {
+				this.__sinh = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public cosh cosh {
+			get {
+				if ((this.__cosh == null)) {
+					this.__cosh = new cosh();
+				}
+				return this.__cosh;
+			}
+			set {
+				this.__cosh = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public tanh tanh {
+			get {
+				if ((this.__tanh == null)) {
+					this.__tanh = new tanh();
+				}
+				return this.__tanh;
+			}
+			set {
+				this.__tanh = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public sech sech {
+			get {
+				if ((this.__sech == null)) {
+					this.__sech = new sech();
+				}
+				return this.__sech;
+			}
+			set {
+				this.__sech = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public csch csch {
+			get {
+				if ((this.__csch == null)) {
+					this.__csch = new csch();
+				}
+				return this.__csch;
+			}
+			set {
+				this.__csch = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public coth coth {
+			get {
+				if ((this.__coth == null)) {
+					this.__coth = new coth();
+				}
+				return this.__coth;
+			}
+			set {
+				this.__coth = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public arccosh arccosh {
+			get {
+				if ((this.__arccosh == null)) {
+					this.__arccosh = new arccosh();
+				}
+				return this.__arccosh;
+			}
+			set {
+				this.__arccosh = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public arccoth arccoth {
+			get {
+				if ((this.__arccoth == null)) {
+					this.__arccoth = new arccoth();
+				}
+				return this.__arccoth;
+			}
+			set {
+				this.__arccoth = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public arccsch arccsch {
+			get {
+				if ((this.__arccsch == null)) {
+					this.__arccsch = new arccsch();
+				}
+				return this.__arccsch;
+			}
+			set {
+				this.__arccsch = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public arcsech arcsech {
+			get {
+				if ((this.__arcsech == null)) {
+					this.__arcsech = new arcsech();
+				}
+				return this.__arcsech;
+			}
+			set {
+				this.__arcsech = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public arcsinh arcsinh {
+			get {
+				if ((this.__arcsinh == null)) {
+					this.__arcsinh = new arcsinh();
+				}
+				return this.__arcsinh;
+			}
+			set {
+				this.__arcsinh = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public arctanh arctanh {
+			get {
+				if ((this.__arctanh == null)) {
+					this.__arctanh = new arctanh();
+				}
+				return this.__arctanh;
+			}
+			set {
+				this.__arctanh = value;
+			}
+		}
+		
+		/// <summary>
+		/// Keyword-named type "int". The field attribute maps it to the element "int", not to the
+		/// built-in integer type.
+		/// </summary>
+		[System.Xml.Serialization.XmlIgnore]
+		public @int @int {
+			get {
+				if ((this.__int == null)) {
+					this.__int = new @int();
+				}
+				return this.__int;
+			}
+			set {
+				this.__int = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public diff diff {
+			get {
+				if ((this.__diff == null)) {
+					this.__diff = new diff();
+				}
+				return this.__diff;
+			}
+			set {
+				this.__diff = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public partialdiff partialdiff {
+			get {
+				if ((this.__partialdiff == null)) {
+					this.__partialdiff = new partialdiff();
+				}
+				return this.__partialdiff;
+			}
+			set {
+				this.__partialdiff = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public limit limit {
+			get {
+				if ((this.__limit == null)) {
+					this.__limit = new limit();
+				}
+				return this.__limit;
+			}
+			set {
+				this.__limit = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public lowlimit lowlimit {
+			get {
+				if ((this.__lowlimit == null)) {
+					this.__lowlimit = new lowlimit();
+				}
+				return this.__lowlimit;
+			}
+			set {
+				this.__lowlimit = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public uplimit uplimit {
+			get {
+				if ((this.__uplimit == null)) {
+					this.__uplimit = new uplimit();
+				}
+				return this.__uplimit;
+			}
+			set {
+				this.__uplimit = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public tendsto tendsto {
+			get {
+				if ((this.__tendsto == null)) {
+					this.__tendsto = new tendsto();
+				}
+				return this.__tendsto;
+			}
+			set {
+				this.__tendsto = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public vector vector {
+			get {
+				if ((this.__vector == null)) {
+					this.__vector = new vector();
+				}
+				return this.__vector;
+			}
+			set {
+				this.__vector = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public matrix matrix {
+			get {
+				if ((this.__matrix == null)) {
+					this.__matrix = new matrix();
+				}
+				return this.__matrix;
+			}
+			set {
+				this.__matrix = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public determinant determinant {
+			get {
+				if ((this.__determinant == null)) {
+					this.__determinant = new determinant();
+				}
+				return this.__determinant;
+			}
+			set {
+				this.__determinant = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public transpose transpose {
+			get {
+				if ((this.__transpose == null)) {
+					this.__transpose = new transpose();
+				}
+				return this.__transpose;
+			}
+			set {
+				this.__transpose = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public selector selector {
+			get {
+				if ((this.__selector == null)) {
+					this.__selector = new selector();
+				}
+				return this.__selector;
+			}
+			set {
+				this.__selector = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public vectorproduct vectorproduct {
+			get {
+				if ((this.__vectorproduct == null)) {
+					this.__vectorproduct = new vectorproduct();
+				}
+				return this.__vectorproduct;
+			}
+			set {
+				this.__vectorproduct = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public scalarproduct scalarproduct {
+			get {
+				if ((this.__scalarproduct == null)) {
+					this.__scalarproduct = new scalarproduct();
+				}
+				return this.__scalarproduct;
+			}
+			set {
+				this.__scalarproduct = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public outerproduct outerproduct {
+			get {
+				if ((this.__outerproduct == null)) {
+					this.__outerproduct = new outerproduct();
+				}
+				return this.__outerproduct;
+			}
+			set {
+				this.__outerproduct = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public divergence divergence {
+			get {
+				if ((this.__divergence == null)) {
+					this.__divergence = new divergence();
+				}
+				return this.__divergence;
+			}
+			set {
+				this.__divergence = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public grad grad {
+			get {
+				if ((this.__grad == null)) {
+					this.__grad = new grad();
+				}
+				return this.__grad;
+			}
+			set {
+				this.__grad = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public curl curl {
+			get {
+				if ((this.__curl == null)) {
+					this.__curl = new curl();
+				}
+				return this.__curl;
+			}
+			set {
+				this.__curl = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public laplacian laplacian {
+			get {
+				if ((this.__laplacian == null)) {
+					this.__laplacian = new laplacian();
+				}
+				return this.__laplacian;
+			}
+			set {
+				this.__laplacian = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public mean mean {
+			get {
+				if ((this.__mean == null)) {
+					this.__mean = new mean();
+				}
+				return this.__mean;
+			}
+			set {
+				this.__mean = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public sdev sdev {
+			get {
+				if ((this.__sdev == null)) {
+					this.__sdev = new sdev();
+				}
+				return this.__sdev;
+			}
+			set {
+				this.__sdev = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public variance variance {
+			get {
+				if ((this.__variance == null)) {
+					this.__variance = new variance();
+				}
+				return this.__variance;
+			}
+			set {
+				this.__variance = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public median median {
+			get {
+				if ((this.__median == null)) {
+					this.__median = new median();
+				}
+				return this.__median;
+			}
+			set {
+				this.__median = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public mode mode {
+			get {
+				if ((this.__mode == null)) {
+					this.__mode = new mode();
+				}
+				return this.__mode;
+			}
+			set {
+				this.__mode = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public moment moment {
+			get {
+				if ((this.__moment == null)) {
+					this.__moment = new moment();
+				}
+				return this.__moment;
+			}
+			set {
+				this.__moment = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public momentabout momentabout {
+			get {
+				if ((this.__momentabout == null)) {
+					this.__momentabout = new momentabout();
+				}
+				return this.__momentabout;
+			}
+			set {
+				this.__momentabout = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public apply apply {
+			get {
+				if ((this.__apply == null)) {
+					this.__apply = new apply();
+				}
+				return this.__apply;
+			}
+			set {
+				this.__apply = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public interval interval {
+			get {
+				if ((this.__interval == null)) {
+					this.__interval = new interval();
+				}
+				return this.__interval;
+			}
+			set {
+				this.__interval = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public inverse inverse {
+			get {
+				if ((this.__inverse == null)) {
+					this.__inverse = new inverse();
+				}
+				return this.__inverse;
+			}
+			set {
+				this.__inverse = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public condition condition {
+			get {
+				if ((this.__condition == null)) {
+					this.__condition = new condition();
+				}
+				return this.__condition;
+			}
+			set {
+				this.__condition = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public declare declare {
+			get {
+				if ((this.__declare == null)) {
+					this.__declare = new declare();
+				}
+				return this.__declare;
+			}
+			set {
+				this.__declare = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public lambda lambda {
+			get {
+				if ((this.__lambda == null)) {
+					this.__lambda = new lambda();
+				}
+				return this.__lambda;
+			}
+			set {
+				this.__lambda = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public piecewise piecewise {
+			get {
+				if ((this.__piecewise == null)) {
+					this.__piecewise = new piecewise();
+				}
+				return this.__piecewise;
+			}
+			set {
+				this.__piecewise = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public bvar bvar {
+			get {
+				if ((this.__bvar == null)) {
+					this.__bvar = new bvar();
+				}
+				return this.__bvar;
+			}
+			set {
+				this.__bvar = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnore]
+		public degree degree {
+			get {
+				if ((this.__degree == null)) {
+					this.__degree = new degree();
+				}
+				return this.__degree;
+			}
+			set {
+				this.__degree = value;
+			}
+		}
+		
+		/// <summary>
+		/// Same lazy pattern. Reading a property to inspect it counts as adding that child, which
+		/// is easy to miss when checking for content before saving.
+		/// </summary>
+		[System.Xml.Serialization.XmlIgnore]
+		public semantics semantics {
+			get {
+				if ((this.__semantics == null)) {
+					this.__semantics = new semantics();
+				}
+				return this.__semantics;
+			}
+			set {
+				this.__semantics = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Xml.Serialization;
+
+namespace MathML{
+/// <summary>
+/// The @ prefix allows the C# keyword as a class name; the element name is true.
+/// </summary>
+[Serializable()]
+[XmlRoot(ElementName = "true", Namespace = "http://www.w3.org/1998/Math/MathML", IsNullable = false)]
+public class @true : Constant_type{
+}
+}
