@@ -57,13 +57,13 @@ namespace Open.Framework.Communication
                 }
                 else
                 {
-                    this.Announce.AnnounceResult = (int)AnnounceResult.ANNOUNCE_FAILING;
+                    this.AutoExecuter.Announce.AnnounceResult = (int)AnnounceResult.ANNOUNCE_FAILING;
                     log.Info("[" + this.AutoExecuter.Announce.GetAnnounce() + "]执行失败并设置 AnnounceResult.ANNOUNCE_FAILING");
                 }
             }
             catch (Exception e)
             {
-                this.Announce.AnnounceResult = (int)AnnounceResult.ANNOUNCE_ABORTED;
+                this.AutoExecuter.Announce.AnnounceResult = (int)AnnounceResult.ANNOUNCE_ABORTED;
                 log.Error("[" + this.AutoExecuter.Announce.GetAnnounce() + "]执行失败并设置 AnnounceResult.ANNOUNCE_ABORTED。" ,e);
             }
 

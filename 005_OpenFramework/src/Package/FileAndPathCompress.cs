@@ -121,17 +121,18 @@ namespace Open.Framework.Package
             {
                 targetRoot = item.Value;
 
-                //压缩文件根目录
+                //压缩文件根目录(压缩包中的目录以"/"分隔)
                 if (!String.IsNullOrEmpty(targetRoot))
                 {
-                    if (targetRoot.StartsWith("\\"))
+                    targetRoot = targetRoot.Replace('\\', '/');
+                    if (targetRoot.StartsWith("/"))
                     {
                         targetRoot = targetRoot.Substring(1);
                     }
 
-                    if (!targetRoot.EndsWith("\\"))
+                    if (!targetRoot.EndsWith("/"))
                     {
-                        targetRoot = targetRoot + "\\";
+                        targetRoot = targetRoot + "/";
                     }
                 }
 
@@ -174,12 +175,14 @@ namespace Open.Framework.Package
                     continue;
                 }
 
-                var sourceParent = Directory.GetParent(file).ToString().Replace(_CurrentSourceDirectory,"");
+                var sourceParent = Directory.GetParent(file).ToString().Replace(_CurrentSourceDirectory,"").Replace('\\', '/');
 
-                if (sourceParent.StartsWith("\\"))
+                if (sourceParent.StartsWith("/"))
                 {
                     sourceParent = sourceParent.Substring(1);
                 }
+                //目录名与文件名之间的分隔符
+                sourceParent = sourceParent + "/";
 
                 if (!string.IsNullOrEmpty(targetRoot))
                 {

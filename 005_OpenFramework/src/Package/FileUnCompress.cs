@@ -101,13 +101,13 @@ namespace Open.Framework.Package
                 //目录长度大于0
                 if (directoryName.Length > 0)
                 {
-                    Directory.CreateDirectory(directoryToUnCompress + directoryName);
+                    Directory.CreateDirectory(Path.Combine(directoryToUnCompress, directoryName));
                 }
                 //文件不为空
                 if (fileName != String.Empty)
                 {
                     //创建文件流
-                    FileStream streamWriter = File.Create(directoryToUnCompress + theEntry.Name);
+                    FileStream streamWriter = File.Create(Path.Combine(directoryToUnCompress, theEntry.Name));
 
                     //每次写2K
                     int size = 2048;

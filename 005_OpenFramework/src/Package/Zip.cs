@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using ICSharpCode.SharpZipLib.Zip;
 using System.IO;
 using ICSharpCode.SharpZipLib.Core;
@@ -92,10 +92,33 @@ namespace Open.Framework.Package
                 // The folder must exist before File.Open, which does not create missing
                 // directories.
                 if (!Directory.Exists(path)) Directory.CreateDirectory(path);
-                zos = new ZipOutputStream(System.IO.File.Open(zippedFileName, FileMode.OpenOrCreate));
+                // An existing archive is set aside and its entries are copied into the new one
+                // first, so appending to it keeps its earlier entries.
+                string oldZip = null;
+                if (System.IO.File.Exists(zippedFileName) && new FileInfo(zippedFileName).Length > 0)
+                {
+                    oldZip = Path.GetTempFileName();
+                    System.IO.File.Copy(zippedFileName, oldZip, true);
+                }
+                zos = new ZipOutputStream(System.IO.File.Open(zippedFileName, FileMode.Create));
                 zos.SetLevel((int)level);
                 zos.SetComment(comments);
                 zos.Password = password;
+                if (oldZip != null)
+                {
+                    using (ZipInputStream oldStream = new ZipInputStream(System.IO.File.OpenRead(oldZip)))
+                    {
+                        oldStream.Password = password;
+                        ZipEntry oldEntry;
+                        while ((oldEntry = oldStream.GetNextEntry()) != null)
+                        {
+                            ZipEntry newEntry = new ZipEntry(oldEntry.Name);
+                            newEntry.DateTime = oldEntry.DateTime;
+                            AddDataToZip(zos, newEntry, oldStream);
+                        }
+                    }
+                    System.IO.File.Delete(oldZip);
+                }
             }
             catch (Exception ex)
             {
@@ -257,7 +280,7 @@ namespace Open.Framework.Package
                 throw new ArgumentException("Entry name is too long.", "entry");
             }
 
-            ZipEntry zipEntry = new ZipEntry(entry);
+            ZipEntry zipEntry = new ZipEntry(ZipEntry.CleanName(entry));
             // The size is set before PutNextEntry so the entry header carries it.
             zipEntry.Size = buffer.Length;
             zos.PutNextEntry(zipEntry);
@@ -295,7 +318,7 @@ namespace Open.Framework.Package
 
                 // A leading "." and backslash are trimmed here, because names built by
                 // AppendDirectory can arrive with them.
-                ZipEntry zipEntry = new ZipEntry(PatchKnownProblems(entry));
+                ZipEntry zipEntry = new ZipEntry(ZipEntry.CleanName(PatchKnownProblems(entry)));
                 zipEntry.Size = StreamToZip.Length;
 				
                 zos.PutNextEntry(zipEntry);
@@ -558,7 +581,7 @@ namespace Open.Framework.Package
             int count;
             while ((count = dataStream.Read(buffer, 0, buffer.Length)) > 0)
             {
-                crc.Update(buffer, 0, count);
+                crc.Update(new ArraySegment<byte>(buffer, 0, count));
                 zipOutputStream.Write(buffer, 0, count);
             }
             zipEntry.Crc = crc.Value;
@@ -570,14 +593,14 @@ namespace Open.Framework.Package
         /// <returns></returns>
         private static string PatchKnownProblems(string fileName)
         {
-            // At most one leading "." and then one leading backslash are removed, so ".\a.txt"
-            // gives "a.txt" and a name starting with two backslashes keeps one. Forward slashes
-            // are left alone, and a null name throws.
+            // At most one leading "." and then one leading backslash or slash are removed, so
+            // ".\a.txt" gives "a.txt" and a name starting with two backslashes keeps one. A null
+            // name throws.
             if (fileName.StartsWith("."))
             {
                 fileName = fileName.Remove(0, 1);
             }
-            if (fileName.StartsWith(@"\"))
+            if (fileName.StartsWith(@"\") || fileName.StartsWith("/"))
             {
                 fileName = fileName.Remove(0, 1);
             }
@@ -607,8 +630,8 @@ namespace Open.Framework.Package
         {
             // The trailing separator keeps the prefix check in GetExtractPath from accepting a
             // sibling such as "C:\out2" for a destination "C:\out".
-            if(!destFolder.EndsWith("\\")){
-                destFolder += '\\';
+            if(!destFolder.EndsWith(Path.DirectorySeparatorChar.ToString())){
+                destFolder += Path.DirectorySeparatorChar;
             }
             // Opened before the try, so if opening fails there is no stream to close.
             ZipInputStream readStream = new ZipInputStream(new FileStream(zipFilename, FileMode.Open));
@@ -660,7 +683,7 @@ namespace Open.Framework.Package
             // does not start with "C:\out\" and is rejected. A leading "/" is trimmed so a rooted
             // name lands under the destination.
             string root = Path.GetFullPath(destFolder);
-            string fullPath = Path.GetFullPath(destFolder + entryName.TrimStart(new char[] { '/' }));
+            string fullPath = Path.GetFullPath(destFolder + entryName.Replace('\\', '/').TrimStart(new char[] { '/' }));
             // Compared ignoring case, as Windows paths are.
             if (!fullPath.StartsWith(root, StringComparison.OrdinalIgnoreCase))
             {
@@ -709,7 +732,7 @@ namespace Open.Framework.Package
         /// <param name="zipfile">压缩文件</param>
         public static void ZipFile(byte[] buffer, string entry, string zipfile)
         {
-            // Creates or reuses zipfile with a single entry, no password and the default level.
+            // Creates or overwrites zipfile with a single entry, no password and the default level.
             if (buffer == null)
                 throw new ArgumentNullException("buffer");
 
@@ -721,9 +744,9 @@ namespace Open.Framework.Package
                 throw new ArgumentException("Entry name is too long.", "entry");
             }
             // Disposing the stream finishes the archive.
-            using (ZipOutputStream stream = new ZipOutputStream(System.IO.File.Open(zipfile, FileMode.OpenOrCreate)))
+            using (ZipOutputStream stream = new ZipOutputStream(System.IO.File.Open(zipfile, FileMode.Create)))
             {
-                entry = PatchKnownProblems(entry);
+                entry = ZipEntry.CleanName(PatchKnownProblems(entry));
                 ZipEntry zipEntry = new ZipEntry(entry);
                 zipEntry.Size = buffer.Length;
                 stream.PutNextEntry(zipEntry);
@@ -760,7 +783,7 @@ namespace Open.Framework.Package
                 Directory.CreateDirectory(destDirectory);
             }
 
-            using (FileStream stream = System.IO.File.Open(zipfile, FileMode.OpenOrCreate))
+            using (FileStream stream = System.IO.File.Open(zipfile, FileMode.Create))
             {
                 using (ZipOutputStream zipOutputStream = new ZipOutputStream(stream))
                 {
@@ -811,7 +834,7 @@ namespace Open.Framework.Package
             }
             using (FileStream fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read))
             {
-                entry = PatchKnownProblems(entry);
+                entry = ZipEntry.CleanName(PatchKnownProblems(entry));
                 ZipEntry zipEntry = new ZipEntry(entry);
                 zipEntry.Size = fileStream.Length;
                 zipOutputStream.PutNextEntry(zipEntry);
@@ -946,8 +969,9 @@ namespace Open.Framework.Package
         /// <returns>parentEntry与childEntry相加后的结果</returns>
         public static string CombinEntry(string parentEntry, string childEntry)
         {
-            // Example: ("docs", "\a.txt") and ("docs\", "a.txt") both give "docs\a.txt". With an
-            // empty or null parent the child is returned untouched, leading backslash included.
+            // Example: ("docs", "\a.txt") and ("docs/", "a.txt") both give "docs/a.txt", '/' being
+            // the zip entry separator. With an empty or null parent the child is returned
+            // untouched, leading separator included.
             if (string.IsNullOrEmpty(parentEntry))
             {
                 return childEntry;
@@ -955,9 +979,9 @@ namespace Open.Framework.Package
             else
             {
                 StringBuilder str = new StringBuilder();
-                if (!parentEntry.EndsWith(@"\"))
+                if (!parentEntry.EndsWith(@"\") && !parentEntry.EndsWith("/"))
                 {
-                    str.Append(parentEntry).Append(@"\").Append(PatchKnownProblems(childEntry));
+                    str.Append(parentEntry).Append("/").Append(PatchKnownProblems(childEntry));
                 }
                 else
                 {

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.IO.Compression;
 using ICSharpCode.SharpZipLib.Zip;
 
 namespace Open.Framework.Package

@@ -66,8 +66,8 @@ namespace Open.Framework.Transfers
             // return the same CarryInfo on every poll without it starting twice.
             if (!CarryBuffer.ContainsKey(carryInfo.Identifier))
             {
-                // _Client holds the client most recently created here, and ExecuteTransfer sends
-                // over that client's TcpClient.
+                // _Client holds the client most recently created here; ExecuteTransfer sends over
+                // the TcpClient of the client whose event fired.
                 _Client = new ClientExecuter(carryInfo);
                 _Client.Transport += new Client_TransferHandler(ExecuteTransfer);
                 _Client.Execute();
@@ -95,8 +95,9 @@ namespace Open.Framework.Transfers
             {
                 _ITransport.TransferEventObserver += new TransferEventObserver(_ITransport_TransferEventObserver);
 
-                // The result of the transfer is handed back to the client's Transport event.
-                return _ITransport.Transport(_Client._TcpClient);
+                // The result of the transfer is handed back to the client's Transport event; the
+                // transfer runs on the socket of the client that raised it.
+                return _ITransport.Transport(((ClientExecuter)sender)._TcpClient);
             }
             return false;
         }

@@ -26,6 +26,7 @@ namespace Open.Framework.Transfers
                 _Server.Execute();
             }
 
+            _Server.Server_Execute -= new Server_ListenHandler(ExecuteTransfer);
             _Server.Server_Execute += new Server_ListenHandler(ExecuteTransfer);
         }
 
