@@ -424,7 +424,7 @@ namespace Open.Framework
         /// <param name="methodName">方法名称</param>
         /// <param name="args">参数</param>
         /// <returns>返回值</returns>
-        public static object InvokeMethod(string typeName, string methodName, object[] args)
+        public static object InvokeMethod(string typeName, string methodName, params object[] args)
         {
             return InvokeMethod(typeName, methodName, false, args);
         }

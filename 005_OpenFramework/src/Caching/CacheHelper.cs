@@ -72,14 +72,7 @@ namespace Open.Framework.Caching
 
                                 string baseDirectory = AppDomain.CurrentDomain.BaseDirectory.ToString();
 
-                                if (baseDirectory.EndsWith("\\"))
-                                {
-                                    fileName = String.Format("{0}{1}", baseDirectory, fileName);
-                                }
-                                else
-                                {
-                                    fileName = String.Format("{0}\\{1}", baseDirectory, fileName);
-                                }
+                                fileName = System.IO.Path.Combine(baseDirectory, fileName);
 
                                 logMsg.Append(String.Format("缓存文件名映射为：{0}。", fileName));
                             }

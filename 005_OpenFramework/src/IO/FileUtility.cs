@@ -41,7 +41,7 @@ namespace Open.Framework.IO
                     reader = File.Create(fileName);
                 }
                 else
-                    reader = File.OpenWrite(fileName);
+                    reader = new FileStream(fileName, FileMode.Truncate, FileAccess.Write);
 
                 int intLen = 2048;
                 byte[] Buffer = new byte[2048];
@@ -98,9 +98,9 @@ namespace Open.Framework.IO
         {
             string strFileDirectory = Path.GetDirectoryName(fileFullPath);  // 文件所在目录
             string strFileName = Path.GetFileNameWithoutExtension(fileFullPath);  // 不含扩展名的文件名
-            // The path is joined with a backslash, so newExtension must include its leading dot.
-            // For example, "C:\a\b.txt" with ".xml" gives "C:\a\b.xml".
-            string strNewFile = strFileDirectory + @"\" + strFileName + newExtension;
+            // newExtension must include its leading dot. For example, "/a/b.txt" with ".xml" gives
+            // "/a/b.xml".
+            string strNewFile = Path.Combine(strFileDirectory, strFileName + newExtension);
             return strNewFile;
         }
         #endregion

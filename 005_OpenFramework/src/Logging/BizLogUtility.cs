@@ -57,14 +57,7 @@ namespace Open.Framework.Logging
 
                                 string current = AppDomain.CurrentDomain.BaseDirectory.ToString();
 
-                                if (current.EndsWith("\\"))
-                                {
-                                    configFileName = string.Format("{0}{1}", current, configFileName);
-                                }
-                                else
-                                {
-                                    configFileName = string.Format("{0}\\{1}", current, configFileName);
-                                }
+                                configFileName = System.IO.Path.Combine(current, configFileName);
                                 sb.Append(string.Format("日志文件名映射为：{0}。", configFileName));
                             }
                             else

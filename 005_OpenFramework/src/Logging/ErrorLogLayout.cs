@@ -38,6 +38,45 @@ namespace Open.Framework.Logging
     }
 
     #region 自定义转换类（IpAddress，NotifyMessage，BaseErrorMessage，Trace，ErrorSource，Remark）
+    //创建时间转换类
+    internal sealed class ErrorLogCreateTimePatternConverter : PatternLayoutConverter
+    {
+        protected override void Convert(System.IO.TextWriter writer, log4net.Core.LoggingEvent loggingEvent)
+        {
+            ErrorLog errorLog = (ErrorLog)loggingEvent.MessageObject;
+            if (errorLog != null)
+            {
+                writer.Write(errorLog.CreateTime);
+            }
+        }
+    }
+
+    //用户名转换类
+    internal sealed class ErrorLogUserNamePatternConverter : PatternLayoutConverter
+    {
+        protected override void Convert(System.IO.TextWriter writer, log4net.Core.LoggingEvent loggingEvent)
+        {
+            ErrorLog errorLog = (ErrorLog)loggingEvent.MessageObject;
+            if (errorLog != null)
+            {
+                writer.Write(errorLog.UserName);
+            }
+        }
+    }
+
+    //服务器名转换类
+    internal sealed class ErrorLogServerNamePatternConverter : PatternLayoutConverter
+    {
+        protected override void Convert(System.IO.TextWriter writer, log4net.Core.LoggingEvent loggingEvent)
+        {
+            ErrorLog errorLog = (ErrorLog)loggingEvent.MessageObject;
+            if (errorLog != null)
+            {
+                writer.Write(errorLog.ServerName);
+            }
+        }
+    }
+
     //IP地址转换类
     internal sealed class ErrorLogIpAddressPatternConverter: PatternLayoutConverter
     {

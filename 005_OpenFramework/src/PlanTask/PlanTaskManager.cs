@@ -99,7 +99,7 @@ namespace Open.Framework.PlanTask
                     task.Execute();
                     // Once tasks are dropped after their first run, while tasks with other
                     // frequencies stay registered.
-                    if (task.TaskExecuteCyc == TaskExecuteFreq.Once)
+                    if (task.TaskExecuteCyc == TaskExecuteCyc.Once)
                     {
                         removeKeys.Add(task.ObjectKey);
                     }
