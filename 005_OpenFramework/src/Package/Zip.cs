@@ -158,7 +158,7 @@ namespace Open.Framework.Package
         /// <param name="entry">存储目录的名称，该目录名（如果为 null 或空则根目录）将出现在归档中，并且压缩文件条目的名称中会加上该目录名。</param>
         public void AppendFile(string filename, string entry)
         {
-            // Example: entry "docs" and filename "C:\in\a.txt" give "docs\a.txt", and an empty
+            // Example: entry "docs" and filename "C:\in\a.txt" give "docs/a.txt", and an empty
             // entry gives just "a.txt". A null entry makes Path.Combine throw.
             entry = Path.Combine(entry, Path.GetFileName(filename));
             ZipAppend(filename, entry);
@@ -212,8 +212,8 @@ namespace Open.Framework.Package
             foreach (string child in directoryOfInnerLevel)
             {
                 // Example: directory "C:\data" and child "C:\data\img" give "\img", which stays as
-                // is under an empty entry. A file "C:\data\img\a.png" then becomes "\img\a.png",
-                // and ZipAppend strips that to "img\a.png".
+                // is under an empty entry. A file "C:\data\img\a.png" then becomes "\img/a.png",
+                // and ZipAppend cleans that to the entry name "img/a.png".
                 separted = CombinEntry(entry, child.Replace(directory, ""));
                 AppendDirectory(child, separted);
             }
