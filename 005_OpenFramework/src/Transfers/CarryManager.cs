@@ -82,22 +82,25 @@ namespace Open.Framework.Transfers
         private bool ExecuteTransfer(object sender, CarryArgs e)
         {           
             // Receiver callers get a FileReceiver, and every other CallerType gets a FileSender.
+            // A local is used so that transfers starting together on other threads keep their own.
+            ITransport transport;
             if (e.CarryInfo.CallerType == CallerType.Receiver)
             {
-                _ITransport = new FileReceiver(e);
+                transport = new FileReceiver(e);
             }
             else
             {
-                _ITransport = new FileSender(e);
+                transport = new FileSender(e);
             }
+            _ITransport = transport;
 
-            if (_ITransport != null)
+            if (transport != null)
             {
-                _ITransport.TransferEventObserver += new TransferEventObserver(_ITransport_TransferEventObserver);
+                transport.TransferEventObserver += new TransferEventObserver(_ITransport_TransferEventObserver);
 
                 // The result of the transfer is handed back to the client's Transport event; the
                 // transfer runs on the socket of the client that raised it.
-                return _ITransport.Transport(((ClientExecuter)sender)._TcpClient);
+                return transport.Transport(((ClientExecuter)sender)._TcpClient);
             }
             return false;
         }
