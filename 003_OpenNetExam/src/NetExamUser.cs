@@ -1,11 +1,9 @@
 using Open.NetExam.Configure;
 using Open.Framework.WinFormControls;
 using System.Windows.Forms;
-using Open.NetExam.ExamineeManager;
-using Open.NetExam.UIFacade;
-using Open.Framework.ExceptionHandler;
 using Open.NetExam.DataObject.ExamSite;
-using Open.NetExam.ExamineeManager.ExamOrganizer;
+using Open.NetExam.DataObject.ExamPlan;
+using ExamineeEntity = Open.NetExam.DataObject.ExamSite.ExamineeEntity;
 
 namespace Open.NetExam
 {

@@ -10,7 +10,7 @@ namespace Open.NetExam.Backup
     public class BackupManager
     {
         private static BackupManager backupManager;
-        private Timer timer = new Timer(60000);
+        private System.Timers.Timer timer = new System.Timers.Timer(60000);
         private ExamPlanBackupSection _examPlanBackupSetting;
         private BackupManager()
         {

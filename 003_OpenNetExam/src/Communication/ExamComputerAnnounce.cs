@@ -2,7 +2,7 @@ using System;
 
 using System.Text;
 using Open.Framework.Communication;
-using MiroLixEnum = Open.Framework.BusinessFacility.EnumManager.MiroLixEnum;
+using MiroLixEnum = Open.NetExam.MiroLixEnum;
 
 namespace Open.NetExam.Communication
 {

@@ -1,7 +1,7 @@
 using System;
 
 using System.Text;
-using MiroLixEnum = Open.Framework.BusinessFacility.EnumManager.MiroLixEnum;
+using MiroLixEnum = Open.NetExam.MiroLixEnum;
 namespace Open.NetExam.Communication
 {
     public class ExamineeInfoAnnounce : ExamComputerAnnounce

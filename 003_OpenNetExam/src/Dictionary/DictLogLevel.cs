@@ -9,7 +9,7 @@ namespace Open.NetExam.Dictionary
     public class DictLogLevel:EnumDictionary
     {
         /// <summary>
-        /// Log level codes mapped to display text; the keys are the integer values of EnumLogLevel.
+        /// Log level codes mapped to display text; the keys are the integer values of MiroLixEnum.LogLevel.
         /// </summary>
         public DictLogLevel()
         {
@@ -25,11 +25,11 @@ namespace Open.NetExam.Dictionary
         private DictionaryList GetData()
         {
             DictionaryList datadict = new DictionaryList();
-            datadict.Property.Add(Convert.ToString((int)EnumLogLevel.Debug), "调试信息");
-            datadict.Property.Add(Convert.ToString((int)EnumLogLevel.ERROR), "错误信息");
-            datadict.Property.Add(Convert.ToString((int)EnumLogLevel.FATAL), "致命错误");
-            datadict.Property.Add(Convert.ToString((int)EnumLogLevel.INFO), "操作信息");
-            datadict.Property.Add(Convert.ToString((int)EnumLogLevel.WARN), "警告");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.LogLevel.Debug), "调试信息");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.LogLevel.Error), "错误信息");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.LogLevel.Fatal), "致命错误");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.LogLevel.Info), "操作信息");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.LogLevel.Warn), "警告");
             return datadict;
         }
     }

@@ -23,12 +23,12 @@ namespace Open.NetExam.Dictionary
         private DictionaryList GetData()
         {
             DictionaryList datadict=new DictionaryList();
-            // Submission type codes; keys are the integer values of EnumSubmitType in string form.
-            datadict.Property.Add(Convert.ToString((int)EnumSubmitType.NotSubmitTestPaper),"未交卷");
-            datadict.Property.Add(Convert.ToString((int)EnumSubmitType.SubmitTestPaper), "考生自行交卷");
-            datadict.Property.Add(Convert.ToString((int)EnumSubmitType.ImportTestPaper), "考生试卷导入");
-            datadict.Property.Add(Convert.ToString((int)EnumSubmitType.AutoSubmitTestPaper), "系统自动交卷");
-            datadict.Property.Add(Convert.ToString((int)EnumSubmitType.ForceSubmitTestPaper), "强制交卷");
+            // Submission type codes; keys are the integer values of MiroLixEnum.TestPaperSubmitType in string form.
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.TestPaperSubmitType.None),"未交卷");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.TestPaperSubmitType.ExamineeSelfSubmit), "考生自行交卷");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.TestPaperSubmitType.ExamineeImportSubmit), "考生试卷导入");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.TestPaperSubmitType.SystemAutoSubmit), "系统自动交卷");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.TestPaperSubmitType.CompellentSubmit), "强制交卷");
             return datadict;
         }
     }

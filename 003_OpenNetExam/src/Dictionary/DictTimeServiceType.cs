@@ -23,9 +23,9 @@ namespace Open.NetExam.Dictionary
         private DictionaryList GetData()
         {
             DictionaryList datadict = new DictionaryList();
-            // Keys are the integer values of EnumTimeServiceType.
-            datadict.Property.Add(Convert.ToString((int)EnumTimeServiceType.SYSTEMTIME),"系统时间");
-            datadict.Property.Add(Convert.ToString((int)EnumTimeServiceType.OUTERTIME), "外接设备时间");
+            // Keys are the integer values of MiroLixEnum.TimeServiceType.
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.TimeServiceType.SYSTEM),"系统时间");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.TimeServiceType.EQUIPMENT), "外接设备时间");
             return datadict;
         }
     }

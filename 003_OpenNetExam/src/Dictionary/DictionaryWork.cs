@@ -160,13 +160,13 @@ namespace Open.NetExam.Dictionary
         private DictionaryList GetData()
         {
             DictionaryList datadict = new DictionaryList();
-            datadict.Property.Add(Convert.ToString((int)EnumExamState.Cheat), "违纪作弊");
-            datadict.Property.Add(Convert.ToString((int)EnumExamState.JingKao), "禁考");
-            datadict.Property.Add(Convert.ToString((int)EnumExamState.NotStart),
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.ExamState.Discipline), "违纪作弊");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.ExamState.LockExam), "禁考");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.ExamState.BeforeExam),
                                   "考试未开始");
-            datadict.Property.Add(Convert.ToString((int)EnumExamState.Started),
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.ExamState.Examing),
                                   "考试进行中");
-            datadict.Property.Add(Convert.ToString((int)EnumExamState.StopTest),
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.ExamState.EndExam),
                                   "考试结束");
             return datadict;
         }
@@ -191,11 +191,11 @@ namespace Open.NetExam.Dictionary
         private DictionaryList GetData()
         {
             DictionaryList datadict = new DictionaryList();
-            datadict.Property.Add(Convert.ToString((int)EnumExamPlanDownState.NoDown),
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.ExamPlanDownState.UnDownload),
                                   "未下载");
-            datadict.Property.Add(Convert.ToString((int)EnumExamPlanDownState.DownLoadIng),
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.ExamPlanDownState.Downloading),
                                   "下载中");
-            datadict.Property.Add(Convert.ToString((int)EnumExamPlanDownState.CompleteLoad),
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.ExamPlanDownState.Download),
                                   "已下载");
             return datadict;
         }
@@ -220,21 +220,21 @@ namespace Open.NetExam.Dictionary
         private DictionaryList GetData()
         {
             DictionaryList datadict = new DictionaryList();
-            datadict.Property.Add(Convert.ToString((int)EnumExamPlanState.DownLoadIng),
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.ExamPlanSysState.Downloading),
                                   "下载中");
-            datadict.Property.Add(Convert.ToString((int)EnumExamPlanState.DownLoaded),
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.ExamPlanSysState.Downloaded),
                                   "已下载");
-            datadict.Property.Add(Convert.ToString((int)EnumExamPlanState.Checked),
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.ExamPlanSysState.Verified),
                                   "已检测");
-            datadict.Property.Add(Convert.ToString((int)EnumExamPlanState.Imported),
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.ExamPlanSysState.Imported),
                                   "已导入");
-            datadict.Property.Add(Convert.ToString((int)EnumExamPlanState.CreateTestPaper),
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.ExamPlanSysState.TestPaperCreated),
                                   "已生成试卷");
-            datadict.Property.Add(Convert.ToString((int)EnumExamPlanState.InitCompleted),
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.ExamPlanSysState.ConfigCompleted),
                                   "已完成配置");
-            datadict.Property.Add(Convert.ToString((int)EnumExamPlanState.Over),
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.ExamPlanSysState.Closed),
                                   "已结束");
-            datadict.Property.Add(Convert.ToString((int)EnumExamPlanState.IsDelete),
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.ExamPlanSysState.Deleted),
                                   "已删除");
 
             return datadict;
@@ -269,7 +269,7 @@ namespace Open.NetExam.Dictionary
     }
 
     /// <summary>
-    /// Package type dictionary; the keys are the integer values of EnumPackageType.
+    /// Package type dictionary; the keys are the integer values of MiroLixEnum.PackageType.
     /// </summary>
     public class DictPackageType : EnumDictionary
     {
@@ -287,10 +287,10 @@ namespace Open.NetExam.Dictionary
         private DictionaryList GetData()
         {
             DictionaryList datadict=new DictionaryList();
-            datadict.Property.Add(Convert.ToString((int)EnumPackageType.ExamPlanPackage),"计划包");
-            datadict.Property.Add(Convert.ToString((int)EnumPackageType.UpDataBaseData), "更新包");
-            datadict.Property.Add(Convert.ToString((int)EnumPackageType.CoverPackage), "覆盖包");
-            datadict.Property.Add(Convert.ToString((int)EnumPackageType.DeleteDataBaseData), "删除包");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.PackageType.planPackage),"计划包");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.PackageType.updatePackage), "更新包");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.PackageType.overwritePackage), "覆盖包");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.PackageType.deletePackage), "删除包");
             return datadict;
         }
     }

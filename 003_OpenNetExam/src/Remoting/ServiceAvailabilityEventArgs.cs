@@ -11,6 +11,13 @@ namespace Open.NetExam.Remoting
     }
 
     /// <summary>
+    /// Data of the ServiceAvaliableChanged event (its handler reads no member).
+    /// </summary>
+    public class ServiceAvailabilityEventArgs : System.EventArgs
+    {
+    }
+
+    /// <summary>
     /// ServiceAvaliableChangedEventHandler 委托
     /// </summary>
     public delegate void ServiceAvaliableChangedEventHandler(object sender, ServiceAvailabilityEventArgs args);

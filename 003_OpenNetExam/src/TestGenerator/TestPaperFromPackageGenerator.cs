@@ -1,6 +1,6 @@
 using System;
 using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using Open.Qti;
 using System.IO;
 using Open.Framework.Package;

@@ -1,5 +1,5 @@
 using System.Configuration;
-using MiroLixEnum = Open.Framework.BusinessFacility.EnumManager.MiroLixEnum;
+using MiroLixEnum = Open.NetExam.MiroLixEnum;
 namespace Open.NetExam.Configure.Common
 {
     public class ExamSysConfiguration : ConfigurationSection

@@ -5,14 +5,9 @@ using System.Xml.XPath;
 
 
 
-using Open.Core.UserInterface;
-using Open.Core.Common;
-using Open.MvcFx;
-using Open.Core.Common.Logging;
+using log4net;
 
 using Open.NetExam.DataObject.ExamPlan;
-using Entity = Open.NetExam.DataObject.ExamPlan.ExamPlanManagerEntity;
-using View = Open.NetExam.DataObject.ExamPlan.ExamPlanManagerEntity;
 
 namespace Open.NetExam.DataObject.ExamPlan
 {

@@ -6,10 +6,7 @@ using System.Reflection;
 
 
 
-using Open.Core.UserInterface;
-using Open.Core.Common;
-using Open.MvcFx;
-using Open.Core.Common.Logging;
+using log4net;
 
 using Open.NetExam.DataObject.ExamPlan;
 using Entity = Open.NetExam.DataObject.ExamPlan.ExamRoomEntity;

@@ -2,9 +2,6 @@ using System;
 using System.Data;
 using System.Xml;
 using System.Windows.Forms;
-using Open.MvcFx;
-using Open.Core.UserInterface;
-using Open.Core.Common;
 using Open.NetExam.DataModule;
 using log4net;
 

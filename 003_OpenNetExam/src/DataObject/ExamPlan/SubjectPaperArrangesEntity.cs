@@ -3,9 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Xml;
 using System.Windows.Forms;
-using Open.MvcFx;
-using Open.Core.UserInterface;
-using Open.Core.Common;
 using Open.NetExam.DataModule;
 using log4net;
 

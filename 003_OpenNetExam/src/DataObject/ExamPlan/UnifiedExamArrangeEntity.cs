@@ -6,11 +6,7 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Xml.XPath;
 using System.Reflection;
-using Open.Core.UserInterface;
-using Open.Core.Common;
-using Open.MvcFx;
-using Open.Core.Common.Logging;
-using Open.Core.Tools;
+using log4net;
 using Open.NetExam.DataModule;
 
 

@@ -5,11 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Xml.XPath;
 using System.Reflection;
-using Open.Core.UserInterface;
-using Open.Core.Common;
-using Open.MvcFx;
-using Open.Core.Common.Logging;
-using Open.Core.Tools;
+using log4net;
 using Open.NetExam.DataModule;
 
 

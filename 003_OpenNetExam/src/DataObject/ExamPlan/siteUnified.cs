@@ -3,9 +3,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Xml;
 using Open.NetExam.DataObject.ExamPlan;
-using Open.Core.Common;
-using Open.Core.UserInterface;
-using Open.MvcFx;
 using Open.Qti;
 
 

@@ -135,4 +135,18 @@ namespace Open.NetExam.DataObject.ExamSite
             }
         }
     }
+
+    /// <summary>
+    /// The papers of one scene within a paper version.
+    /// </summary>
+    [Serializable()]
+    public class PaperArrangeScene
+    {
+        private int _ExamPaperCount;
+        public int ExamPaperCount
+        {
+            get { return _ExamPaperCount; }
+            set { _ExamPaperCount = value; }
+        }
+    }
 }

@@ -409,23 +409,23 @@ namespace Open.NetExam
     public class ExamInfoEntity
     {
         //考试计划信息
-        private Open.NetExam.DataObject.ExamSite.ExamPlanInfoEntity examPlanInfo;
+        private Open.NetExam.DataObject.ExamPlan.ExamPlanInfoEntity examPlanInfo;
 
         /// <summary>
         /// 考试计划信息属性
         /// </summary>
-        public Open.NetExam.DataObject.ExamSite.ExamPlanInfoEntity ExamPlanInfo
+        public Open.NetExam.DataObject.ExamPlan.ExamPlanInfoEntity ExamPlanInfo
         {
             set { examPlanInfo = value; }
             get { return examPlanInfo; }
         }
         //考试科目信息
-        private Open.NetExam.DataObject.ExamSite.ExamSubjectEntity examSubjectInfo;
+        private Open.NetExam.DataObject.ExamPlan.ExamSubjectEntity examSubjectInfo;
 
         /// <summary>
         /// 考试科目信息属性
         /// </summary>
-        public Open.NetExam.DataObject.ExamSite.ExamSubjectEntity ExamSubjectInfo
+        public Open.NetExam.DataObject.ExamPlan.ExamSubjectEntity ExamSubjectInfo
         {
             set { examSubjectInfo = value; }
             get { return examSubjectInfo; }
@@ -442,12 +442,12 @@ namespace Open.NetExam
             get { return _TestPartTimeLimits; }
         }
         //考试场次信息
-        private Open.NetExam.DataObject.ExamSite.ExamScenesEntity examScenesInfo;
+        private Open.NetExam.DataObject.ExamPlan.ExamScenesEntity examScenesInfo;
 
         /// <summary>
         /// 考试场次信息属性
         /// </summary>
-        public Open.NetExam.DataObject.ExamSite.ExamScenesEntity ExamScenesInfo
+        public Open.NetExam.DataObject.ExamPlan.ExamScenesEntity ExamScenesInfo
         {
             set { examScenesInfo = value; }
             get { return examScenesInfo; }
@@ -484,22 +484,22 @@ namespace Open.NetExam
             get { return examOrganizerInfo; }
         }
 
-        private Open.NetExam.DataObject.ExamSite.ExamSiteEntity examSiteInfo;
+        private Open.NetExam.DataObject.ExamPlan.ExamSiteEntity examSiteInfo;
 
         /// <summary>
         /// 考点信息
         /// </summary>
-        public Open.NetExam.DataObject.ExamSite.ExamSiteEntity ExamSiteInfo
+        public Open.NetExam.DataObject.ExamPlan.ExamSiteEntity ExamSiteInfo
         {
             set { examSiteInfo = value; }
             get { return examSiteInfo; }
         }
 
-        private Open.NetExam.DataObject.ExamSite.ExamRoomEntity examRoomInfo;
+        private Open.NetExam.DataObject.ExamPlan.ExamRoomEntity examRoomInfo;
         /// <summary>
         /// 考场信息
         /// </summary>
-        public Open.NetExam.DataObject.ExamSite.ExamRoomEntity ExamRoomInfo
+        public Open.NetExam.DataObject.ExamPlan.ExamRoomEntity ExamRoomInfo
         {
             set { examRoomInfo = value; }
             get { return examRoomInfo; }
