@@ -114,7 +114,7 @@ namespace Open.NetExam.Backup
 
             // Disposing the zip at the end of the block closes the package; the password comes
             // from ZipPasswordCreater.
-            using (Zip zipObj = new Zip(packageFullName, Zip.CompressionLevel.Level6, ZipPasswordCreater.ZipPassword()))
+            using (Zip zipObj = new Zip(packageFullName, Zip.CompressionLevel.Default, ZipPasswordCreater.ZipPassword()))
             {
                 Open.NetExam.Path.ExamSitePath path = new Path.ExamSitePath();
                 string newDirectoryName = path.TestPaperPath(OrganizerID, ExamSiteID, ExamPlanID);

@@ -113,7 +113,7 @@ namespace Open.NetExam.TestGenerator
                                                         this.SequenceIndex,
                                                         sessionStatus_Type.final,
                                                         0,
-                                                        CompletionStatus.Completed,
+                                                        CompletionStatus.completed,
                                                         Response,
                                                         Score);
 

@@ -153,7 +153,7 @@ namespace Open.NetExam.TestGenerator
                                                         this.SequenceIndex,
                                                         sessionStatus_Type.final,
                                                         0,
-                                                        CompletionStatus.Completed,
+                                                        CompletionStatus.completed,
                                                         ResponseValues,
                                                         scores);
 

@@ -110,7 +110,7 @@ namespace Open.NetExam.TestGenerator
                                                         this.SequenceIndex,
                                                         sessionStatus_Type.final,
                                                         0,
-                                                        CompletionStatus.Completed,
+                                                        CompletionStatus.completed,
                                                         Response, Score);
 
             return result;

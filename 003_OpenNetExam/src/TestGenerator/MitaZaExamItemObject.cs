@@ -20,7 +20,7 @@ namespace Open.NetExam.TestGenerator
         /// <summary>
         /// Starts as Completed, not as unanswered.
         /// </summary>
-        private CompletionStatus _completionStatus = CompletionStatus.Completed;
+        private CompletionStatus _completionStatus = CompletionStatus.completed;
         private bool isMarked = false;
         private bool subjective = false;
         private bool _IsHideExtendedTextPrompt = false;
