@@ -68,24 +68,23 @@ namespace Open.NetExam.Logger
         }
 
         /// <summary>
-        /// Example: ("Org", "Site", 3) gives "Org_Site_3_" + today's short date + ".log". The date
-        /// uses the current culture, so a '/' separator would add folders to the path.
+        /// Example: ("Org", "Site", 3) gives "Org_Site_3_" + today's date (yyyy-MM-dd) + ".log".
         /// </summary>
         public static string getLogFileName(string sOrganizerName, string sExamSiteName, int nRegionID)
         {
             return sOrganizerName + "_" + sExamSiteName + "_" + nRegionID + "_"
-                                               + (DateTime.Now.Date).ToShortDateString()
+                                               + (DateTime.Now.Date).ToString("yyyy-MM-dd")
                                                + ".log";
         }
 
         /// <summary>
-        /// Example: (12, 7) gives "12_7_" + short date + ".log"; one file per organizer, site and
+        /// Example: (12, 7) gives "12_7_" + date (yyyy-MM-dd) + ".log"; one file per organizer, site and
         /// day.
         /// </summary>
         public static string getLogFileName(int organizerID, int examSiteID)
         {
             return organizerID + "_" + examSiteID + "_"
-                                               + (DateTime.Now.Date).ToShortDateString()
+                                               + (DateTime.Now.Date).ToString("yyyy-MM-dd")
                                                + ".log";
         }
 
@@ -110,9 +109,7 @@ namespace Open.NetExam.Logger
             }
             else
             {
-                // Arguments are passed as (site name, organizer name), while the parameters are
-                // named the other way round, so the file name starts with the site name.
-                systemLogPath = systemLogPath + getLogFileName(sExamSiteName, sOrganizerName, nRegionID);
+                systemLogPath = systemLogPath + getLogFileName(sOrganizerName, sExamSiteName, nRegionID);
             }
 
             ExamSiteLogger.GetInstance().InitLoggerPath(systemLogPath);

@@ -78,29 +78,31 @@ namespace Open.NetExam.Path
 			{
 				// Substring(Length - 1) throws on an empty string, which the catch below turns
 				// into an IOException; a null path does the same.
-				if (sourceDirName.Substring(sourceDirName.Length - 1) != "\\")
+				string separator = System.IO.Path.DirectorySeparatorChar.ToString();
+				if (sourceDirName.Substring(sourceDirName.Length - 1) != separator)
 				{
-					sourceDirName = sourceDirName + "\\";
+					sourceDirName = sourceDirName + separator;
 				}
-				if (destDirName.Substring(destDirName.Length - 1) != "\\")
+				if (destDirName.Substring(destDirName.Length - 1) != separator)
 				{
-					destDirName = destDirName + "\\";
+					destDirName = destDirName + separator;
 				}
 
 				if (Directory.Exists(sourceDirName))
 				{
+					FileHandler.CreateDirectory(destDirName);
 					//得到原文件根目录下的所有文件夾
 					DirectoryInfo directoryInfo = new DirectoryInfo(sourceDirName);
+					foreach (FileInfo file in directoryInfo.GetFiles())
+					{
+						FileHandler.Copy(file.FullName, destDirName + file.Name);
+					}
 					DirectoryInfo[] directories = directoryInfo.GetDirectories();
 					string destSubDirName;
 					foreach (DirectoryInfo directory in directories)
 					{
-						destSubDirName = destDirName + directory.Name + "\\";
-						// Each subfolder is handed to Copy, which only acts when File.Exists is
-						// true for the path; for a folder that check is false, so nothing is
-						// copied and no error is raised. Files directly in the source folder are
-						// not visited at all.
-						FileHandler.Copy(directory.FullName, destSubDirName);
+						destSubDirName = destDirName + directory.Name + separator;
+						FileHandler.CopyDirectory(directory.FullName, destSubDirName);
 					}
 				}
 			}
@@ -257,7 +259,7 @@ namespace Open.NetExam.Path
 			string fileName = System.IO.Path.GetFileNameWithoutExtension(fileFullPath);
 			// With "C:\a\b.txt" and ".xml" this gives "C:\a\b.xml"; newExtension must include its
 			// dot, or "xml" gives "C:\a\bxml".
-			string newFileFullName = dirName + "\\" + fileName + newExtension;
+			string newFileFullName = System.IO.Path.Combine(dirName, fileName + newExtension);
 			return newFileFullName;
 		}
 		#endregion

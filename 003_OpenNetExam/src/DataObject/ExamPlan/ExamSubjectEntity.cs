@@ -467,8 +467,8 @@ namespace Open.NetExam.DataObject.ExamPlan
 			try
 			{
                 // Serialized in the extension namespace; the stored number is named through
-                // MiroLixEnum.PaperCreateMode.
-                this.ExamMode = ((MiroLixEnum.PaperCreateMode)System.Convert.ToInt32(_DataRow[FLD_ExamMode])).ToString();
+                // MiroLixEnum.ExamType.
+                this.ExamMode = ((MiroLixEnum.ExamType)System.Convert.ToInt32(_DataRow[FLD_ExamMode])).ToString();
             }
             catch (Exception _E)
             {
@@ -479,8 +479,8 @@ namespace Open.NetExam.DataObject.ExamPlan
 			try
 			{
                 // Also written in the extension namespace; the number is named through
-                // MiroLixEnum.PaperCreateMode.
-                this.TimePriorityMode = ((MiroLixEnum.PaperCreateMode)System.Convert.ToInt32(_DataRow[FLD_TimePriorityMode])).ToString();
+                // MiroLixEnum.TimePriorityMode.
+                this.TimePriorityMode = ((MiroLixEnum.TimePriorityMode)System.Convert.ToInt32(_DataRow[FLD_TimePriorityMode])).ToString();
             }
             catch (Exception _E)
             {
