@@ -3,7 +3,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Text.RegularExpressions;
 using System.Collections.Generic;
-using qtiIms;
+using qtiIms = Open.Qti;
 using Open.Framework;
 
 namespace Open.Qti

@@ -269,6 +269,7 @@ namespace Open.Qti
             imsSection.mediaType = this.MediaType;
             imsSection.rubricBlock = imsRubricBlock;
 
+            imsSection.itemSessionControl = this.ItemSessionControl;
             imsSection.timeLimits = this.TimeLimits;
 
             imsSection.assessmentItemRefCollection = this.AssessmentItemRefCollection.TranslateToImsItemRefCollection();

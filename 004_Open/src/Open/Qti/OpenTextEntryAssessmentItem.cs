@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Text.RegularExpressions;
 using Open.Qti.Rules;
-using Open.Qti.Mathml;
 
 namespace Open.Qti
 {

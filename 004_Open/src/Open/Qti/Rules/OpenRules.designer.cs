@@ -6,13 +6,12 @@ namespace Open.Qti.Rules
     using System.ComponentModel;
     using System.Xml;
     using System.Xml.Serialization;
-    using Open.Framework.Extensions;
     
     /// <remarks/>
     [System.Serializable]
-	[System.Xml.Serialization.XmlRoot(ElementName = "mandatoryItemGroup", Namespace = "http://www.open.com.cn/schemas/exam/openrule_v1", IsNullable = false)]
+	[System.Xml.Serialization.XmlRoot(ElementName = "mandatoryItemGroup", Namespace = "http://schemas.exam-rules.example/exam/rule_v1", IsNullable = false)]
     public class mandatoryItemGroup {
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "sequenceIndex", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "int", Namespace = "http://www.open.com.cn/schemas/exam/openrule_v1")]
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "sequenceIndex", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "int", Namespace = "http://schemas.exam-rules.example/exam/rule_v1")]
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)] 
         public int __sequenceIndex;
        
@@ -20,7 +19,7 @@ namespace Open.Qti.Rules
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __sequenceIndexSpecified;
         
-        [System.Xml.Serialization.XmlElement(Type=typeof(item), ElementName = "item", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Qualified, Namespace = "http://www.open.com.cn/schemas/exam/openrule_v1")]
+        [System.Xml.Serialization.XmlElement(Type=typeof(item), ElementName = "item", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Qualified, Namespace = "http://schemas.exam-rules.example/exam/rule_v1")]
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)] 
         public itemCollection __itemCollection;
         
@@ -96,9 +95,9 @@ namespace Open.Qti.Rules
 
     /// <remarks/>
     [System.Serializable]
-	[System.Xml.Serialization.XmlRoot(ElementName = "section", Namespace = "http://www.open.com.cn/schemas/exam/openrule_v1", IsNullable = false)]
+	[System.Xml.Serialization.XmlRoot(ElementName = "section", Namespace = "http://schemas.exam-rules.example/exam/rule_v1", IsNullable = false)]
     public class section {
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "sequenceIndex", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "int", Namespace = "http://www.open.com.cn/schemas/exam/openrule_v1")]
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "sequenceIndex", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "int", Namespace = "http://schemas.exam-rules.example/exam/rule_v1")]
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)] 
         public int __sequenceIndex;
         
@@ -106,11 +105,11 @@ namespace Open.Qti.Rules
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __sequenceIndexSpecified;
         
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "title", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "string", Namespace = "http://www.open.com.cn/schemas/exam/openrule_v1")]
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "title", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "string", Namespace = "http://schemas.exam-rules.example/exam/rule_v1")]
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)] 
         public string __title;
         
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "shuffle", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "boolean", Namespace = "http://www.open.com.cn/schemas/exam/openrule_v1")]
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "shuffle", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "boolean", Namespace = "http://schemas.exam-rules.example/exam/rule_v1")]
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)] 
         public bool __shuffle;
         
@@ -118,7 +117,7 @@ namespace Open.Qti.Rules
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)]
         public bool __shuffleSpecified;
         
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "itemCount", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "int", Namespace = "http://www.open.com.cn/schemas/exam/openrule_v1")]
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "itemCount", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "int", Namespace = "http://schemas.exam-rules.example/exam/rule_v1")]
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)] 
         public int __itemCount;
         
@@ -126,7 +125,7 @@ namespace Open.Qti.Rules
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __itemCountSpecified;
         
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "sectionScore", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "float", Namespace = "http://www.open.com.cn/schemas/exam/openrule_v1")]
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "sectionScore", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "float", Namespace = "http://schemas.exam-rules.example/exam/rule_v1")]
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)] 
         public float __sectionScore;
         
@@ -134,11 +133,11 @@ namespace Open.Qti.Rules
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __sectionScoreSpecified;
         
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "description", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "string", Namespace = "http://www.open.com.cn/schemas/exam/openrule_v1")]
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "description", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "string", Namespace = "http://schemas.exam-rules.example/exam/rule_v1")]
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)] 
         public string __description;
         
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "optionalItemCount", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "int", Namespace = "http://www.open.com.cn/schemas/exam/openrule_v1")]
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "optionalItemCount", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "int", Namespace = "http://schemas.exam-rules.example/exam/rule_v1")]
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)] 
         public int __optionalItemCount;
         
@@ -146,11 +145,11 @@ namespace Open.Qti.Rules
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __optionalItemCountSpecified;
         
-        [System.Xml.Serialization.XmlElement(Type=typeof(mandatoryItemGroup), ElementName = "mandatoryItemGroup", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Qualified, Namespace = "http://www.open.com.cn/schemas/exam/openrule_v1")]
+        [System.Xml.Serialization.XmlElement(Type=typeof(mandatoryItemGroup), ElementName = "mandatoryItemGroup", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Qualified, Namespace = "http://schemas.exam-rules.example/exam/rule_v1")]
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)] 
         public mandatoryItemGroup __mandatoryItemGroup;
         
-        [System.Xml.Serialization.XmlElement(Type=typeof(itemGroup), ElementName = "itemGroup", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Qualified, Namespace = "http://www.open.com.cn/schemas/exam/openrule_v1")]
+        [System.Xml.Serialization.XmlElement(Type=typeof(itemGroup), ElementName = "itemGroup", IsNullable = false, Form = System.Xml.Schema.XmlSchemaForm.Qualified, Namespace = "http://schemas.exam-rules.example/exam/rule_v1")]
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Advanced)] 
         public itemGroupCollection __itemGroupCollection;
         
