@@ -73,7 +73,9 @@ namespace Open.Tests.P004
             multiple.LoadFromFile(Path.Combine(_Dir, "multiple.xml"));
             Assert.Equal(new[] { true, false, true }, multiple.Choices.Select(c => c.IsCorrectResponse));
             OpenMatchAssessmentItem match = new OpenMatchAssessmentItem();
-            match.LoadFromString(File.ReadAllText(Path.Combine(_Dir, "match.xml")));
+            string xml = items.OfType<OpenMatchAssessmentItem>().Single().GetXmlString();
+            Assert.DoesNotContain("<?xml", xml);
+            match.LoadFromString(xml);
             Assert.Equal("R2", match.LeftAssociableChoices[0].CorrectResponseValues.Single());
             OpenTextEntryAssessmentItem textEntry = (OpenTextEntryAssessmentItem)OpenAssessmentItem.CreateInstance(ItemType.textEntry);
             textEntry.LoadFromFile(Path.Combine(_Dir, "text entry.xml"));
