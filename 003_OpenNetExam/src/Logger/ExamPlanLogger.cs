@@ -59,10 +59,10 @@ namespace Open.NetExam.Logger
                     try
                     {
                         fileApd.File = fileName;
-                        fileApd.Writer = null;
-                        // Opening in append mode keeps earlier records when the same file is
-                        // reopened; any failure is swallowed and logging simply goes nowhere new.
-                        fileApd.Writer = new StreamWriter(fileName, true, fileApd.Encoding);
+                        // ActivateOptions closes the old file and opens the new one, in append mode
+                        // (AppendToFile) so earlier records are kept; any failure is swallowed and
+                        // logging simply goes nowhere new.
+                        fileApd.ActivateOptions();
                     }
                     catch (Exception exe)
                     { }

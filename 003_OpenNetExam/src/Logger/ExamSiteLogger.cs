@@ -164,10 +164,10 @@ namespace Open.NetExam.Logger
                     try
                     {
                         fileApd.File = fileName;
-                        fileApd.Writer = null;
-                        // Append mode keeps records already written today; an open failure is
-                        // swallowed and logging goes on to whatever writer remains.
-                        fileApd.Writer = new StreamWriter(fileName, true, fileApd.Encoding);
+                        // ActivateOptions reopens the appender on the new file; append mode
+                        // (AppendToFile) keeps records already written today; an open failure is
+                        // swallowed.
+                        fileApd.ActivateOptions();
                     }
                     catch (Exception exe)
                     { }

@@ -96,10 +96,10 @@ namespace Open.NetExam.Logger
                     try
                     {
                         fileApd.File = fileName;
-                        // The old writer is dropped before a new one is opened in append mode, so
-                        // records from earlier in the day are kept rather than overwritten.
-                        fileApd.Writer = null;
-                        fileApd.Writer = new StreamWriter(fileName, true, fileApd.Encoding);
+                        // The old file is closed before the new one is opened in append mode
+                        // (AppendToFile), so records from earlier in the day are kept rather than
+                        // overwritten.
+                        fileApd.ActivateOptions();
                     }
                     catch (Exception exe)
                     { }
