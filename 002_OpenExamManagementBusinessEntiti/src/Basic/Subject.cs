@@ -1,5 +1,4 @@
 using System;
-using Open.Globalization;
 
 namespace Open.ExamManagement.BusinessEntities.Basic
 {

@@ -1,5 +1,4 @@
 using System;
-using Open.Framework.Utility;
 
 namespace Open.ExamManagement.BusinessEntities.Basic
 {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Open.ExamManagement.BusinessEntities.Basic;
-using Open.NetExam.InvigilationData;
+using invigilationReport = Open.NetExam.DataObject.ExamReport.ReportInfo;
 using Open.Framework.Xml;
 
 

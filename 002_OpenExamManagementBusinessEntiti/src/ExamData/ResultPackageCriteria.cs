@@ -259,7 +259,7 @@ namespace Open.ExamManagement.BusinessEntities.ExamData
             }
             if (examSiteIDField > 0)
             {
-                sb.Append("  AND  [Absence]=" + examSiteIDField);
+                sb.Append("  AND  [ExamSiteID]=" + examSiteIDField);
             }
             if (handleStateField > 0)
             {
