@@ -1,4 +1,5 @@
 using Open.ExamManagement.BusinessEntities;
+using Open.ExamManagement.BusinessEntities.Basic;
 using Open.ExamManagement.BusinessEntities.ExamData;
 using Open.ExamManagement.BusinessEntities.Judge;
 using Xunit;
@@ -15,6 +16,8 @@ namespace Open.Tests.P002
                 new ResultPackageCriteria { ExamPlanID = 3, ExamSiteID = 7 }.GetCriteria());
             Assert.Equal("  AND  [PaperJudgeID]=5  AND  [SectionID]='O''Neil'",
                 new ItemJudgeCriteria { PaperJudgeID = 5, SectionID = "O'Neil" }.GetCriteria());
+            Assert.Equal(" AND [ProvinceCode] in ('11','12')  AND [OrganizationName] like '%O''Brien%' AND  1=1",
+                new OrganizationCriteria { ProvinceCode = "11,12", OrganizationName = " O'Brien " }.GetCriteria());
             Assert.Equal("  AND  [State] in (1,3)", new PaperJudgeCriteria { States = "1, x,3" }.GetCriteria());
         }
 
