@@ -24,7 +24,12 @@ namespace Open.Tests.P005A
         public void NoticeIsReceivedAndItsReplyComesBack()
         {
             BlockingCollection<string> received = new BlockingCollection<string>();
-            CommunicationServer server = new CommunicationServer();
+            CommunicationServer server;
+            using (new ClientConfig())
+            {
+                server = new CommunicationServer();
+                CommunicationManager.GetInstance().GetClientObject();
+            }
             server.CommunicationService_Watch += (s, e) => received.Add(e.ToString());
             server.StartService();
             try

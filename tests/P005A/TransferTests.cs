@@ -80,7 +80,11 @@ namespace Open.Tests.P005A
         [Fact]
         public void FilesGoUpAndDownWhole()
         {
-            TransportServer server = new TransportServer();
+            TransportServer server;
+            using (new ClientConfig())
+            {
+                server = new TransportServer();
+            }
             server.Start();
             server.Start();
             try
