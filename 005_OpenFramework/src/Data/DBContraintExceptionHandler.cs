@@ -49,7 +49,7 @@ namespace Open.Framework.Data
         {
             // These are Oracle's ORA-02291 (parent key not found) and ORA-02292 (child record
             // found). Every other code returns silently.
-            if (oraEx.ErrorCode == 2291 || oraEx.ErrorCode == 2292)
+            if (oraEx.Code == 2291 || oraEx.Code == 2292)
             {
                 OracleForeignKeyExceptionHandler.Handle(oraEx, operateType, args);
             }
