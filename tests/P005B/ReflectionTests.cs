@@ -15,7 +15,7 @@ namespace Open.Tests.P005B
             "<asymmetricCrypto defaultProvider=\"RSA\"><providers>" +
             "<add name=\"RSA\" type=\"Open.Framework.Security.RSACryptoProvider, Open.Framework\"/></providers></asymmetricCrypto>" +
             "<signature defaultProvider=\"RSA\"><providers>" +
-            "<add name=\"SHA\" type=\"Open.Framework.Security.HashProvider, Open.Framework\"/>" +
+            "<add name=\"MD5RSA\" type=\"Open.Framework.Security.RSASignatureProvider, Open.Framework\" hashAlgorithmName=\"MD5\"/>" +
             "<add name=\"RSA\" type=\"Open.Framework.Security.RSASignatureProvider, Open.Framework\" hashAlgorithmName=\"SHA1\"/></providers></signature>");
 
         [Fact]
@@ -34,7 +34,7 @@ namespace Open.Tests.P005B
 
             // Default provider and a named one, from the config sections.
             Assert.IsType<RSACryptoProvider>(ReflectionUtility.CreateProvider("asymmetricCrypto"));
-            Assert.IsType<HashProvider>(ReflectionUtility.CreateProvider("signature", "SHA", "", ""));
+            Assert.IsType<RSASignatureProvider>(ReflectionUtility.CreateProvider("signature", "MD5RSA", "", ""));
 
             // One argument through params; a static method with isStatic.
             Assert.Equal("abc", ReflectionUtility.InvokeMethod("System.Text.StringBuilder", "Append", "abc").ToString());

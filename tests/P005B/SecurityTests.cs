@@ -42,6 +42,7 @@ namespace Open.Tests.P005B
 
             ISignatureProvider signer = Signature.GetProvider();
             Assert.Equal("SHA1", signer.HashAlgorithmName);
+            Assert.Equal("MD5", Signature.GetProvider("MD5RSA").HashAlgorithmName);
             signer.Key = bothKeys;
             string hash = new HashProvider("SHA1").ComputeHash("record 1");
             string signature = signer.Signature(hash);

@@ -19,7 +19,7 @@ namespace Microsoft.ApplicationBlocks.Data
 
         /// <summary>
         /// Opens a connection, runs the command and returns its reader; closing the reader closes
-        /// the connection. Output and return parameters are filled once the reader is closed.
+        /// the connection.
         /// </summary>
         public static SqlDataReader ExecuteReader(string connectionString, CommandType commandType, string commandText, params SqlParameter[] commandParameters)
         {
@@ -43,8 +43,14 @@ namespace Microsoft.ApplicationBlocks.Data
                     }
                 }
                 SqlDataReader reader = command.ExecuteReader(CommandBehavior.CloseConnection);
-                // Lets the same parameters be used again on another command.
-                command.Parameters.Clear();
+                // Output and return values are set on the parameters when the reader closes, so
+                // only input-only parameters are detached for use on another command.
+                bool inputOnly = true;
+                foreach (SqlParameter p in command.Parameters)
+                {
+                    if (p.Direction != ParameterDirection.Input) inputOnly = false;
+                }
+                if (inputOnly) command.Parameters.Clear();
                 return reader;
             }
             catch
