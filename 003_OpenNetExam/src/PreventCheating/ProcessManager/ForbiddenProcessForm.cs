@@ -163,13 +163,16 @@ namespace Open.NetExam.PreventCheating.ProcessManager
         }
 
         /// <summary>
-        /// Runs a kill as soon as the form loads, whatever State is.
+        /// Kills as soon as the form loads in the Runing state; in Beginning it only lists them.
         /// </summary>
         private void ForbiddenProcessForm_Load(object sender, EventArgs e)
         {
             ProcessManager temp = new ProcessManager();
             temp.ForbiddenProcesses = ForbiddenProcesses;
-            temp.KillForbiddenProcess();
+            if (_State == StateEnum.Runing)
+            {
+                temp.KillForbiddenProcess();
+            }
             System.Collections.Generic.List<string> temp1 = temp.SearchForbiddenProcesses();
             if (temp1.Count == 0)
             {
