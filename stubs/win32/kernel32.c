@@ -8,9 +8,7 @@ typedef struct {
 } SYSTEMTIME;
 
 /* Every module answers the usual image base of a Windows program. */
-void *GetModuleHandle(const void *lpModuleName) { return (void *)0x400000; }
-void *GetModuleHandleA(const char *lpModuleName) { return (void *)0x400000; }
-void *GetModuleHandleW(const uint16_t *lpModuleName) { return (void *)0x400000; }
+void *GetModuleHandle(const char *lpModuleName) { return (void *)0x400000; }
 
 int SetLocalTime(const SYSTEMTIME *lpSystemTime) { return 1; }
 int SetSystemTime(const SYSTEMTIME *lpSystemTime) { return 1; }

@@ -14,21 +14,17 @@ typedef struct { int32_t x, y; } POINT;
 static HOOKPROC hooks[MAX_HOOKS];
 
 /* Made-up handle of a window class name: the same name always gives the same handle. */
-static void *window_of(const void *name, int wide)
+static void *window_of(const char *name)
 {
     uint32_t h = 2166136261u;
     if (name == NULL)
         return (void *)0x10020;
-    if (wide)
-        for (const uint16_t *p = name; *p; p++) h = (h ^ *p) * 16777619u;
-    else
-        for (const unsigned char *p = name; *p; p++) h = (h ^ *p) * 16777619u;
+    for (const unsigned char *p = (const unsigned char *)name; *p; p++)
+        h = (h ^ *p) * 16777619u;
     return (void *)(intptr_t)(0x100000 + ((h & 0xffff) << 4));
 }
 
-void *FindWindow(const char *lpClassName, const char *lpWindowName) { return window_of(lpClassName ? lpClassName : lpWindowName, 0); }
-void *FindWindowA(const char *lpClassName, const char *lpWindowName) { return window_of(lpClassName ? lpClassName : lpWindowName, 0); }
-void *FindWindowW(const uint16_t *lpClassName, const uint16_t *lpWindowName) { return window_of(lpClassName ? (const void *)lpClassName : lpWindowName, 1); }
+void *FindWindow(const char *lpClassName, const char *lpWindowName) { return window_of(lpClassName ? lpClassName : lpWindowName); }
 
 void *GetDesktopWindow(void) { return DESKTOP_WINDOW; }
 void *WindowFromPoint(POINT pt) { return DESKTOP_WINDOW; }
@@ -37,8 +33,6 @@ int UpdateWindow(void *hWnd) { return 1; }
 void *SetParent(void *hWndChild, void *hWndNewParent) { return DESKTOP_WINDOW; }
 /* The previous style: a visible overlapped window. */
 int32_t SetWindowLong(void *hWnd, int nIndex, int32_t dwNewLong) { return 0x10CF0000; }
-int32_t SetWindowLongA(void *hWnd, int nIndex, int32_t dwNewLong) { return 0x10CF0000; }
-int32_t SetWindowLongW(void *hWnd, int nIndex, int32_t dwNewLong) { return 0x10CF0000; }
 short GetKeyState(int nVirtKey) { return 0; }
 
 /* The handle is the slot of the remembered callback, offset so that it is never zero. */
@@ -48,8 +42,6 @@ void *SetWindowsHookEx(int idHook, HOOKPROC lpfn, void *hMod, uint32_t dwThreadI
         if (hooks[i] == NULL) { hooks[i] = lpfn; return (void *)(intptr_t)(0x20000 + i); }
     return NULL;
 }
-void *SetWindowsHookExA(int idHook, HOOKPROC lpfn, void *hMod, uint32_t dwThreadId) { return SetWindowsHookEx(idHook, lpfn, hMod, dwThreadId); }
-void *SetWindowsHookExW(int idHook, HOOKPROC lpfn, void *hMod, uint32_t dwThreadId) { return SetWindowsHookEx(idHook, lpfn, hMod, dwThreadId); }
 
 /* Only a handle that SetWindowsHookEx gave and that is still set can be removed. */
 int UnhookWindowsHookEx(void *hhk)
