@@ -228,7 +228,7 @@ namespace Open.NetExam.TestGenerator
             Guid examPaperIdentifierGuid = identifier;
             // The package file name uses the same upper-case GUID as the identifier returned by
             // Generator.
-            string examPaperPackageFileName = string.Format(@"{0}\{1}.oewp", _ExamPaperPackageSaveDirectory, examPaperIdentifierGuid.ToString().ToUpper());
+            string examPaperPackageFileName = System.IO.Path.Combine(_ExamPaperPackageSaveDirectory, string.Format("{0}.oewp", examPaperIdentifierGuid.ToString().ToUpper()));
             string examPaperXmlFileName = string.Format("AST_{0}.xml", examPaperIdentifierGuid.ToString().ToUpper());
             string examPaperResultXmlFileName = string.Format("ASR_{0}.xml", examPaperIdentifierGuid.ToString().ToUpper());
 
@@ -257,7 +257,7 @@ namespace Open.NetExam.TestGenerator
             }
 
             //判断资源文件，如果资源文件已存在，则不重新独立生成资源文件包
-            string examPlanCaptionFile = string.Format(@"{0}\{1}.resx", _ExamPaperPackageSaveDirectory, openAssessmentTest.Identifier.ToString().ToUpper());
+            string examPlanCaptionFile = System.IO.Path.Combine(_ExamPaperPackageSaveDirectory, string.Format("{0}.resx", openAssessmentTest.Identifier.ToString().ToUpper()));
             ZipOutputStream examPlanCaptionZipOutputStream = null;
             if (!File.Exists(examPlanCaptionFile))
             {

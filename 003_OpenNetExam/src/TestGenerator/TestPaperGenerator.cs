@@ -18,8 +18,7 @@ namespace Open.NetExam.TestGenerator
         private int GenerateCount;
         private bool IsShuffle;
         /// <summary>
-        /// Counts item sequence numbers for result entries. It is never reset, so the second paper
-        /// continues numbering where the first stopped.
+        /// Counts item sequence numbers for result entries; it starts again at 1 for each paper.
         /// </summary>
         private int SequenceIndex = 1;
 
@@ -58,11 +57,14 @@ namespace Open.NetExam.TestGenerator
                     sourceAssessmentTest.LoadFromFile(SourceTestPaperName);
                     OpenTestPartCollection sourceTestPartCollection = sourceAssessmentTest.TestPartCollection;
 
-                    // Each copy is staged in SavePath + "1\", "2\" and so on, then zipped to
+                    // Each copy is staged in SavePath + "1/", "2/" and so on, then zipped to
                     // SavePath + "1.zip" and so on. SavePath must end with a separator.
-                    string path = SavePath + (index + 1).ToString() + "\\";
-                    ItemSavePath = path + "AssessmentItems\\";
+                    string path = SavePath + (index + 1).ToString() + System.IO.Path.DirectorySeparatorChar;
+                    ItemSavePath = path + "AssessmentItems" + System.IO.Path.DirectorySeparatorChar;
                     DirectoryUtility.CreateDirectory(ItemSavePath);
+                    // Copies the AssessmentItems folder that sits beside the source paper's parent
+                    // directory first, so the items written by SectionShuffleItem replace the copies.
+                    DirectoryUtility.CopyDirectory(System.IO.Path.Combine(finfo.Directory.Parent.FullName, "AssessmentItems"), ItemSavePath);
 
                     //文件名称 根据生成的试卷名称生成试卷
                     string assessmentTestFileName = path + "AST_" + sourceAssessmentTest.Identifier.ToString().ToUpper() + ".xml";
@@ -72,6 +74,7 @@ namespace Open.NetExam.TestGenerator
                     string assessmentTestResultFileName = path + "ASR_" + examPlanIdentifier.ToString().ToUpper() + ".xml";
 
                     _OpenItemResultCollection = new OpenItemResultCollection();
+                    SequenceIndex = 1;
 
                     OpenAssessmentTest shuffleAssessmentTest = new OpenAssessmentTest();
                     OpenTestPartCollection shuffleTestPartCollection = new OpenTestPartCollection();
@@ -93,9 +96,6 @@ namespace Open.NetExam.TestGenerator
                     shuffleAssessmentTest.TestPartCollection = shuffleTestPartCollection;
 
                     shuffleAssessmentTest.SaveToFile(assessmentTestFileName);
-                    // Copies the AssessmentItems folder that sits beside the source paper's parent
-                    // directory. Items written by SectionShuffleItem are already in ItemSavePath.
-                    DirectoryUtility.CopyDirectory(finfo.Directory.Parent.FullName + "\\AssessmentItems", ItemSavePath);
 
                     OpenAssessmentResult openAssessmentResult = new OpenAssessmentResult(examPlanIdentifier, 0, string.Empty, string.Empty, 0, string.Empty, 0, string.Empty, 0, string.Empty, 0, string.Empty, 0, string.Empty, 0, string.Empty, shuffleAssessmentTest.Identifier, DateTime.Now,0,_OpenItemResultCollection);
                     openAssessmentResult.SaveToFile(assessmentTestResultFileName);
@@ -104,7 +104,7 @@ namespace Open.NetExam.TestGenerator
                     ArrayList assessmentTestPackage = new ArrayList();
                     string compressFile = SavePath + (index + 1).ToString();
                     string fileName = compressFile + ".zip";                        
-                    assessmentTestPackage.Add(compressFile + "\\");
+                    assessmentTestPackage.Add(compressFile + System.IO.Path.DirectorySeparatorChar);
                     IFileCompress zipFile = new FileAndPathCompress(assessmentTestPackage, fileName, ZipPasswordCreater.ZipPassword());
                     zipFile.Compress();
                     // The staging directory is removed after compression, so only the zip remains.
@@ -144,7 +144,7 @@ namespace Open.NetExam.TestGenerator
                 DirectoryInfo dinfo = finfo.Directory;
                 // Href is made absolute, relative to the parent of the source paper's directory,
                 // so that ItemFactory can load the item.
-                itemRef.Href = dinfo.Parent.FullName + "\\" + itemRef.Href;
+                itemRef.Href = System.IO.Path.Combine(dinfo.Parent.FullName, itemRef.Href);
                 OpenAssessmentItem item = null;
                 if (ifShuffle)
                 {
@@ -160,7 +160,7 @@ namespace Open.NetExam.TestGenerator
 
                 string itemFileName = "ASI_" + itemRef.Identifier.ToString().ToUpper();
                 // Href is reset to a path relative to the package.
-                itemRef.Href = "AssessmentItems\\" + itemFileName + ".xml";
+                itemRef.Href = "AssessmentItems/" + itemFileName + ".xml";
                 //把试题对象存储到指定的路径上
                 assessmentItemRefCollection.Add(itemRef);
                 item.SaveToFile(ItemSavePath + itemFileName + ".xml");
