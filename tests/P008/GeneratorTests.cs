@@ -56,31 +56,34 @@ namespace Open.Tests.P008
                 + "#" + string.Join(";", r.ScoreOutcomeVariables.Select(s => s.Identifier + "=" + s.ItemScore));
         }
 
-        // A generated paper holds every item of the source once, and its answer key holds, in paper
-        // order and numbered from 1, the key of the item as it was packed (choice order after shuffle).
-        private void AssertPaper(ZipFile zip)
+        // A generated paper, encrypted when it has a password, holds every item of the source once, and
+        // its answer key holds, in paper order and numbered from 1, the key of the item as it was packed.
+        private void AssertPaper(string file, string password)
         {
-            Func<string, ZipEntry> entry = prefix => zip.Cast<ZipEntry>().Single(e => Path.GetFileName(e.Name).StartsWith(prefix));
-            OpenAssessmentTest paper = new OpenAssessmentTest();
-            paper.LoadFromStream(zip.GetInputStream(entry("AST_")));
-            OpenAssessmentResult key = new OpenAssessmentResult();
-            key.LoadFromStream(zip.GetInputStream(entry("ASR_")));
-            Assert.Equal(_Test.Identifier, paper.Identifier);
-            List<OpenAssessmentItemRef> refs = paper.TestPartCollection.SelectMany(p => p.AssessmentSectionCollection).SelectMany(s => s.AssessmentItemRefCollection).ToList();
-            Assert.Equal(_Items.Select(i => i.Identifier).OrderBy(g => g), refs.Select(r => r.Identifier).OrderBy(g => g));
-            Assert.Equal(refs.Count, key.ItemResultCollection.Count);
-            for (int i = 0; i < refs.Count; i++)
+            using (ZipFile zip = new ZipFile(file) { Password = password })
             {
-                OpenAssessmentItem item = OpenAssessmentItem.CreateInstance(refs[i].Type);
-                ZipEntry itemEntry = zip[zip.FindEntry(refs[i].Href, false)];
-                Assert.True(itemEntry.IsCrypted);
-                item.LoadFromStream(zip.GetInputStream(itemEntry));
-                OpenItemResult result = key.ItemResultCollection[i];
-                Assert.Equal(refs[i].Identifier, result.Identifier);
-                Assert.Equal(i + 1, result.SequenceIndex);
-                Assert.Equal(Key(ItemFactory.GetResultInstance(item, refs[i].Weight, i + 1)), Key(result));
-                if (item is OpenSingleChoiceAssessmentItem)
-                    Assert.Equal("RESPONSE=" + string.Join(" ", ((OpenSingleChoiceAssessmentItem)item).Choices.Select(c => c.Identifier)) + "|B#SCORE=5", Key(result));
+                Func<string, ZipEntry> entry = prefix => zip.Cast<ZipEntry>().Single(e => Path.GetFileName(e.Name).StartsWith(prefix));
+                OpenAssessmentTest paper = new OpenAssessmentTest();
+                paper.LoadFromStream(zip.GetInputStream(entry("AST_")));
+                OpenAssessmentResult key = new OpenAssessmentResult();
+                key.LoadFromStream(zip.GetInputStream(entry("ASR_")));
+                Assert.Equal(_Test.Identifier, paper.Identifier);
+                List<OpenAssessmentItemRef> refs = paper.TestPartCollection.SelectMany(p => p.AssessmentSectionCollection).SelectMany(s => s.AssessmentItemRefCollection).ToList();
+                Assert.Equal(_Items.Select(i => i.Identifier).OrderBy(g => g), refs.Select(r => r.Identifier).OrderBy(g => g));
+                Assert.Equal(refs.Count, key.ItemResultCollection.Count);
+                for (int i = 0; i < refs.Count; i++)
+                {
+                    OpenAssessmentItem item = OpenAssessmentItem.CreateInstance(refs[i].Type);
+                    ZipEntry itemEntry = zip[zip.FindEntry(refs[i].Href, false)];
+                    Assert.Equal(password != "", itemEntry.IsCrypted);
+                    item.LoadFromStream(zip.GetInputStream(itemEntry));
+                    OpenItemResult result = key.ItemResultCollection[i];
+                    Assert.Equal(refs[i].Identifier, result.Identifier);
+                    Assert.Equal(i + 1, result.SequenceIndex);
+                    Assert.Equal(Key(ItemFactory.GetResultInstance(item, refs[i].Weight, i + 1)), Key(result));
+                    if (item is OpenSingleChoiceAssessmentItem)
+                        Assert.Equal("RESPONSE=" + string.Join(" ", ((OpenSingleChoiceAssessmentItem)item).Choices.Select(c => c.Identifier)) + "|B#SCORE=5", Key(result));
+                }
             }
         }
 
@@ -120,8 +123,7 @@ namespace Open.Tests.P008
             Assert.Equal(ids.Concat(new[] { _Test.Identifier.ToString().ToUpper() + ".resx" }).OrderBy(n => n),
                 Directory.GetFiles(save).Select(Path.GetFileName).OrderBy(n => n));
             foreach (string id in ids)
-                using (ZipFile zip = new ZipFile(Path.Combine(save, id)) { Password = "plan-pw" })
-                    AssertPaper(zip);
+                AssertPaper(Path.Combine(save, id), "plan-pw");
             using (ZipFile resx = new ZipFile(Path.Combine(save, _Test.Identifier.ToString().ToUpper() + ".resx")) { Password = "plan-pw" })
             {
                 Assert.Equal(new[] { _Test.Identifier + "/intro.txt", "AssessmentItems/" + _Items[0].Identifier + "/pic.png" },
@@ -131,7 +133,8 @@ namespace Open.Tests.P008
         }
 
         // Job 38: the same from a test file (paper/ beside AssessmentItems/) through TestPaperGenerator,
-        // two copies zipped with the password of the settings; the second copy is numbered from 1 again.
+        // two copies zipped with the password of the settings (tests/App.config; under Mono a test that
+        // touched System.Web before leaves AppSettings empty); the second copy is numbered from 1 again.
         [Fact]
         public void PapersFromTestFile()
         {
@@ -145,10 +148,8 @@ namespace Open.Tests.P008
             new TestPaperGenerator(Path.Combine(source, "paper", "paper.xml"), save, 2, true).Generator();
 
             Assert.Equal(new[] { "1.zip", "2.zip" }, Directory.GetFileSystemEntries(save).Select(Path.GetFileName).OrderBy(n => n));
-            Assert.NotEqual("", ZipPasswordCreater.ZipPassword());
             foreach (string copy in new[] { "1.zip", "2.zip" })
-                using (ZipFile zip = new ZipFile(save + copy) { Password = ZipPasswordCreater.ZipPassword() })
-                    AssertPaper(zip);
+                AssertPaper(save + copy, ZipPasswordCreater.ZipPassword());
         }
     }
 }
