@@ -11,7 +11,7 @@ namespace Open.NetExam.Backup
     {
         private static BackupManager backupManager;
         private System.Timers.Timer timer = new System.Timers.Timer(60000);
-        private ExamPlanBackupSection _examPlanBackupSetting;
+        private ExamSiteServerSetting _examPlanBackupSetting;
         private BackupManager()
         {
             _examPlanBackupSetting = GetExamPlanBackSetting();
@@ -40,13 +40,13 @@ namespace Open.NetExam.Backup
         void timer_Elapsed(object sender, ElapsedEventArgs e)
         {
             //读取当前的备份计划,注意是获取最新的备份计划
-            _examPlanBackupSetting = OpenSectionManager.GetCustomSection<ExamPlanBackupSection>("ExamPlanBackupSection");
+            _examPlanBackupSetting = ExamSiteServerSettingManager.GetExamSiteServerSetting();
             if (_examPlanBackupSetting == null)
             {
                 StopService();
                 return;
             }
-            foreach (ExamPlanBackupElement item in _examPlanBackupSetting.BackupPlanCollection)
+            foreach (ExamPlanBackupElement item in _examPlanBackupSetting.ExamPlanBackupCollection)
             {
                 if (item.Automate)
                 {
@@ -59,24 +59,24 @@ namespace Open.NetExam.Backup
                 }
             }
         }
-        private ExamPlanBackupSection GetExamPlanBackSetting()
+        private ExamSiteServerSetting GetExamPlanBackSetting()
         {
-            ExamPlanBackupSection examPlanBackupSection = OpenSectionManager.GetCustomSection<ExamPlanBackupSection>("ExamPlanBackupSection");
+            ExamSiteServerSetting examPlanBackupSection = ExamSiteServerSettingManager.GetExamSiteServerSetting();
             if (examPlanBackupSection == null)
             {
-                examPlanBackupSection = new ExamPlanBackupSection();
+                examPlanBackupSection = new ExamSiteServerSetting();
             }
             return examPlanBackupSection;
         }
         public static bool DoBackup(bool backupDatabase, int organizerID, int examSiteID, int examPlanID, out string errorMessage)
         {
-            SqlDBBackup sqldbbackup = null;
+            SqlDBBackup sqldbbackup = new SqlDBBackup();
             if (backupDatabase)
             {
-                sqldbbackup = new SqlDBBackup();
                 sqldbbackup.ConnectionString = ConfigurationManager.ConnectionStrings["OPEN.NETEXAM.DB"].ConnectionString;
             }
             TestPaperBackup testPaperBackup = new TestPaperBackup(sqldbbackup, organizerID, examSiteID, examPlanID);
+            testPaperBackup.DatebaseBackup = backupDatabase;
             ExamResultBackup examResultBackup = new ExamResultBackup(testPaperBackup, organizerID, examSiteID, examPlanID);
             ExamPlanBackup examPlanBackup = new ExamPlanBackup(examResultBackup, organizerID, examSiteID, examPlanID);
             bool result = examPlanBackup.Backup(out errorMessage);

@@ -18,10 +18,10 @@ namespace Open.NetExam.Backup
         private IBackup _BackupObject;
         private string _packageFullName = "";
         /// <summary>
-        /// The name is fixed when the object is created; "hh" is the 12-hour clock, so morning and
-        /// evening runs at the same time get the same name.
+        /// The name is fixed when the object is created; it names the package when no database
+        /// backup runs.
         /// </summary>
-        private string _backupFileName= string.Format("TestPaper_{0}.bak", DateTime.Now.ToString("yyyyMMdd_hhmmss"));
+        private string _backupFileName= string.Format("TestPaper_{0}.bak", DateTime.Now.ToString("yyyyMMdd_HHmmss"));
         private int _examPlanID;
         private int _examSiteID;
         private int _organizerID;
@@ -106,7 +106,7 @@ namespace Open.NetExam.Backup
             if (!Directory.Exists(((SqlDBBackup)_BackupObject).BackupDestinationPath))
                 Directory.CreateDirectory(((SqlDBBackup)_BackupObject).BackupDestinationPath);
 
-            string packageFullName = ((SqlDBBackup)_BackupObject).BackupDestinationPath + ((SqlDBBackup)_BackupObject).BackupFileName;
+            string packageFullName = ((SqlDBBackup)_BackupObject).BackupDestinationPath + (DatebaseBackup ? ((SqlDBBackup)_BackupObject).BackupFileName : BackupFileName);
             // Swaps the last four characters for ".zip", so "TestPaper.bak" becomes
             // "TestPaper.zip"; the name must end in a four-character extension.
             packageFullName = packageFullName.Substring(0, packageFullName.Length - 4) + ".zip";

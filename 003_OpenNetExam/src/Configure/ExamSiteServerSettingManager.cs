@@ -38,9 +38,9 @@ namespace Open.NetExam.Configure
             element.ExamSiteID = examSiteID;
             element.ExamPlanID = examPlanID;
             element.Automate = true;
-            // Only the short time part is kept. ExecuteTime's validator accepts only H:mm or HH:mm
-            // in 24-hour form, so a culture whose short time carries AM/PM would be rejected.
-            element.ExecuteTime = executeTime.ToShortTimeString();
+            // Only the time part is kept, as HH:mm: ExecuteTime's validator accepts only H:mm or
+            // HH:mm in 24-hour form, whatever the culture.
+            element.ExecuteTime = executeTime.ToString("HH:mm");
             element.BackupDatabase = appendDatabase;
             openSectionManager.Save();
         }
