@@ -44,8 +44,8 @@ namespace Open.Tests.P009
         }
 
         // The one package in the Backup folder: entry name = content, every entry encrypted with
-        // the password of the settings (Mono gives empty appSettings once System.Web has
-        // resolved a type, as job 21's tests do, and then the package has no password).
+        // the password of the settings (after job 21's ExamPlan test the run reads empty
+        // appSettings under Mono, and then the package has no password).
         string[] Package()
         {
             string zip = Directory.GetFiles(BackupDir, "*.zip").Single();
