@@ -43,18 +43,15 @@ namespace Open.Tests.P009
             File.WriteAllText(System.IO.Path.Combine(folder, "sub", name), name);
         }
 
-        // The one package in the Backup folder: entry name = content, every entry encrypted with
-        // the password of the settings (after job 21's ExamPlan test the run reads empty
-        // appSettings under Mono, and then the package has no password).
+        // The one package in the Backup folder: entry name = content, every entry encrypted.
         string[] Package()
         {
             string zip = Directory.GetFiles(BackupDir, "*.zip").Single();
             Assert.Matches(@"TestPaper_\d{8}_\d{6}\.zip$", zip);
             using (ZipFile z = new ZipFile(zip))
             {
-                string password = ZipPasswordCreater.ZipPassword();
-                z.Password = password;
-                return z.Cast<ZipEntry>().Select(e => { Assert.Equal(password != "", e.IsCrypted);
+                z.Password = ZipPasswordCreater.ZipPassword();
+                return z.Cast<ZipEntry>().Select(e => { Assert.True(e.IsCrypted);
                     return e.Name + "=" + new StreamReader(z.GetInputStream(e)).ReadToEnd(); }).OrderBy(n => n).ToArray();
             }
         }
