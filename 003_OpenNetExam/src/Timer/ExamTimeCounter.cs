@@ -20,7 +20,7 @@ namespace Open.NetExam.Timer
             {
                 _TimeCounter = null;
             }
-            _TimeCounter = new TimeCounter(0, 0, minute);
+            _TimeCounter = new TimeCounter(minute / 60, minute % 60, 0);
         }
 
         public bool ElapsedComplate

@@ -36,8 +36,8 @@ namespace Open.NetExam.Timer
         private static DateTime _DateTime = DateTime.MinValue;
 
         /// <summary>
-        /// The first resync happens when _DateTime is more than 120 seconds away from this
-        /// construction time.
+        /// The next resync happens when _DateTime is more than 120 seconds away from the last
+        /// synchronised time (at first, this construction time).
         /// </summary>
         private DateTime _LastSyncDateTime = DateTime.Now;
 
@@ -65,6 +65,7 @@ namespace Open.NetExam.Timer
         public void SynchronizationTime(DateTime dateTime)
         {
             _DateTime = dateTime;
+            _LastSyncDateTime = dateTime;
 
             if (!IsRunning())
             {

@@ -65,11 +65,10 @@ namespace Open.NetExam.Timer
                 {
                     timeCounter.Hours--;
                     timeCounter.Minutes = 0x3b;
-                    // Running past 0 hours holds Hours at 0 and sets IsOver; TimeOver() is the end
-                    // signal, not the digits.
+                    // Running past 0 hours holds the counter at 0:0:0 and sets IsOver.
                     if (timeCounter.Hours < 0)
                     {
-                        timeCounter.Hours = 0;
+                        timeCounter.Hours = timeCounter.Minutes = timeCounter.Seconds = 0;
                         timeCounter.IsOver = true;
                     }
                 }

@@ -79,13 +79,9 @@ namespace Open.NetExam.WinUI
         /// <param name="e"></param>
         private void PopUp_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The form's child controls are removed before the closing prompt, so they are gone
-            // even when the user cancels the close.
-            this.Controls.Clear();
-
             // When ShowClosingMessage is false, which is the field default, the form closes with
-            // no prompt.
-            if (this.showClosingMessage == false) { return; }
+            // no prompt. The child controls are removed only when the close goes on.
+            if (this.showClosingMessage == false) { this.Controls.Clear(); return; }
 
             // The form is passed as owner so the confirmation box stays modal over this pop-up and
             // not over another window.
@@ -97,6 +93,7 @@ namespace Open.NetExam.WinUI
 
             // Only OK lets the close go on; Cancel or dismissing the box keeps the window open.
             if (DialogResult.OK == messageDlgResult) {
+                this.Controls.Clear();
                 e.Cancel = false;
             } else {
                 e.Cancel = true;
