@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using Open.NetExam;
 using Open.NetExam.Timer;
@@ -44,11 +45,11 @@ namespace Open.Tests.P011
             var two = Watch(atTwo);
             atOne.Start();
             atTwo.Start();
-            Thread.Sleep(1500);
+            SpinWait.SpinUntil(() => { lock (one) lock (two) return one.Count > 1 && two.Count > 1; }, 5000);
             atOne.Stop();
             atTwo.Stop();
-            Assert.Equal(new[] { "Start 0:1:0", "Tips 0:0:59" }, one);
-            Assert.Equal(new[] { "Start 0:1:0", "Counter 0:0:59" }, two);
+            lock (one) Assert.Equal(new[] { "Start 0:1:0", "Tips 0:0:59" }, one.Take(2));
+            lock (two) Assert.Equal(new[] { "Start 0:1:0", "Counter 0:0:59" }, two.Take(2));
         }
 
         [Fact]
