@@ -24,12 +24,8 @@ namespace Open.Tests.P005A
         public void NoticeIsReceivedAndItsReplyComesBack()
         {
             BlockingCollection<string> received = new BlockingCollection<string>();
-            CommunicationServer server;
-            using (new ClientConfig())
-            {
-                server = new CommunicationServer();
-                CommunicationManager.GetInstance().GetClientObject();
-            }
+            CommunicationServer server = new CommunicationServer();
+            CommunicationManager.GetInstance().GetClientObject();
             server.CommunicationService_Watch += (s, e) => received.Add(e.ToString());
             server.StartService();
             try

@@ -80,11 +80,7 @@ namespace Open.Tests.P005A
         [Fact]
         public void FilesGoUpAndDownWhole()
         {
-            TransportServer server;
-            using (new ClientConfig())
-            {
-                server = new TransportServer();
-            }
+            TransportServer server = new TransportServer();
             server.Start();
             server.Start();
             try

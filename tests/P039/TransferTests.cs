@@ -53,11 +53,7 @@ namespace Open.Tests.P039
         [Fact]
         public void ResultPackageGoesUpWhole()
         {
-            TransportServer server;
-            using (new ClientConfig())
-            {
-                server = new TransportServer();
-            }
+            TransportServer server = new TransportServer();
             server.Start();
             try
             {
