@@ -53,6 +53,7 @@ namespace Open.NetExam.Communication
         }
         void _TimerMain_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
+            Register();
 
         }
         /// <summary>
@@ -76,7 +77,7 @@ namespace Open.NetExam.Communication
                     announce.AnnounceCategory = 2;
                     announce.AnnounceCommand = 1;
                     announce.CallBack = true;
-
+                    announce.CallBackIP = CommonFun.GetLocalIPAddress();
                     announce.CallBackCode = AnnounceCode.GetInstance().GetCode();
 
                     announce.AnnounceResult = 0;

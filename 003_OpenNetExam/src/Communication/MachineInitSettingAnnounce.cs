@@ -42,7 +42,7 @@ namespace Open.NetExam.Communication
         {
             get
             {
-                return base.AnnounceLength + 9;
+                return base.AnnounceLength + 3;
             }
         }
         #endregion
@@ -93,7 +93,7 @@ namespace Open.NetExam.Communication
             announce.Append(ServerIP).Append('^');
             announce.Append(
                 string.Format("{0}{1}",
-                string.Empty, '^'));
+                VirtualPath, '^'));
             announce.Append(MachineManagementPWD.ToString()).Append('^');
             return announce.ToString();
         }

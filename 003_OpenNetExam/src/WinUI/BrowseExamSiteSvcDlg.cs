@@ -298,7 +298,8 @@ namespace Open.NetExam.WinUI
             this._LstAllExamSiteSvcDesc.Clear();
             Thread thread = new Thread(delegate (object oArg) {
                 // Targets the ten ports 0x2333–0x233C (9011–9020), one broadcast every 200 ms,
-                // about 2 s in all.
+                // about 2 s in all, at appSettings ExamSiteSvcBroadcastAddress (the broadcast
+                // address when unset).
                 int[] ports = new int[10];
                 for (int i = 0; i < ports.Length; i++)
                 {
@@ -306,7 +307,7 @@ namespace Open.NetExam.WinUI
                 }
                 for (int j = 0; j < ports.Length; j++)
                 {
-                    IPEndPoint remoteEP = new IPEndPoint(IPAddress.Broadcast, ports[j]);
+                    IPEndPoint remoteEP = new IPEndPoint(IPAddress.Parse(System.Configuration.ConfigurationManager.AppSettings["ExamSiteSvcBroadcastAddress"] ?? IPAddress.Broadcast.ToString()), ports[j]);
                     byte[] btsTmp = this.CreateAnnounce(this._LocalPort);
                     this._UdpClient.Send(btsTmp, btsTmp.Length, remoteEP);
                     Thread.Sleep(200);
