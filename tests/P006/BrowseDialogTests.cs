@@ -16,6 +16,7 @@ namespace Open.Tests.P006
         [Fact]
         public void SearchListsTheExamSiteService()
         {
+            Assert.Equal("127.0.0.1", AppConfig.Setting("ExamSiteSvcBroadcastAddress"));
             ProcessStartInfo info = new ProcessStartInfo("mono", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ExamSiteResponder.exe"));
             info.UseShellExecute = false;
             info.RedirectStandardInput = info.RedirectStandardOutput = true;

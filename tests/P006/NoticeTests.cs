@@ -17,10 +17,12 @@ namespace Open.Tests.P006
     public class Listener : IDisposable
     {
         public readonly BlockingCollection<string> Received = new BlockingCollection<string>();
-        private readonly CommunicationServer server = new CommunicationServer();
+        private readonly CommunicationServer server;
 
         public Listener()
         {
+            AppConfig.Setting("");
+            server = new CommunicationServer();
             server.CommunicationService_Watch += (s, e) => Received.Add(e.ToString());
             server.StartService();
         }
