@@ -21,7 +21,6 @@ namespace Open.Tests.P006
 
         public Listener()
         {
-            AppConfig.Setting("");
             server = new CommunicationServer();
             server.CommunicationService_Watch += (s, e) => Received.Add(e.ToString());
             server.StartService();
