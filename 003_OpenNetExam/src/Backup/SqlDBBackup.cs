@@ -29,7 +29,6 @@ namespace Open.Framework.Backup
         public string BackupDestinationPath
         {
             get { return _backupDestinationPath; }
-            set { _backupDestinationPath = value; }
         }
 
         /// <summary>
@@ -43,7 +42,6 @@ namespace Open.Framework.Backup
                     _backupFileName = string.Format("{0}_{1}.bak", DatabaseName, DateTime.Now.ToString("yyyyMMdd_HHmmss"));
                 return _backupFileName;
             }
-            set { _backupFileName = value; }
         }
 
         private string DatabaseName

@@ -16,7 +16,6 @@ namespace Open.NetExam.DataObject.ExamSite
 	public class ExamRoomIPPointEntity : IEntity
 	{
 		#region constant
-		public const string TAB_ExamRoomIPPoint = "ExamRoomIPPoint";
 		public const string FLD_RuleType = "RuleType";
 		public const string FLD_RuleIP1 = "RuleIP1";
 		public const string FLD_RuleIP2 = "RuleIP2";
