@@ -13,8 +13,6 @@ namespace Open.ExamManagement.BusinessEntities.Basic
         private int dataDictionaryIDField;
         private string dataDictionaryNameField;
 
-        public DataDictionary() { }
-
         public DataDictionary(string dataDictionaryType, int dataDictionaryID, string dataDictionaryName)
         {
             this.dataDictionaryTypeField = dataDictionaryType;

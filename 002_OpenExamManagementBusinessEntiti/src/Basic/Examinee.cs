@@ -10,13 +10,6 @@ namespace Open.ExamManagement.BusinessEntities.Basic
     {
         private int examineeIDField;
 
-        public Examinee() { }
-
-        public Examinee(int examineeID)
-        {
-            this.examineeIDField = examineeID;
-        }
-
         /// <summary>
         /// 考生ID
         /// </summary>

@@ -10,13 +10,6 @@ namespace Open.ExamManagement.BusinessEntities.Basic
     {
         private Guid roleIDField;
 
-        public Role() { }
-
-        public Role(Guid roleID)
-        {
-            this.roleIDField = roleID;
-        }
-
         /// <summary>
         /// 角色ID
         /// </summary>

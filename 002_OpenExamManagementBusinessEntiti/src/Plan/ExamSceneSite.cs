@@ -11,14 +11,6 @@ namespace Open.ExamManagement.BusinessEntities.Plan
         private int examSceneIDField;
         private int examSiteIDField;
 
-        public ExamSceneSite() { }
-
-        public ExamSceneSite(int examSceneID, int examSiteID)
-        {
-            this.examSceneIDField = examSceneID;
-            this.examSiteIDField = examSiteID;
-        }
-
         /// <summary>
         /// 场次ID
         /// </summary>
