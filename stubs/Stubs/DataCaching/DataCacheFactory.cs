@@ -1,7 +1,6 @@
 // Stand-in for Microsoft.Data.Caching.DataCacheFactory and DataCacheServerEndpoint of the
 // distributed cache client, which no package registry serves: the "server" is a store held in
 // this process for each endpoint, so every factory made for the same endpoint sees the same items.
-using System;
 using System.Collections.Generic;
 
 namespace Microsoft.Data.Caching
@@ -22,10 +21,6 @@ namespace Microsoft.Data.Caching
             _ServiceName = serviceName;
         }
 
-        public string HostName { get { return _HostName; } }
-        public int CachePort { get { return _CachePort; } }
-        public string ServiceName { get { return _ServiceName; } }
-
         internal string Key
         {
             get { return (_HostName + ":" + _CachePort + "/" + _ServiceName).ToLowerInvariant(); }
@@ -42,10 +37,6 @@ namespace Microsoft.Data.Caching
 
         public DataCacheFactory(DataCacheServerEndpoint[] servers, bool routingClient, bool localCache)
         {
-            if (servers == null || servers.Length == 0)
-            {
-                throw new ArgumentException("At least one cache server endpoint is needed.", "servers");
-            }
             _Servers = servers;
         }
 
