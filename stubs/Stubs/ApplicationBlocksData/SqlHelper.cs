@@ -34,7 +34,6 @@ namespace Microsoft.ApplicationBlocks.Data
                 {
                     foreach (SqlParameter p in commandParameters)
                     {
-                        if (p == null) continue;
                         if ((p.Direction == ParameterDirection.InputOutput || p.Direction == ParameterDirection.Input) && p.Value == null)
                         {
                             p.Value = DBNull.Value;
@@ -42,16 +41,7 @@ namespace Microsoft.ApplicationBlocks.Data
                         command.Parameters.Add(p);
                     }
                 }
-                SqlDataReader reader = command.ExecuteReader(CommandBehavior.CloseConnection);
-                // Output and return values are set on the parameters when the reader closes, so
-                // only input-only parameters are detached for use on another command.
-                bool inputOnly = true;
-                foreach (SqlParameter p in command.Parameters)
-                {
-                    if (p.Direction != ParameterDirection.Input) inputOnly = false;
-                }
-                if (inputOnly) command.Parameters.Clear();
-                return reader;
+                return command.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch
             {
