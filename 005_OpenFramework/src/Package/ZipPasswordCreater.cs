@@ -11,7 +11,7 @@ namespace Open.Framework.Package
         /// <summary>
         /// appSettings中保存压缩包密码的键
         /// </summary>
-        public const string SETTING_KEY = "Open.Framework.Package.ZipPassword";
+        private const string SETTING_KEY = "Open.Framework.Package.ZipPassword";
 
         /// <summary>
         /// 获取压缩包密码
