@@ -3,12 +3,13 @@
 // 9011-9020 and lists the answers. This program listens on one of those ports (App.config:
 // CommunicationSection ReceivePort) and answers each command 1001, at the address it came from
 // and on the request's callback port, with the addresses (';'-separated), port, virtual path,
-// organizer ID and title of its appSettings, in the parameter form of 003's AnnounceHelper.
+// organizer ID and title of its appSettings, packed by 003's AnnounceHelper.
 // Enter, or the end of its input, stops it.
 using System;
+using System.Collections.Generic;
 using System.Configuration;
-using System.Text;
 using Open.Framework.Communication;
+using Open.NetExam.Communication;
 
 namespace Open.Stubs.ExamSiteResponder
 {
@@ -59,20 +60,15 @@ namespace Open.Stubs.ExamSiteResponder
     /// </summary>
     public class ExamSiteAnswer : AnnounceExecuter
     {
-        /// <summary>
-        /// Separator of the parameters (003 AnnounceHelper)
-        /// </summary>
-        private const string PARAM_SPLIT = "^%^";
-
         public override bool ExecuteAnnounce()
         {
-            string[] fields = new string[] {
+            List<string> fields = new List<string> {
                 ConfigurationManager.AppSettings["ExamSiteAddress"],
                 ConfigurationManager.AppSettings["ExamSitePort"],
                 ConfigurationManager.AppSettings["ExamSiteVirtualPath"],
                 ConfigurationManager.AppSettings["ExamSiteOrganizerID"],
                 ConfigurationManager.AppSettings["ExamSiteTitle"] };
-            this.Announce.AnnounceParameter = Convert.ToBase64String(Encoding.Unicode.GetBytes(string.Join(PARAM_SPLIT, fields)));
+            this.Announce.AnnounceParameter = AnnounceHelper.GetAnnounceParamsBase64Str(fields);
             return true;
         }
     }
