@@ -78,7 +78,7 @@ namespace Open.Tests.P005A
             {
                 z.AppendDirectory(src, "first");
             }
-            using (Zip z = new Zip(zip, Zip.CompressionLevel.Level6, "pw"))
+            using (Zip z = new Zip(zip, Zip.CompressionLevel.Default, "pw"))
             {
                 z.AppendFile(Path.Combine(src, "a.txt"), "second");
             }

@@ -42,7 +42,6 @@ namespace Open.Framework.Package
             Level4 = 4,
             Level5 = 5,
             Default = 6,
-            Level6 = 6,
             Level7 = 7,
             Level8 = 8,
             Maximum = 9
