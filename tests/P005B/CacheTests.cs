@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Threading;
 using Open.Framework.Caching;
@@ -12,14 +13,15 @@ namespace Open.Tests.P005B
         public void ConfiguredItemsExpireDependAndDistribute()
         {
             Isolated.Run(typeof(CacheTests), "Job4", Isolated.Config("", "<appSettings><add key=\"BizCacheConfigurationFile\" value=\"" +
-                Path.Combine(Path.GetTempPath(), "p005b-BizCache.config") + "\"/></appSettings>"));
+                Path.Combine(Path.GetTempPath(), "p005b-" + Guid.NewGuid().ToString("N") + ".config") + "\"/></appSettings>"));
         }
 
         static void Job4()
         {
             string dir = Isolated.AppPath, dependency = Path.Combine(dir, "dependency.txt");
+            string config = ConfigurationManager.AppSettings["BizCacheConfigurationFile"];
             File.WriteAllText(dependency, "1");
-            File.WriteAllText(Path.Combine(Path.GetTempPath(), "p005b-BizCache.config"), "<bizCache><distributedCacheSettings>" +
+            File.WriteAllText(config, "<bizCache><distributedCacheSettings>" +
                 "<distributedCacheSetting name=\"D\" host=\"127.0.0.1\" port=\"17399\" service=\"S\" cacheName=\"default\"/></distributedCacheSettings>" +
                 "<bizCacheItem name=\"Sliding\" cacheType=\"TimeSlidingExpiration\" cacheKey=\"S::{0}\" enabled=\"true\" cacheDuration=\"00:00:01\"/>" +
                 "<bizCacheItem name=\"File\" cacheType=\"FileDependency\" cacheKey=\"F\" enabled=\"true\" fileName=\"" + dependency + "\"/>" +
@@ -57,7 +59,7 @@ namespace Open.Tests.P005B
             }
             finally
             {
-                File.Delete(Path.Combine(Path.GetTempPath(), "p005b-BizCache.config"));
+                File.Delete(config);
             }
         }
     }
