@@ -2,6 +2,8 @@ using System;
 using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.NetworkInformation;
 using System.Threading;
 using Open.Framework.Transfers;
 using Xunit;
@@ -57,21 +59,41 @@ namespace Open.Tests.P005A
             return new CarryInfo { ServerIP = "127.0.0.1", ServerPort = port, CallerType = type, FileFullName = from, TargetFullName = to, TasksIdentifier = 5005 };
         }
 
-        private static bool Arrived(string from, string to)
+        // Waits at most 20 s for the condition, looking every 50 ms.
+        internal static bool Within20s(Func<bool> condition)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(20); !condition(); Thread.Sleep(50))
+            {
+                if (DateTime.Now > end) return false;
+            }
+            return true;
+        }
+
+        internal static bool Arrived(string from, string to)
         {
             byte[] expected = File.ReadAllBytes(from);
-            for (int i = 0; i < 100; i++, Thread.Sleep(100))
+            return Within20s(() =>
             {
                 try
                 {
-                    if (File.Exists(to) && File.ReadAllBytes(to).SequenceEqual(expected))
-                        return true;
+                    return File.Exists(to) && File.ReadAllBytes(to).SequenceEqual(expected);
                 }
                 catch (IOException)
                 {
+                    return false;
                 }
-            }
-            return false;
+            });
+        }
+
+        // TransportServer.Start listens on a thread of its own: a task added before the port
+        // listens is refused and dropped, so wait for the listener.
+        internal static TransportServer StartServer()
+        {
+            TransportServer server = new TransportServer();
+            server.Start();
+            Assert.True(Within20s(() => IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpListeners()
+                .Any(e => e.Port == 17200 && e.Address.Equals(IPAddress.Any))));
+            return server;
         }
 
         // Job 6: upload and download over TCP on NetExam.Transport.Port (tests/App.config);
@@ -80,8 +102,7 @@ namespace Open.Tests.P005A
         [Fact]
         public void FilesGoUpAndDownWhole()
         {
-            TransportServer server = new TransportServer();
-            server.Start();
+            TransportServer server = StartServer();
             server.Start();
             try
             {
@@ -95,8 +116,8 @@ namespace Open.Tests.P005A
 
                 CarryInfo download = Carry(CallerType.Receiver, down, Path.Combine(dir, "client", "down.bin"), 17200);
                 manager.AddTasks(download);
+                Assert.True(Within20s(() => tasks.Finished.Any(c => c.Identifier == download.Identifier && c.SysState == 1)));
                 Assert.True(Arrived(down, Path.Combine(dir, "client", "down.bin")));
-                Assert.Contains(tasks.Finished, c => c.Identifier == download.Identifier && c.SysState == 1);
 
                 string one = MakeFile("one.bin", 180001), two = MakeFile("two.bin", 70003);
                 manager.AddTasks(Carry(CallerType.Sender, one, Path.Combine(dir, "server", "one.bin"), 17200));

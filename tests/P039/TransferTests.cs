@@ -3,10 +3,8 @@ using System.Collections;
 using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using Open.Framework.Transfers;
 using Open.NetExam.Transfers;
-using Open.Tests.P005A;
 using Xunit;
 
 namespace Open.Tests.P039
@@ -53,8 +51,7 @@ namespace Open.Tests.P039
         [Fact]
         public void ResultPackageGoesUpWhole()
         {
-            TransportServer server = new TransportServer();
-            server.Start();
+            TransportServer server = P005A.TransferTests.StartServer();
             try
             {
                 ResultTasks tasks = new ResultTasks();
@@ -71,12 +68,8 @@ namespace Open.Tests.P039
                 };
                 CarryManager.GetInstance().AddTasks(carry);
 
-                for (int i = 0; i < 100 && !(tasks.Finished.Any() && File.Exists(stored) && new FileInfo(stored).Length == data.Length); i++)
-                {
-                    Thread.Sleep(100);
-                }
-                Thread.Sleep(200);
-                Assert.Equal(data, File.ReadAllBytes(stored));
+                Assert.True(P005A.TransferTests.Within20s(() => tasks.Finished.Any()));
+                Assert.True(P005A.TransferTests.Arrived(package, stored));
                 NetExamCarryInfo finished = Assert.IsType<NetExamCarryInfo>(tasks.Finished.Single());
                 Assert.Equal(carry.Identifier, finished.Identifier);
                 Assert.Equal(1, finished.SysState);
