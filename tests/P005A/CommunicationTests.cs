@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using Open.Framework.Communication;
+using Open.Tests.P006;
 using Xunit;
 
 namespace Open.Tests.P005A
@@ -23,13 +24,9 @@ namespace Open.Tests.P005A
         [Fact]
         public void NoticeIsReceivedAndItsReplyComesBack()
         {
-            BlockingCollection<string> received = new BlockingCollection<string>();
-            CommunicationServer server = new CommunicationServer();
-            CommunicationManager.GetInstance().GetClientObject();
-            server.CommunicationService_Watch += (s, e) => received.Add(e.ToString());
-            server.StartService();
-            try
+            using (Listener listener = new Listener())
             {
+                BlockingCollection<string> received = listener.Received;
                 IClient client = CommunicationManager.GetInstance().GetClientObject();
                 Assert.Same(client, CommunicationManager.GetInstance().GetClientObject());
                 if (!client.ServiceState)
@@ -70,10 +67,6 @@ namespace Open.Tests.P005A
                     Assert.Equal(77, reply.CallBackCode);
                     Assert.False(reply.CallBack);
                 }
-            }
-            finally
-            {
-                server.StopService();
             }
         }
     }

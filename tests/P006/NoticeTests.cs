@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Linq;
+using System.Net.NetworkInformation;
 using System.Reflection;
 using System.Threading;
 using Open.Framework.Communication;
@@ -29,7 +31,11 @@ namespace Open.Tests.P006
         public void Dispose()
         {
             server.StopService();
-            Thread.Sleep(300); // the listener thread frees the port
+            // The listener thread frees the port once the wake-up datagram of StopService arrives.
+            for (DateTime end = DateTime.Now.AddSeconds(10); DateTime.Now < end && IPGlobalProperties.GetIPGlobalProperties()
+                .GetActiveUdpListeners().Any(e => e.Port == 17100); Thread.Sleep(50))
+            {
+            }
         }
     }
 
