@@ -20,8 +20,24 @@ namespace Open.Tests.P011
         static List<string> Watch(ExamTimeCounter counter)
         {
             var seen = new List<string>();
-            counter.TimeCounter_InWatch += (s, e) => { lock (seen) seen.Add(Show(e)); };
+            counter.TimeCounter_InWatch += (s, e) => { lock (seen) { seen.Add(Show(e)); Monitor.PulseAll(seen); } };
             return seen;
+        }
+
+        // Waits for the events noted in the list, at most 20 s, until it holds what is asked.
+        static bool Until<T>(List<T> list, Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            lock (list)
+            {
+                while (!done())
+                {
+                    TimeSpan left = end - DateTime.Now;
+                    if (left <= TimeSpan.Zero) return false;
+                    Monitor.Wait(list, left);
+                }
+            }
+            return true;
         }
 
         [Fact]
@@ -30,7 +46,8 @@ namespace Open.Tests.P011
             var counter = new ExamTimeCounter(0, 0, 2);
             var seen = Watch(counter);
             counter.Start();
-            Thread.Sleep(5500);
+            // No tick follows End: the counter stops before it raises End.
+            Assert.True(Until(seen, () => seen.Contains("End")));
             lock (seen)
                 Assert.Equal(new[] { "Start 0:0:2", "Counter 0:0:1", "Counter 0:0:0", "Counter 0:0:0", "End" }, seen);
         }
@@ -45,7 +62,8 @@ namespace Open.Tests.P011
             var two = Watch(atTwo);
             atOne.Start();
             atTwo.Start();
-            SpinWait.SpinUntil(() => { lock (one) lock (two) return one.Count > 1 && two.Count > 1; }, 5000);
+            Until(one, () => one.Count > 1);
+            Until(two, () => two.Count > 1);
             atOne.Stop();
             atTwo.Stop();
             lock (one) Assert.Equal(new[] { "Start 0:1:0", "Tips 0:0:59" }, one.Take(2));
@@ -58,10 +76,10 @@ namespace Open.Tests.P011
             var clock = NetExamClock.GetInstance();
             var server = new DateTime(2001, 2, 3, 4, 5, 6);
             var ticks = new List<DateTime>();
-            NetExam_Clocker onTick = (s, e) => { lock (ticks) ticks.Add(e.SystemDateTime); };
+            NetExam_Clocker onTick = (s, e) => { lock (ticks) { ticks.Add(e.SystemDateTime); Monitor.PulseAll(ticks); } };
             clock.SynchronizationTime(server);
             clock._NetExam_Clocker += onTick;
-            Thread.Sleep(3500);
+            Assert.True(Until(ticks, () => ticks.Count >= 2));
             clock._NetExam_Clocker -= onTick;
             lock (ticks)
             {
@@ -84,12 +102,7 @@ namespace Open.Tests.P011
             Assert.False(clock.IsExistsTimerDog);
             Assert.InRange(clock.Now(), DateTime.Now.AddSeconds(-3), DateTime.Now.AddSeconds(3));
             Assert.InRange(new TimeGetter().GetTime(MiroLixEnum.TimeServiceType.EQUIPMENT), DateTime.Now.AddSeconds(-3), DateTime.Now.AddSeconds(3));
-        }
-
-        [Fact]
-        public void TimeSetSetsTheClockThroughWin32Api()
-        {
-            // The kernel32 stand-in answers success and leaves this machine's clock alone.
+            // TimeSet reaches kernel32 (the stand-in answers success and leaves this machine's clock alone).
             Assert.True(TimeSet.SetLocalTime(new DateTime(2001, 2, 3, 4, 5, 6)));
             Assert.True(TimeSet.SetSystemTime(new DateTime(2001, 2, 3, 4, 5, 6, DateTimeKind.Utc)));
         }
