@@ -66,7 +66,8 @@ namespace Open.Tests.P009
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             try
             {
-                if (DateTime.Now.Second > 50) Thread.Sleep(11000);
+                // Save and run within one minute.
+                while (DateTime.Now.Second > 50) Thread.Sleep(100);
                 ExamSiteServerSettingManager.SaveExamPlanBackupItem(Org, Site, 1, DateTime.Now, false);
                 Assert.Equal(DateTime.Now.ToString("HH:mm"), ExamSiteServerSettingManager.GetExamPlanBackupItem(Org, Site, 1).ExecuteTime);
                 BackupManager manager = BackupManager.GetInstance();
@@ -87,27 +88,22 @@ namespace Open.Tests.P009
             }
         }
 
-        [Fact]
-        public void EveryStageGoesIntoOnePackage()
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void StagesGoIntoOnePackageAndMissingFoldersAreLeftOut(bool allStages)
         {
-            Fill(path.TestPaperPath(Org, Site, 2), "paper.xml");
             Fill(path.ResultPath(Org, Site, 2), "result.xml");
-            Fill(path.PackagePath(Org, Site, 2), "plan.xml");
+            if (allStages)
+            {
+                Fill(path.TestPaperPath(Org, Site, 2), "paper.xml");
+                Fill(path.PackagePath(Org, Site, 2), "plan.xml");
+            }
             string message;
             Assert.True(BackupManager.DoBackup(false, Org, Site, 2, out message));
             Assert.Equal("", message);
-            Assert.Equal(new[] { "ExamPlan/sub/plan.xml=plan.xml", "ExamResult/sub/result.xml=result.xml",
-                "TestPaper/sub/paper.xml=paper.xml" }, Package());
-        }
-
-        [Fact]
-        public void MissingFoldersAreLeftOutWithoutError()
-        {
-            Fill(path.ResultPath(Org, Site, 3), "result.xml");
-            string message;
-            Assert.True(BackupManager.DoBackup(false, Org, Site, 3, out message));
-            Assert.Equal("", message);
-            Assert.Equal(new[] { "ExamResult/sub/result.xml=result.xml" }, Package());
+            Assert.Equal(allStages ? new[] { "ExamPlan/sub/plan.xml=plan.xml", "ExamResult/sub/result.xml=result.xml",
+                "TestPaper/sub/paper.xml=paper.xml" } : new[] { "ExamResult/sub/result.xml=result.xml" }, Package());
         }
     }
 }
