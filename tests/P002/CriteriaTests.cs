@@ -19,11 +19,7 @@ namespace Open.Tests.P002
             Assert.Equal(" AND [ProvinceCode] in ('11','12')  AND [OrganizationName] like '%O''Brien%' AND  1=1",
                 new OrganizationCriteria { ProvinceCode = "11,12", OrganizationName = " O'Brien " }.GetCriteria());
             Assert.Equal("  AND  [State] in (1,3)", new PaperJudgeCriteria { States = "1, x,3" }.GetCriteria());
-        }
-
-        [Fact]
-        public void UnsetValuesAddNoCondition()
-        {
+            // Unset values add no condition.
             Assert.Equal("", new ExamineeReportCriteria().GetCriteria());
             Assert.Equal("  AND  [ExamineeID]=4  AND  [Absence]=0",
                 new ExamineeReportCriteria { ExamineeID = 4, Absence = 0 }.GetCriteria());
