@@ -75,6 +75,8 @@ namespace Open.Tests.P003
             }
         }
 
+        // Not inlined, so no reference to the session stays in the test's frame for the GC.
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void CreateSession()
         {
             new Open.NetExam.NetExamUser();
