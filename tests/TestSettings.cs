@@ -18,6 +18,12 @@ namespace Open.Tests
     {
         public AppConfigKept(IMessageSink sink) : base(sink)
         {
+            Keep();
+        }
+
+        /// <summary>Also called in each new AppDomain of P005B's Isolated.</summary>
+        internal static void Keep()
+        {
             FieldInfo system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
             object appConfig = system == null ? null : system.GetValue(null);
             System.Web.HttpRuntime.Cache.Get("Open.Tests");

@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.IO;
 using System.Reflection;
 
@@ -41,13 +40,7 @@ namespace Open.Tests.P005B
         {
             try
             {
-                // Mono's HttpRuntime (used by CacheHelper) swaps the app config for the web
-                // config of a hosted site; keep the app config, as .NET does when not hosted.
-                FieldInfo system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
-                int count = ConfigurationManager.AppSettings.Count;
-                object clientSystem = system == null ? null : system.GetValue(null);
-                System.Web.HttpRuntime.Cache.Get("p005b");
-                if (system != null) system.SetValue(null, clientSystem);
+                AppConfigKept.Keep();
                 typeof(Isolated).Assembly.GetType(type).GetMethod(method, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(null, null);
                 return null;
             }
