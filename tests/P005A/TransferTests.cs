@@ -103,7 +103,6 @@ namespace Open.Tests.P005A
         public void FilesGoUpAndDownWhole()
         {
             TransportServer server = StartServer();
-            server.Start();
             try
             {
                 Tasks tasks = new Tasks();

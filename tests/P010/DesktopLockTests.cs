@@ -97,32 +97,6 @@ namespace Open.Tests.P010
             }
         }
 
-        // In the Beginning state the form only lists the forbidden programs: the user ends them.
-        [Fact]
-        public void ForbiddenProcessFormKillsOnLoadOnlyWhenRuning()
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "p010-" + Guid.NewGuid().ToString("N"));
-            string name;
-            Process program = StartProgram(dir, out name);
-            try
-            {
-                using (ForbiddenProcessForm form = new ForbiddenProcessForm())
-                {
-                    form.ForbiddenProcesses = new System.Collections.Generic.List<string> { name };
-                    form.State = ForbiddenProcessForm.StateEnum.Beginning;
-                    form.Show();
-                    Application.DoEvents();
-                    Assert.False(program.WaitForExit(500));
-                    Assert.Equal(new[] { name }, form.ExistProcesses);
-                }
-            }
-            finally
-            {
-                if (!program.HasExited) program.Kill();
-                Directory.Delete(dir, true);
-            }
-        }
-
         // The keyboard hook lets ordinary keys through and swallows the keys the parameters forbid.
         [Fact]
         public void KeyboardHookBlocksForbiddenKeys()

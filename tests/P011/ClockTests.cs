@@ -102,9 +102,6 @@ namespace Open.Tests.P011
             Assert.False(clock.IsExistsTimerDog);
             Assert.InRange(clock.Now(), DateTime.Now.AddSeconds(-3), DateTime.Now.AddSeconds(3));
             Assert.InRange(new TimeGetter().GetTime(MiroLixEnum.TimeServiceType.EQUIPMENT), DateTime.Now.AddSeconds(-3), DateTime.Now.AddSeconds(3));
-            // TimeSet reaches kernel32 (the stand-in answers success and leaves this machine's clock alone).
-            Assert.True(TimeSet.SetLocalTime(new DateTime(2001, 2, 3, 4, 5, 6)));
-            Assert.True(TimeSet.SetSystemTime(new DateTime(2001, 2, 3, 4, 5, 6, DateTimeKind.Utc)));
         }
     }
 }

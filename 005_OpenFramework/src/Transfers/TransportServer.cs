@@ -26,7 +26,6 @@ namespace Open.Framework.Transfers
                 _Server.Execute();
             }
 
-            _Server.Server_Execute -= new Server_ListenHandler(ExecuteTransfer);
             _Server.Server_Execute += new Server_ListenHandler(ExecuteTransfer);
         }
 

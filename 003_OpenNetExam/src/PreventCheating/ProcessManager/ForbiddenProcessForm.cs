@@ -163,16 +163,13 @@ namespace Open.NetExam.PreventCheating.ProcessManager
         }
 
         /// <summary>
-        /// Kills as soon as the form loads in the Runing state; in Beginning it only lists them.
+        /// Runs a kill as soon as the form loads, whatever State is.
         /// </summary>
         private void ForbiddenProcessForm_Load(object sender, EventArgs e)
         {
             ProcessManager temp = new ProcessManager();
             temp.ForbiddenProcesses = ForbiddenProcesses;
-            if (_State == StateEnum.Runing)
-            {
-                temp.KillForbiddenProcess();
-            }
+            temp.KillForbiddenProcess();
             System.Collections.Generic.List<string> temp1 = temp.SearchForbiddenProcesses();
             if (temp1.Count == 0)
             {
