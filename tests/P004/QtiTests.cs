@@ -95,6 +95,9 @@ namespace Open.Tests.P004
             refs.Add(new OpenAssessmentItemRef(Guid.NewGuid(), false, ItemType.singleChoice));
             refs.Add(new OpenAssessmentItemRef(Guid.NewGuid(), true, ItemType.extendedText, 5));
             refs.Add(new OpenAssessmentItemRef(Guid.NewGuid(), false, ItemType.judgement, 2.5));
+            // An item just built gives its ref its prompt's media, as a loaded item does.
+            refs.Add(new OpenAssessmentItemRef(new OpenSingleChoiceAssessmentItem(Guid.NewGuid(), "audio",
+                new OpenPrompt("hear <media src=\"a.mp3\" mimeType=\"audio/mpeg\"/>"), false, Choices(false, true)), false, 2.5, false, 0, 30, 0));
             OpenTestPart part = new OpenTestPart();
             part.Identifier = "P01";
             part.AssessmentSectionCollection = new OpenAssessmentSectionCollection();
@@ -116,9 +119,10 @@ namespace Open.Tests.P004
             OpenAssessmentSection section = loadedPart.AssessmentSectionCollection[0];
             Assert.True(section.Shuffle);
             Assert.Equal("stop", section.EndPrompt.OriginalValue);
-            Assert.Equal(7.5, section.Score);
+            Assert.Equal(10, section.Score);
             Assert.Equal(refs.Select(r => r.Identifier), section.AssessmentItemRefCollection.Select(r => r.Identifier));
             Assert.Equal(ItemType.extendedText, section.AssessmentItemRefCollection[1].Type);
+            Assert.Equal("a.mp3", section.AssessmentItemRefCollection[3].Media.src);
             Assert.True(section.AssessmentItemRefCollection[0].IsExample);
             Assert.Equal(2, section.ItemSessionControl.maxAttempts);
             Assert.True(section.ItemSessionControl.allowSkipping);

@@ -28,16 +28,17 @@ namespace Open.Tests.P005B
             try
             {
                 LogHelper.Instance().WriteBusinessLog("zhang", "Login", "exam 7", "signed in");
-                LogHelper.Instance().WriteErrorLog("li", "Error", "保存失败", "timeout", "at Save()", "ExamPlan", new string('r', 1500));
+                LogHelper.Instance().WriteErrorLog("li", "Error", "保存失败", "List<int> & x", "at Save()", "ExamPlan", new string('r', 1500));
                 Assert.ThrowsAny<Exception>(() => LogHelper.Instance().WriteErrorLog("li", "NoSuchItem", "", "", "", "", ""));
                 LogManager.Shutdown();
 
                 string host = Dns.GetHostName();
                 Assert.Contains("|zhang|" + host + "||Login|exam 7||signed in" + Environment.NewLine, File.ReadAllText(files[0]));
-                Assert.Contains("|li|" + host + "||保存失败|timeout|at Save()|ExamPlan|" + new string('r', 1024) + Environment.NewLine, File.ReadAllText(files[1]));
+                Assert.Contains("|li|" + host + "||保存失败|List<int> & x|at Save()|ExamPlan|" + new string('r', 1024) + Environment.NewLine, File.ReadAllText(files[1]));
                 string xml = File.ReadAllText(files[2]);
                 Assert.Contains("<userName>zhang</userName>", xml);
                 Assert.Contains("<notifyMessage>保存失败</notifyMessage>", xml);
+                Assert.Equal("List<int> & x", (string)System.Xml.Linq.XElement.Parse("<log>" + xml + "</log>").Element("errorLog").Element("baseErrorMessage"));
             }
             finally
             {

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Security;
 using log4net;
 using log4net.Layout;
 using log4net.Core;
@@ -51,14 +52,12 @@ namespace Open.Framework.Logging
             if (loggingEvent.MessageObject is BusinessLog)
             {
                 BusinessLog log = (BusinessLog)loggingEvent.MessageObject;
-                // Values are inserted without XML escaping, so a field holding < or & produces
-                // malformed XML.
-                writer.Write(BUSINESSLOG_XML_FORMAT, Environment.NewLine, log.CreateTime, log.UserName, log.OperationType, log.Target, log.ServerName, log.IpAddress, log.PageURL, log.Remark);
+                writer.Write(BUSINESSLOG_XML_FORMAT, Escape(writer, Environment.NewLine, log.CreateTime, log.UserName, log.OperationType, log.Target, log.ServerName, log.IpAddress, log.PageURL, log.Remark));
             }
             else if (loggingEvent.MessageObject is ErrorLog)
             {
                 ErrorLog log = (ErrorLog)loggingEvent.MessageObject;
-                writer.Write(ERRORLOG_XML_FORMAT, Environment.NewLine, log.CreateTime, log.UserName, log.ServerName, log.IpAddress, log.NotifyMessage, log.BaseErrorMessage, log.Trace, log.ErrorSource,log.Remark);
+                writer.Write(ERRORLOG_XML_FORMAT, Escape(writer, Environment.NewLine, log.CreateTime, log.UserName, log.ServerName, log.IpAddress, log.NotifyMessage, log.BaseErrorMessage, log.Trace, log.ErrorSource,log.Remark));
             }
             else
             {
@@ -66,6 +65,18 @@ namespace Open.Framework.Logging
                 // BusinessLog or ErrorLog objects.
                 throw new ArgumentException("loggingEvent的MessageObject类型不匹配，此输出格式只支持BusinessLog和ErrorLog！");
             }
+        }
+
+        /// <summary>
+        /// Each value as the writer would format it, escaped for XML.
+        /// </summary>
+        private static object[] Escape(TextWriter writer, params object[] values)
+        {
+            for (int i = 0; i < values.Length; i++)
+            {
+                values[i] = SecurityElement.Escape(Convert.ToString(values[i], writer.FormatProvider));
+            }
+            return values;
         }
     }
 }

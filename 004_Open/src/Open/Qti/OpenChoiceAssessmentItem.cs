@@ -340,8 +340,8 @@ namespace Open.Qti
             List<media> mediaList = new List<media>();
             foreach (OpenChoiceInteraction openChoiceInteraction in OpenChoiceInteractions)
             {
-                // Prompt must be non-null for each interaction; items built in code with a null
-                // prompt would throw here.
+                // Prompt must be non-null for each interaction. The choice items of this library
+                // list their prompt's media in OpenChoiceBaseAssessmentItem instead.
                 if (openChoiceInteraction.Prompt.Media != null)
                 {
                     mediaList.Add(openChoiceInteraction.Prompt.Media);

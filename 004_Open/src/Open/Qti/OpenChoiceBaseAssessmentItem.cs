@@ -179,5 +179,16 @@ namespace Open.Qti
             // change the interaction.
             this.Choices = openChoiceInteraction.AtomicItems;
         }
+        /// <summary>
+        /// get media list
+        /// </summary>
+        /// <returns>media list</returns>
+        protected internal override List<media> GetMediaList()
+        {
+            List<media> mediaList = new List<media>();
+            if (Prompt != null && Prompt.Media != null)
+                mediaList.Add(Prompt.Media);
+            return mediaList;
+        }
     }
 }
