@@ -28,7 +28,6 @@ namespace Open.Framework.WinFormControls
             // lblReminderMessage
             // 
             lblReminderMessage.BackColor = Color.Transparent;
-            lblReminderMessage.ForeColor = SystemColors.ControlText;
             lblReminderMessage.Location = new Point(37, 0);
             lblReminderMessage.Name = "lblReminderMessage";
             lblReminderMessage.Size = new Size(100, 21);

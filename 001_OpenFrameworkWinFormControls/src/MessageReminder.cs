@@ -74,6 +74,7 @@ namespace Open.Framework.WinFormControls
             set
             {
                 base.ForeColor = value;
+                lblReminderMessage.ForeColor = value;
                 // Remembered so that flashing can restore this colour after switching the label to
                 // FlashForeColor.
                 previousForeColor = value;

@@ -94,6 +94,7 @@ namespace Open.Tests.P001
                 Assert.Equal(24, reminder.Height);
                 var shot = Shot(reminder);
                 Assert.Equal(Color.Magenta.ToArgb(), shot.GetPixel(5 + 12, 12).ToArgb());
+                Assert.True(Count(shot, reminder.ForeColor) > 0);
 
                 reminder.Flash = true;
                 bool flashSeen = false, plainSeen = false;

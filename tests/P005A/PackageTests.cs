@@ -66,7 +66,12 @@ namespace Open.Tests.P005A
             {
                 Assert.Equal("beta", reader.ReadToEnd());
                 Assert.NotNull(zf.GetEntry("one/a.txt"));
+                Assert.True(zf.GetEntry("pkg/src/sub/").IsDirectory);
             }
+            Assert.True(Zip.ExtractFilesFromZip(zip3, Path.Combine(dir, "out3"), "pw"));
+            Assert.Equal("alpha", Read(dir, "out3", "one", "a.txt"));
+            Assert.True(new FileUnCompress(zip3, Path.Combine(dir, "out4"), "pw").UnCompress());
+            Assert.Equal(new byte[] { 1, 2, 3, 250 }, File.ReadAllBytes(Path.Combine(dir, "out4", "pkg", "src", "sub", "deep", "c.bin")));
         }
 
         // Job 7: a second Zip on the same file appends and keeps the earlier entries.

@@ -20,6 +20,9 @@ namespace Open.Tests.P005B
             string cipher = des.Encrypt("准考证 No.12345 — a longer text than one block");
             Assert.NotEqual("准考证 No.12345 — a longer text than one block", cipher);
             Assert.Equal("准考证 No.12345 — a longer text than one block", new SymmetricCryptoProvider(TripleDES.Create(), key, iv).Decrypt(cipher));
+
+            SymmetricCryptoProvider aes = new SymmetricCryptoProvider(Rijndael.Create());
+            Assert.Equal(new byte[] { 10, 20, 30, 40, 50 }, aes.Decrypt(aes.Encrypt(new byte[] { 10, 20, 30, 40, 50 })));
         }
 
         [Fact]

@@ -255,6 +255,16 @@ namespace Open.Framework.Package
                 AddDirectoryToZipPackage(tempZipFile, addZipDirectory, addDirectory, isCurrentDirectory);
 
                 tempZipFile.CommitUpdate();
+                // With a password the folder entries are written as encrypted entries of size 0,
+                // which ZipInputStream refuses; they are written again without the password.
+                tempZipFile.Password = null;
+                tempZipFile.BeginUpdate();
+                foreach (ZipEntry zipEntry in tempZipFile)
+                {
+                    if (zipEntry.IsDirectory)
+                    { tempZipFile.AddDirectory(zipEntry.Name); }
+                }
+                tempZipFile.CommitUpdate();
                 tempZipFile.Close();
             }
             return true;

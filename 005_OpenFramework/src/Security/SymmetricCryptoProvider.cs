@@ -214,13 +214,11 @@ namespace Open.Framework.Security
 				//使用加密流来写数据到内存流中
 				using (CryptoStream cs = new CryptoStream(ms, this._Algorithm.CreateDecryptor(), CryptoStreamMode.Read))
 				{
-					// The output buffer is as long as the ciphertext, which is at least the
-					// plaintext length; the extra bytes past the real data stay zero.
-					byte[] plainByte = new byte[data.Length];
-					// A single Read call; callers receive the full ciphertext-length buffer,
-					// including any trailing zero bytes.
-					cs.Read(plainByte, 0, plainByte.Length);
-					return plainByte;
+					using (MemoryStream plainStream = new MemoryStream())
+					{
+						cs.CopyTo(plainStream);
+						return plainStream.ToArray();
+					}
 				}    
 			}
 		}
@@ -237,8 +235,6 @@ namespace Open.Framework.Security
 			
 			byte[] dataByte = Convert.FromBase64String(data);
 
-			// Trailing zero characters come from the oversized buffer in Decrypt and are trimmed,
-			// which also removes any trailing NUL that was in the original text.
 			byte[] plainByte = this.Decrypt(dataByte);
 			//DES默认填充位为PKCS7，.net之外的程序，例如Java 无法识别，会以为乱码，这里返回前要trim掉\0  百度"解密返回的字符串结尾被塞进N个乱码"
 			string plainString=System.Text.Encoding.Unicode.GetString(plainByte).TrimEnd('\0');
@@ -257,7 +253,6 @@ namespace Open.Framework.Security
 			
 			byte[] dataByte = Convert.FromBase64String(data);
 
-			// Unlike Decrypt(string), the result is not trimmed and may end with zero bytes.
 			byte[] plainByte = this.Decrypt(dataByte);
 			
 			return plainByte;
