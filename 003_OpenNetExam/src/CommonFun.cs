@@ -55,7 +55,7 @@ namespace Open.NetExam
                         Match m1 = Regex.Match(entity.RuleIP1, patternSingle);
                         Match m2 = Regex.Match(entity.RuleIP2, patternSingle);
                         strIP = Regex.Replace(entity.RuleIP1, patternSingle, "");
-                        if (m1 == null || m2 == null)
+                        if (!m1.Success || !m2.Success)
                         {
                             throw new ArgumentException(AssemblyLanguage.STR_IPGZBFHGZ);
                         }

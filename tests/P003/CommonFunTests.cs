@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Open.NetExam;
@@ -24,6 +25,8 @@ namespace Open.Tests.P003
             Assert.Equal(new[] { "127.0.0.3", "127.0.0.4", "127.0.0.5" }, ips.Take(3));
             Assert.Equal(3 + 254, ips.Count);
             Assert.Equal("127.0.1.254", ips.Last());
+            range.RuleIP2 = "";
+            Assert.Throws<ArgumentException>(() => CommonFun.GetIPCollection(range));
 
             Assert.Equal("A", CommonFun.ConvertToLetter(1));
             Assert.Equal("Z", CommonFun.ConvertToLetter(26));

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using ICSharpCode.SharpZipLib.Zip;
-using Open.Framework.Package;
 using Open.NetExam.TestGenerator;
 using Open.Qti;
 using Xunit;
@@ -62,6 +61,7 @@ namespace Open.Tests.P008
         {
             using (ZipFile zip = new ZipFile(file) { Password = password })
             {
+                Assert.Equal(_Items.Count, zip.Cast<ZipEntry>().Count(e => e.Name.Contains("ASI_")));
                 Func<string, ZipEntry> entry = prefix => zip.Cast<ZipEntry>().Single(e => Path.GetFileName(e.Name).StartsWith(prefix));
                 OpenAssessmentTest paper = new OpenAssessmentTest();
                 paper.LoadFromStream(zip.GetInputStream(entry("AST_")));
@@ -74,7 +74,7 @@ namespace Open.Tests.P008
                 for (int i = 0; i < refs.Count; i++)
                 {
                     OpenAssessmentItem item = OpenAssessmentItem.CreateInstance(refs[i].Type);
-                    ZipEntry itemEntry = zip[zip.FindEntry(refs[i].Href, false)];
+                    ZipEntry itemEntry = zip.GetEntry(refs[i].Href);
                     Assert.Equal(password != "", itemEntry.IsCrypted);
                     item.LoadFromStream(zip.GetInputStream(itemEntry));
                     OpenItemResult result = key.ItemResultCollection[i];
@@ -133,8 +133,8 @@ namespace Open.Tests.P008
         }
 
         // Job 38: the same from a test file (paper/ beside AssessmentItems/) through TestPaperGenerator,
-        // two copies zipped with the password of the settings (tests/App.config; under Mono a test that
-        // touched System.Web before leaves AppSettings empty); the second copy is numbered from 1 again.
+        // two copies zipped with the password of the settings (tests/App.config); the second copy is
+        // numbered from 1 again.
         [Fact]
         public void PapersFromTestFile()
         {
@@ -149,7 +149,7 @@ namespace Open.Tests.P008
 
             Assert.Equal(new[] { "1.zip", "2.zip" }, Directory.GetFileSystemEntries(save).Select(Path.GetFileName).OrderBy(n => n));
             foreach (string copy in new[] { "1.zip", "2.zip" })
-                AssertPaper(save + copy, ZipPasswordCreater.ZipPassword());
+                AssertPaper(save + copy, "p008-paper");
         }
     }
 }

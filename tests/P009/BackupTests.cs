@@ -43,10 +43,10 @@ namespace Open.Tests.P009
             File.WriteAllText(System.IO.Path.Combine(folder, "sub", name), name);
         }
 
-        // The one package in the Backup folder: entry name = content, every entry encrypted.
-        string[] Package()
+        // The one package of the plan in the Backup folder: entry name = content, every entry encrypted.
+        string[] Package(int plan)
         {
-            string zip = Directory.GetFiles(BackupDir, "*.zip").Single();
+            string zip = Directory.GetFiles(BackupDir, Org + "_" + Site + "_" + plan + "_*.zip").Single();
             Assert.Matches(@"TestPaper_\d{8}_\d{6}\.zip$", zip);
             using (ZipFile z = new ZipFile(zip))
             {
@@ -56,10 +56,12 @@ namespace Open.Tests.P009
             }
         }
 
+        // Two plans scheduled for the same minute each get their own package.
         [Fact]
         public void ScheduleSavedIsFoundAndRunAtItsTime()
         {
             Fill(path.TestPaperPath(Org, Site, 1), "paper.xml");
+            Fill(path.TestPaperPath(Org, Site, 3), "paper3.xml");
             string schedule = System.IO.Path.Combine(Root, "NetExamServiceCenter.config");
             bool hadSchedule = File.Exists(schedule);
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
@@ -69,6 +71,7 @@ namespace Open.Tests.P009
                 // Save and run within one minute.
                 while (DateTime.Now.Second > 50) Thread.Sleep(100);
                 ExamSiteServerSettingManager.SaveExamPlanBackupItem(Org, Site, 1, DateTime.Now, false);
+                ExamSiteServerSettingManager.SaveExamPlanBackupItem(Org, Site, 3, DateTime.Now, false);
                 Assert.Equal(DateTime.Now.ToString("HH:mm"), ExamSiteServerSettingManager.GetExamPlanBackupItem(Org, Site, 1).ExecuteTime);
                 BackupManager manager = BackupManager.GetInstance();
                 manager.StartService();
@@ -77,12 +80,14 @@ namespace Open.Tests.P009
                 typeof(BackupManager).GetMethod("timer_Elapsed", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(manager, new object[] { null, null });
                 manager.StopService();
-                Assert.Equal(new[] { "TestPaper/sub/paper.xml=paper.xml" }, Package());
+                Assert.Equal(new[] { "TestPaper/sub/paper.xml=paper.xml" }, Package(1));
+                Assert.Equal(new[] { "TestPaper/sub/paper3.xml=paper3.xml" }, Package(3));
             }
             finally
             {
                 Thread.CurrentThread.CurrentCulture = culture;
                 ExamSiteServerSettingManager.RemoveExamPlanBackupItem(Org, Site, 1);
+                ExamSiteServerSettingManager.RemoveExamPlanBackupItem(Org, Site, 3);
                 // Mono keeps the old text of a section that has become empty.
                 if (!hadSchedule) File.Delete(schedule);
             }
@@ -103,7 +108,7 @@ namespace Open.Tests.P009
             Assert.True(BackupManager.DoBackup(false, Org, Site, 2, out message));
             Assert.Equal("", message);
             Assert.Equal(allStages ? new[] { "ExamPlan/sub/plan.xml=plan.xml", "ExamResult/sub/result.xml=result.xml",
-                "TestPaper/sub/paper.xml=paper.xml" } : new[] { "ExamResult/sub/result.xml=result.xml" }, Package());
+                "TestPaper/sub/paper.xml=paper.xml" } : new[] { "ExamResult/sub/result.xml=result.xml" }, Package(2));
         }
     }
 }

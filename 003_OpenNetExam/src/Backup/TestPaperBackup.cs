@@ -106,7 +106,8 @@ namespace Open.NetExam.Backup
             if (!Directory.Exists(((SqlDBBackup)_BackupObject).BackupDestinationPath))
                 Directory.CreateDirectory(((SqlDBBackup)_BackupObject).BackupDestinationPath);
 
-            string packageFullName = ((SqlDBBackup)_BackupObject).BackupDestinationPath + (DatebaseBackup ? ((SqlDBBackup)_BackupObject).BackupFileName : BackupFileName);
+            // The plan's IDs lead the name, so plans backed up in the same second get their own package.
+            string packageFullName = ((SqlDBBackup)_BackupObject).BackupDestinationPath + string.Format("{0}_{1}_{2}_", OrganizerID, ExamSiteID, ExamPlanID) + (DatebaseBackup ? ((SqlDBBackup)_BackupObject).BackupFileName : BackupFileName);
             // Swaps the last four characters for ".zip", so "TestPaper.bak" becomes
             // "TestPaper.zip"; the name must end in a four-character extension.
             packageFullName = packageFullName.Substring(0, packageFullName.Length - 4) + ".zip";

@@ -158,7 +158,7 @@ namespace Open.NetExam.TestGenerator
                 OpenItemResult itemResult = ItemFactory.GetResultInstance(item,itemRef.Weight, SequenceIndex);
                 _OpenItemResultCollection.Add(itemResult);//将试题结果添加到结果集合！
 
-                string itemFileName = "ASI_" + itemRef.Identifier.ToString().ToUpper();
+                string itemFileName = System.IO.Path.GetFileNameWithoutExtension(itemRef.Href);
                 // Href is reset to a path relative to the package.
                 itemRef.Href = "AssessmentItems/" + itemFileName + ".xml";
                 //把试题对象存储到指定的路径上
