@@ -1,9 +1,10 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Xml.Linq;
 using log4net;
-using log4net.Appender;
-using log4net.Core;
-using log4net.Repository.Hierarchy;
+using log4net.Config;
+using log4net.Repository;
 using Open.NetExam.Logger;
 using Xunit;
 
@@ -11,21 +12,14 @@ namespace Open.Tests.P003
 {
     public class LogTests
     {
-        private static void AddFileAppender(string loggerName, string file)
+        // A log file is a run of <log> records; read them as XML.
+        private static XElement[] ReadRecords(string file)
         {
-            Hierarchy hierarchy = (Hierarchy)LogManager.GetRepository(typeof(ExamSiteLogger).Assembly);
-            Logger logger = (Logger)hierarchy.GetLogger(loggerName);
-            logger.RemoveAllAppenders();
-            FileAppender appender = new FileAppender();
-            appender.File = file;
-            appender.Layout = new MiroLixXmlLayout();
-            appender.ActivateOptions();
-            logger.AddAppender(appender);
-            logger.Level = Level.All;
-            hierarchy.Configured = true;
+            return XElement.Parse("<logs>" + File.ReadAllText(file) + "</logs>").Elements("log").ToArray();
         }
 
-        // Job 31: site, plan and examinee records go as XML to the files the loggers are pointed at.
+        // Job 31: through the shipped ExamLog.config, site, plan and examinee records go as XML to the
+        // files the loggers are pointed at, with & and < in their values kept readable.
         [Fact]
         public void ExamLogsWriteXmlRecords()
         {
@@ -33,37 +27,35 @@ namespace Open.Tests.P003
             Directory.CreateDirectory(dir);
             string logDir = new Open.NetExam.Path.ExamSitePath().SystemLogPath();
             string siteFile = logDir + "Org_Site_5_" + DateTime.Now.ToString("yyyy-MM-dd") + ".log";
+            ILoggerRepository repository = LogManager.GetRepository(typeof(ExamSiteLogger).Assembly);
+            XmlConfigurator.Configure(repository, new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ExamLog.config")));
             try
             {
-                AddFileAppender(MiroLixXmlLog.ExamSiteLoggerName, Path.Combine(dir, "site.log"));
-                ExamSiteLogger.AppendExamSiteLog(7, "Site", 3, "Org", 5, "site opened", "Warn");
-                ExamSiteLogger.GetInstance().ExamLogger.Logger.Repository.Shutdown();
-                string site = File.ReadAllText(siteFile);
-                Assert.Contains("<organizerid>3</organizerid>", site);
-                Assert.Contains("<examsiteid>7</examsiteid>", site);
-                Assert.Contains("<level>WARN</level>", site);
-                Assert.Contains("<message>site opened</message>", site);
+                ExamSiteLogger.AppendExamSiteLog(7, "Site", 3, "Org", 5, "site <opened> & ready", "Warn");
 
-                AddFileAppender(MiroLixXmlLog.ExamPlanLoggerName, Path.Combine(dir, "plan0.log"));
                 string planFile = Path.Combine(dir, "plan.log");
                 ExamPlanLogger.GetInstance().InitLoggerPath(planFile);
                 ExamPlanLogger.GetInstance().ExamLogger.Info(new MiroLixXmlLog("3", "7", "11", "plan imported"));
 
-                AddFileAppender(MiroLixXmlLog.ExamineeLoggerName, Path.Combine(dir, "examinee0.log"));
                 string examineeFile = Path.Combine(dir, "examinee.log");
                 ExamineeLogger.GetInstance().InitLoggerPath(examineeFile);
-                ExamineeLogger.GetInstance().ExamLogger.Info(new MiroLixXmlLog("3", "7", "11", "2", "1", "42", "S1", "I9", "A"));
+                ExamineeLogger.GetInstance().ExamLogger.Info(new MiroLixXmlLog("3", "7", "11", "2", "1", "42", "S1", "I9", "A&B"));
                 ExamineeLogger.GetInstance().ExamLogger.Info("not a record");
-                LogManager.GetRepository(typeof(ExamSiteLogger).Assembly).Shutdown();
+                repository.Shutdown();
 
-                Assert.Contains("<examplanid>11</examplanid>", File.ReadAllText(planFile));
-                string examinee = File.ReadAllText(examineeFile);
-                Assert.Contains("<examineeid>42</examineeid>", examinee);
-                Assert.Contains("<result>A</result>", examinee);
-                Assert.DoesNotContain("not a record", examinee);
+                XElement site = ReadRecords(siteFile).Single();
+                Assert.Equal("3", site.Element("organizerid").Value);
+                Assert.Equal("7", site.Element("examsiteid").Value);
+                Assert.Equal("WARN", site.Element("level").Value);
+                Assert.Equal("site <opened> & ready", site.Element("message").Value);
+                Assert.Equal("11", ReadRecords(planFile).Single().Element("examplanid").Value);
+                XElement examinee = ReadRecords(examineeFile).Single();
+                Assert.Equal("42", examinee.Element("examineeid").Value);
+                Assert.Equal("A&B", examinee.Element("result").Value);
             }
             finally
             {
+                repository.Shutdown();
                 Directory.Delete(dir, true);
                 File.Delete(siteFile);
             }

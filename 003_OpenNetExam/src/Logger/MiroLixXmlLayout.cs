@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Security;
 
 using log4net.Core;
 using log4net.Layout;
@@ -201,8 +202,7 @@ namespace Open.NetExam.Logger
     {
         /// <summary>
         /// Placeholder {0} is never used, so argument 0 (a newline) does not appear; values are
-        /// inserted as they are, with no XML escaping, so a '&lt;' or '&amp;' in a message makes
-        /// the file invalid XML.
+        /// XML-escaped before they are inserted.
         /// </summary>
         private const string EXAM_XML_FORMAT = @"
         <log>
@@ -263,13 +263,13 @@ namespace Open.NetExam.Logger
                             // 2	Wirte Message TimeStamp
                             loggingEvent.TimeStamp.ToString("yyyy-MM-dd HH:mm:ss"),
                             // 3	Wirte Message OrganizerID
-                            xmlLog.OrganizerID,
+                            SecurityElement.Escape(xmlLog.OrganizerID),
                             // 4	Wirte Message ExamSiteID
-                            xmlLog.ExamSiteID,
+                            SecurityElement.Escape(xmlLog.ExamSiteID),
                             // 5 Wirte Message ExamPlanID
-                            xmlLog.ExamPlanID,
+                            SecurityElement.Escape(xmlLog.ExamPlanID),
                             // 6 Wirte Message Message
-                            xmlLog.Message
+                            SecurityElement.Escape(xmlLog.Message)
                             );
                     }
                     else if (xmlLog.ExamXmlTypes == ExamXmlType.ExamSite)
@@ -281,13 +281,13 @@ namespace Open.NetExam.Logger
                             // 2	Wirte Message TimeStamp
                             loggingEvent.TimeStamp.ToString("yyyy-MM-dd HH:mm:ss"),
                             // 3	Wirte Message OrganizerID
-                            xmlLog.OrganizerID,
+                            SecurityElement.Escape(xmlLog.OrganizerID),
                             // 4	Wirte Message ExamSiteID
-                            xmlLog.ExamSiteID,
+                            SecurityElement.Escape(xmlLog.ExamSiteID),
                             // 5 Wirte Message Level
                             loggingEvent.Level,
                             // 6 Wirte Message Message
-                            xmlLog.Message
+                            SecurityElement.Escape(xmlLog.Message)
                             );
                     }
                     else
@@ -299,23 +299,23 @@ namespace Open.NetExam.Logger
                             // 2	Wirte Message TimeStamp
                             loggingEvent.TimeStamp.ToString("yyyy-MM-dd HH:mm:ss"),
                             // 3	Wirte Message OrganizerID
-                            xmlLog.OrganizerID,
+                            SecurityElement.Escape(xmlLog.OrganizerID),
                             // 4	Wirte Message ExamSiteID
-                            xmlLog.ExamSiteID,
+                            SecurityElement.Escape(xmlLog.ExamSiteID),
                             // 5 Wirte Message ExamPlanID
-                            xmlLog.ExamPlanID,
+                            SecurityElement.Escape(xmlLog.ExamPlanID),
                             // 6 Wirte Message ExamSubjectID
-                            xmlLog.ExamSubjectID,
+                            SecurityElement.Escape(xmlLog.ExamSubjectID),
                             // 7 Wirte Message ExamScenesID
-                            xmlLog.ExamScenesID,
+                            SecurityElement.Escape(xmlLog.ExamScenesID),
                             // 8 Wirte Message ExamineeID
-                            xmlLog.ExamineeID,
+                            SecurityElement.Escape(xmlLog.ExamineeID),
                             // 9 Wirte Message Section
-                            xmlLog.Section,
+                            SecurityElement.Escape(xmlLog.Section),
                             // 10 Wirte Message Items
-                            xmlLog.Item,
+                            SecurityElement.Escape(xmlLog.Item),
                             // 11 Wirte Message Results
-                            xmlLog.Result
+                            SecurityElement.Escape(xmlLog.Result)
                             );
                     }
                 }
