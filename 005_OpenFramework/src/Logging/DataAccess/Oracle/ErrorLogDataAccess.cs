@@ -33,7 +33,7 @@ namespace Open.Framework.Logging.DataAccess.Oracle
                 {
                     while (reader.Read())
                     {
-                        paged.Add(PopulateErrorLogFromDataReader(reader));
+                        paged.Add(SQLServer.ErrorLogDataAccess.PopulateErrorLogFromDataReader(reader));
                     }
                 }
 
@@ -41,74 +41,6 @@ namespace Open.Framework.Logging.DataAccess.Oracle
             }
 
             return paged;
-        }
-        
-        private ErrorLog PopulateErrorLogFromDataReader(OracleDataReader reader)
-        {
-            ErrorLog errorLog = new ErrorLog();
-
-            int logIdOrdinal = reader.GetOrdinal("LogId");
-            if (!reader.IsDBNull(logIdOrdinal))
-            {
-                // An Oracle NUMBER column reads as a decimal.
-                errorLog.LogId = (int)reader.GetDecimal(logIdOrdinal);
-            }
-
-            int CreateTimeOrdinal = reader.GetOrdinal("CreateTime");
-            if (!reader.IsDBNull(CreateTimeOrdinal))
-            {
-                errorLog.CreateTime = reader.GetDateTime(CreateTimeOrdinal);
-            }
-
-            int userNameOrdinal = reader.GetOrdinal("UserName");
-            if (!reader.IsDBNull(userNameOrdinal))
-            {
-                errorLog.UserName = reader.GetString(userNameOrdinal);
-            }
-
-            int serverNameOrdinal = reader.GetOrdinal("ServerName");
-            if (!reader.IsDBNull(serverNameOrdinal))
-            {
-                errorLog.ServerName = reader.GetString(serverNameOrdinal);
-            }
-
-            int ipAddressOrdinal = reader.GetOrdinal("IpAddress");
-            if (!reader.IsDBNull(ipAddressOrdinal))
-            {
-                errorLog.IpAddress = reader.GetString(ipAddressOrdinal);
-            }
-
-            int notifyMessageOrdinal = reader.GetOrdinal("NotifyMessage");
-            if (!reader.IsDBNull(notifyMessageOrdinal))
-            {
-                errorLog.NotifyMessage = reader.GetString(notifyMessageOrdinal);
-            }
-
-            int baseErrorMessageOrdinal = reader.GetOrdinal("BaseErrorMessage");
-            if (!reader.IsDBNull(baseErrorMessageOrdinal))
-            {
-                errorLog.BaseErrorMessage = reader.GetString(baseErrorMessageOrdinal);
-            }
-
-            int traceOrdinal = reader.GetOrdinal("Trace");
-            if (!reader.IsDBNull(traceOrdinal))
-            {
-                errorLog.Trace = reader.GetString(traceOrdinal);
-            }
-
-            int errorSourceOrdinal = reader.GetOrdinal("ErrorSource");
-            if (!reader.IsDBNull(errorSourceOrdinal))
-            {
-                errorLog.ErrorSource = reader.GetString(errorSourceOrdinal);
-            }
-
-            int remarkOrdinal = reader.GetOrdinal("Remark");
-            if (!reader.IsDBNull(remarkOrdinal))
-            {
-                errorLog.Remark = reader.GetString(remarkOrdinal);
-            }
-
-            return errorLog;
         }
     }
 }

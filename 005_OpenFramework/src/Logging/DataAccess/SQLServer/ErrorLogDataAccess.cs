@@ -46,14 +46,15 @@ namespace Open.Framework.Logging.DataAccess.SQLServer
             return paged;
         }
         
-        private ErrorLog PopulateErrorLogFromDataReader(SqlDataReader reader)
+        // Also reads the rows of the Oracle class (an Oracle NUMBER column comes back as a decimal).
+        internal static ErrorLog PopulateErrorLogFromDataReader(IDataRecord reader)
         {
             ErrorLog errorLog = new ErrorLog();
 
             int logIdOrdinal = reader.GetOrdinal("LogId");
             if (!reader.IsDBNull(logIdOrdinal))
             {
-                errorLog.LogId = reader.GetInt32(logIdOrdinal);
+                errorLog.LogId = System.Convert.ToInt32(reader.GetValue(logIdOrdinal));
             }
 
             int CreateTimeOrdinal = reader.GetOrdinal("CreateTime");
