@@ -81,8 +81,10 @@ namespace Open.Framework.WinFormControls
             switch (m.Msg)
             {
                 case WM_PAINT:
-                    Graphics graphics = this.CreateGraphics();
-                    DrawBackgroundImage(graphics);
+                    using (Graphics graphics = this.CreateGraphics())
+                    {
+                        DrawBackgroundImage(graphics);
+                    }
                     break;
             }
         }
