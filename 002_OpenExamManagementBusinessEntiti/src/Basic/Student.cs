@@ -478,14 +478,13 @@ namespace Open.ExamManagement.BusinessEntities.Basic
                 if (_EducationTypeName == null)
                 {
                     // The dictionary is looked up by type-name string plus code. If no entry
-                    // exists and GetById returns null, the next line throws
-                    // NullReferenceException.
+                    // exists and GetById returns null, the name is empty.
                     DataDictionary obj = (DataDictionary)Open.Framework.ReflectionUtility.InvokeMethod(
                         "Open.ExamManagement.BusinessLogic.Basic.DataDictionaryLogic,Open.ExamManagement.BusinessLogic",
                         "GetById", new object[] { DataDictionaryType.EduType.ToString(), EducationType });
                     // A null DataDictionaryName leaves the cache empty, so every later read
                     // repeats the lookup.
-                    _EducationTypeName = obj.DataDictionaryName;
+                    _EducationTypeName = obj != null ? obj.DataDictionaryName : string.Empty;
                 }
                 return _EducationTypeName;
             }
