@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 
 namespace Open.ExamManagement.BusinessEntities.ExamData
@@ -230,9 +231,9 @@ namespace Open.ExamManagement.BusinessEntities.ExamData
             }
             if (this.ExamDate != null)
             {
-                // The date is written through its default string form inside quotes, so the text
-                // depends on the current culture's date format.
-                builder.Append(" AND [ExamDate]='" + this.ExamDate + "'");
+                // The date is written as yyyyMMdd inside quotes, without a time part, so the text
+                // does not depend on the current culture's date format.
+                builder.Append(" AND [ExamDate]='" + this.ExamDate.Value.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
             }
             return builder.ToString();
         }
