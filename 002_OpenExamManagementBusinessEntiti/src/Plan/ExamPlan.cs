@@ -768,9 +768,8 @@ namespace Open.ExamManagement.BusinessEntities.Plan
                 if (_PlanAreaObj == null)
                 {
                     // The area is only looked up when the organisation has type 2; for any other
-                    // type this property stays null, and reading OrganizationObj here fails if
-                    // that lookup returned null.
-                    if (this.OrganizationObj.OrganizationType == 2)
+                    // type, or when there is no organisation, this property stays null.
+                    if (this.OrganizationObj != null && this.OrganizationObj.OrganizationType == 2)
                     {
                         // Asks for the first page of one row by plan and area, with an empty sort
                         // string, and keeps whatever single object that call returns.
