@@ -12,6 +12,7 @@ namespace Open.NetExam.Backup
         private static BackupManager backupManager;
         private System.Timers.Timer timer = new System.Timers.Timer(60000);
         private ExamSiteServerSetting _examPlanBackupSetting;
+        private static readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(BackupManager));
         private BackupManager()
         {
             _examPlanBackupSetting = GetExamPlanBackSetting();
@@ -54,7 +55,10 @@ namespace Open.NetExam.Backup
                     if (timespan.TotalMilliseconds >= 0.0 && timespan.TotalMilliseconds < 60000.0)
                     {
                         string errorMessage;
-                        DoBackup(item.BackupDatabase, item.OrganizerID, item.ExamSiteID, item.ExamPlanID, out errorMessage);
+                        if (!DoBackup(item.BackupDatabase, item.OrganizerID, item.ExamSiteID, item.ExamPlanID, out errorMessage))
+                        {
+                            log.ErrorFormat("Automatic backup of exam plan {0} failed: {1}", item.ExamPlanID, errorMessage);
+                        }
                     }
                 }
             }
