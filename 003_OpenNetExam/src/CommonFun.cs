@@ -137,6 +137,14 @@ namespace Open.NetExam
             if (host.AddressList.Length > 0)
             {
                 hostIP = host.AddressList[0].ToString();
+                foreach (IPAddress address in host.AddressList)
+                {
+                    if (address.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork)
+                    {
+                        hostIP = address.ToString();
+                        break;
+                    }
+                }
             }
             return hostIP;
         }
