@@ -22,7 +22,7 @@ namespace Open.NetExam.DataObject.ExamPlan
 
         public SubjectPaperArrangesEntity(String PKValue)
         {
-            // The key is kept as a string even though it is serialized with the XML int data type.
+            // The key is kept as a string.
             SubjectID=PKValue;
         }
         
@@ -50,7 +50,7 @@ namespace Open.NetExam.DataObject.ExamPlan
         /// <summary>
         /// 科目标识
         /// </summary>
-        [System.Xml.Serialization.XmlElement(DataType="int")] 
+        [System.Xml.Serialization.XmlElement] 
 		public String SubjectID;
         
         /// <summary>
@@ -78,8 +78,7 @@ namespace Open.NetExam.DataObject.ExamPlan
 			try
 			{
                 // A failed conversion is logged and swallowed, leaving SubjectID at its previous
-                // value. Because the field is serialized as int, a non-numeric string may still
-                // fail later during XML output.
+                // value.
                 SubjectID=Convert.ToString( _DataRow[FLD_SubjectID]);
 			}
 			catch(Exception er)
