@@ -781,6 +781,24 @@ namespace Open.NetExam.DataObject.ExamSite
 
 			try
 			{
+			ExamStartTime1 = Convert.ToDateTime( _DataRow[ FLD_ExamStartTime1 ]);
+			}
+			catch(Exception e)
+			{
+					log.Error("ExamineeArrangeEntity::SetDataRow : 【语句 this.ExamStartTime1 = Convert.ToDateTime( _DataRow[FLD_ExamStartTime1]) 数据转换错误!】\r\n" + e.StackTrace); 
+			}
+
+			try
+			{
+			ExamStartTime2 = Convert.ToDateTime( _DataRow[ FLD_ExamStartTime2 ]);
+			}
+			catch(Exception e)
+			{
+					log.Error("ExamineeArrangeEntity::SetDataRow : 【语句 this.ExamStartTime2 = Convert.ToDateTime( _DataRow[FLD_ExamStartTime2]) 数据转换错误!】\r\n" + e.StackTrace); 
+			}
+
+			try
+			{
 			ExamEndTime = Convert.ToDateTime( _DataRow[ FLD_ExamEndTime ]);
 			}
 			catch(Exception e)
