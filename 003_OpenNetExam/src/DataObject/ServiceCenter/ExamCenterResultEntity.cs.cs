@@ -74,7 +74,7 @@ namespace Open.NetExam.DataObject.ServiceCenter {
         /// names. Renaming a column means changing the constant, the field and the log text
         /// together.
         /// </summary>
-        [XmlAttribute(DataType = "uniqueidentifier")]
+        [XmlAttribute(DataType = "int")]
         public int ResultID;
         [XmlAttribute(DataType = "int")]
         public int OrganizerID;
@@ -83,13 +83,13 @@ namespace Open.NetExam.DataObject.ServiceCenter {
         [XmlAttribute(DataType = "int")]
         public int ExamSiteID;
         public int ExamSitePackageID;
-        [XmlAttribute(DataType = "nvarchar")]
+        [XmlAttribute(DataType = "string")]
         public string FileName;
         [XmlAttribute(DataType = "int")]
         public int FileSize;
-        [XmlAttribute(DataType = "datetime")]
+        [XmlAttribute(DataType = "dateTime")]
         public DateTime UploadTime;
-        [XmlAttribute(DataType = "nvarchar")]
+        [XmlAttribute(DataType = "string")]
         public string UploadIP;
         [XmlAttribute(DataType = "int")]
         public int HandleState;
