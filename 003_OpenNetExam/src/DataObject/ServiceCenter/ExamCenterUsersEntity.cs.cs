@@ -40,12 +40,12 @@ namespace Open.NetExam.DataObject.ServiceCenter {
         /// <summary>
         /// 数据中心管理人员
         /// </summary>		
-        [XmlAttribute(DataType = "nvarchar")]
+        [XmlAttribute(DataType = "string")]
         public string ExamUserName;
         /// <summary>
         /// 数据中心管理人员
         /// </summary>		
-        [XmlAttribute(DataType = "nvarchar")]
+        [XmlAttribute(DataType = "string")]
         public string ExamUserPassword;
         /// <summary>
         /// 数据中心管理人员
