@@ -39,7 +39,7 @@ namespace Open.NetExam.DataObject.ServiceCenter {
         /// <summary>
         /// 考点身份验证
         /// </summary>		
-        [XmlAttribute(DataType = "uniqueidentifier")]
+        [XmlAttribute(DataType = "int")]
         public int VersionID;
         /// <summary>
         /// 考点身份验证
@@ -54,12 +54,12 @@ namespace Open.NetExam.DataObject.ServiceCenter {
         /// <summary>
         /// 考点身份验证
         /// </summary>		
-        [XmlAttribute(DataType = "nvarchar")]
+        [XmlAttribute(DataType = "string")]
         public string PublicKey;
         /// <summary>
         /// 考点身份验证
         /// </summary>		
-        [XmlAttribute(DataType = "nvarchar")]
+        [XmlAttribute(DataType = "string")]
         public string PrivateKey;
         /// <summary>
         /// 构造函数
