@@ -20,9 +20,14 @@ namespace Open.NetExam.Dictionary
         {
             try
             {
-                // FindByValue returns null when nothing matches, and the empty catch swallows the
-                // resulting exception, so an unknown value leaves the selection unchanged.
-                _DropDownList.Items.FindByValue(SelectValue).Selected = true;
+                // FindByValue returns null when nothing matches, so an unknown value leaves the
+                // selection unchanged.
+                ListItem item = _DropDownList.Items.FindByValue(SelectValue);
+                if (item != null)
+                {
+                    _DropDownList.ClearSelection();
+                    item.Selected = true;
+                }
             }
             catch
             {
