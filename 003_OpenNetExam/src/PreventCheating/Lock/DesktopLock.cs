@@ -148,12 +148,12 @@ namespace Open.NetExam.PreventCheating.Lock
                 // Task 快速切换
 
                 //屏敝Alt+Tab
-                if (kbh.vkCode == 9 && Control.ModifierKeys == Keys.Alt)
+                if (_DesktopLockParameters.DisabledSwitchTask && kbh.vkCode == 9 && Control.ModifierKeys == Keys.Alt)
                 {
                     return (IntPtr)1;
                 }
                 //屏敝Alt+空格
-                if (kbh.vkCode == 32 && Control.ModifierKeys == Keys.Alt)
+                if (_DesktopLockParameters.DisabledSwitchTask && kbh.vkCode == 32 && Control.ModifierKeys == Keys.Alt)
                 {
                     return (IntPtr)1;
                 }
@@ -373,6 +373,8 @@ namespace Open.NetExam.PreventCheating.Lock
 
             bool removeKeyboardHookSuccess = RemoveKeyboardHook();
             bool removeMouseHookSuccess = RemoveMouseHook();
+            _KeyboardHookHWnd = IntPtr.Zero;
+            _MouseHookHWnd = IntPtr.Zero;
 
             return showTaskbarSuccess && showDesktopSuccess && removeKeyboardHookSuccess && removeMouseHookSuccess;
         }
@@ -443,12 +445,22 @@ namespace Open.NetExam.PreventCheating.Lock
 
         private bool _Disposed = false;
         /// <summary>
-        /// Only drops the delegate references; the hooks themselves are removed by Unlock.
+        /// Removes any installed hooks and drops the delegate references.
         /// </summary>
         private void Dispose(bool disposing)
         {
             if (!_Disposed)
             {
+                if (_KeyboardHookHWnd != IntPtr.Zero)
+                {
+                    RemoveKeyboardHook();
+                    _KeyboardHookHWnd = IntPtr.Zero;
+                }
+                if (_MouseHookHWnd != IntPtr.Zero)
+                {
+                    RemoveMouseHook();
+                    _MouseHookHWnd = IntPtr.Zero;
+                }
                 if (disposing)
                 {                  
                     _KeyboardHookProcedure = null;
