@@ -57,9 +57,13 @@ namespace Open.NetExam.PreventCheating.ProcessManager
             // The started program is killed along with the panel's handle.
             if(_CurrentProcess!=null)
             {
-                _CurrentProcess.Kill();
-                _CurrentProcess.WaitForExit();
+                if(!_CurrentProcess.HasExited)
+                {
+                    _CurrentProcess.Kill();
+                    _CurrentProcess.WaitForExit();
+                }
                 _CurrentProcess.Close();
+                _CurrentProcess = null;
                 System.Threading.Thread.Sleep(1000);
 
             }
