@@ -105,7 +105,7 @@ namespace Open.NetExam.TestGenerator
             defaultValues.Add(string.Empty);
 
             OpenResultResponseVariable Response = new OpenResultResponseVariable("RESPONSE",   //受访者名称
-                                                                              cardinality_Type.single,  //cardinality
+                                                                              cardinality_Type.multiple,  //cardinality
                                                                               baseType_Type.identifier, //basetype
                                                                               itemResponseValue,      //值
                                                                               correctResponses,
