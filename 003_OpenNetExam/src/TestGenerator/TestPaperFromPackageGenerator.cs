@@ -280,9 +280,10 @@ namespace Open.NetExam.TestGenerator
                                 Crc32 crc = new Crc32();
                                 byte[] bytes = new byte[zipEntry.Size];
                                 crc.Reset();
-                                // A single Read is assumed to fill the whole entry of
-                                // zipEntry.Size bytes.
-                                zipStream.Read(bytes, 0, bytes.Length);
+                                // Reads repeat until the whole entry of zipEntry.Size bytes
+                                // is filled or the stream ends.
+                                int readOffset = 0, readCount;
+                                while (readOffset < bytes.Length && (readCount = zipStream.Read(bytes, readOffset, bytes.Length - readOffset)) > 0) readOffset += readCount;
                                 crc.Update(bytes);
                                 ZipEntry newZipEntry = new ZipEntry(zipEntry.Name.Substring(_ExamSubjectDirectoryLength));
                                 examPlanCaptionZipOutputStream.PutNextEntry(newZipEntry);
@@ -357,7 +358,8 @@ namespace Open.NetExam.TestGenerator
                                             Crc32 crc = new Crc32();
                                             byte[] bytes = new byte[zipEntry.Size];
                                             crc.Reset();
-                                            zipStream.Read(bytes, 0, bytes.Length);
+                                            int readOffset = 0, readCount;
+                                            while (readOffset < bytes.Length && (readCount = zipStream.Read(bytes, readOffset, bytes.Length - readOffset)) > 0) readOffset += readCount;
                                             crc.Update(bytes);
                                             ZipEntry newZipEntry = new ZipEntry(zipEntry.Name.Substring(_ExamSubjectDirectoryLength));
                                             examPlanCaptionZipOutputStream.PutNextEntry(newZipEntry);
