@@ -19,8 +19,8 @@ namespace Open.Qti
             if (_ItemType == null)
             {
                 _ItemType = new Dictionary<int, string>();
-                // Keys are the integer values of ItemType. The numbering skips 11 and 12, so the
-                // order type is stored under 13.
+                // Keys are the integer values of ItemType. The composite single and multiple
+                // choice types are stored under 11 and 12, and the order type under 13.
                 _ItemType.Add(1, "单选题");
                 _ItemType.Add(2, "多选题");
                 _ItemType.Add(3, "判断题");
@@ -31,6 +31,8 @@ namespace Open.Qti
                 _ItemType.Add(8, "匹配题");
                 _ItemType.Add(9, "上传附件题");
                 _ItemType.Add(10, "组合题");
+                _ItemType.Add(11, "组合单选题");
+                _ItemType.Add(12, "组合多选题");
                 _ItemType.Add(13, "排序题");
             }
             return _ItemType;
