@@ -370,9 +370,9 @@ namespace Open.Qti
                 {
                     var sb = new System.Text.StringBuilder();
                     sb.Append(tmp_item.Identifier + " ");
-                    // A left choice with no correct values adds the previous choice's string
-                    // again, because correct_response_value is not reset. Before any value is set,
-                    // that is null.
+                    // A left choice with no correct values adds no entry, because
+                    // correct_response_value is reset to null for each choice.
+                    correct_response_value = null;
                     for (int i = 0; i < tmp_item.CorrectResponseValues.Count; i++)
                     {
                         if (i > 0)
@@ -382,7 +382,8 @@ namespace Open.Qti
                         // full "id v1,v2,..." text.
                         correct_response_value = sb.ToString();
                     }
-                    correct_response_values.Add(correct_response_value);
+                    if (correct_response_value != null)
+                        correct_response_values.Add(correct_response_value);
                 }
             }
             temp_correct_response_dictionary.Add("RESPONSE", correct_response_values);
@@ -444,9 +445,9 @@ namespace Open.Qti
             matchInteractionCollection matchInteractions = new matchInteractionCollection();
             matchInteraction interaction = new matchInteraction();
             qtiIms.prompt prompt_item = new qtiIms.prompt();
-            // prompt must be non-null, or ConvertToImsPrompt throws. The new prompt above is
+            // A null prompt leaves the interaction without a prompt. The new prompt above is
             // discarded.
-            prompt_item = prompt.ConvertToImsPrompt();
+            prompt_item = prompt != null ? prompt.ConvertToImsPrompt() : null;
 
             interaction.responseIdentifier = "RESPONSE";
             interaction.shuffle = shuffle;
@@ -536,9 +537,8 @@ namespace Open.Qti
         protected internal override List<media> GetMediaList()
         {
             List<media> ret = new List<media>();
-            // Prompt is dereferenced without a null check, unlike the order item, so a match item
-            // with a null Prompt throws here.
-            if (Prompt.Media != null)
+            // A match item with a null Prompt yields an empty list, like the order item.
+            if (Prompt != null && Prompt.Media != null)
             {
                 ret.Add(Prompt.Media);
             }
