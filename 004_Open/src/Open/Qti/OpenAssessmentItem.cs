@@ -217,6 +217,7 @@ namespace Open.Qti
             AssessmentItemSerializer.Serialize(xmlWriter, imsItem);
             // The returned stream is the same MemoryStream the writer wrote into.
             outputStream = (MemoryStream)xmlWriter.BaseStream;
+            outputStream.Position = 0;
 
             return outputStream;
         }
