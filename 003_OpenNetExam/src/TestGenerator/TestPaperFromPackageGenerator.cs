@@ -250,8 +250,7 @@ namespace Open.NetExam.TestGenerator
             //试卷文件
             using (MemoryStream examPaperStream = (MemoryStream)openAssessmentTest.SaveToStream())
             {
-                // SaveToStream may leave the position at the end, so the stream is rewound before
-                // AddFileToExamPaperPackage reads Length bytes from it.
+                // The stream is rewound before AddFileToExamPaperPackage reads Length bytes from it.
                 examPaperStream.Seek(0, SeekOrigin.Begin);
                 AddFileToExamPaperPackage(examPaperStream, examPaperStream.Length, examPaperXmlFileName);//把文件加入到试卷包中
             }

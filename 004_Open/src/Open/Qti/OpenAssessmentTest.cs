@@ -202,15 +202,16 @@ namespace Open.Qti
         public Stream SaveToStream()
         {
             var imsTest = TranslateToImsTest();
-            // The returned stream is positioned at its end after writing, and the writer is not
-            // flushed or closed, so the caller must reposition before reading and may not see
-            // buffered content.
+            // The writer is flushed but not closed, and the returned stream is positioned at its
+            // start so the caller can read it directly.
             Stream sr = new MemoryStream();
             var sw = new XmlTextWriter(sr, System.Text.Encoding.UTF8);
             AssessmentTestSerializer.Serialize(sw, imsTest);
             // Reassigns the same MemoryStream the writer wrapped; the cast would fail only if
             // BaseStream were not that stream.
             sr = (MemoryStream)sw.BaseStream;
+            sw.Flush();
+            sr.Position = 0;
             return sr;
         }
 
