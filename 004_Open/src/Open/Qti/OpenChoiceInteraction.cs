@@ -102,7 +102,7 @@ namespace Open.Qti
         /// Shuffle is always true for this overload.
         /// </summary>
         public OpenChoiceInteraction(string responseIdentifier, List<OpenSimpleChoiceAtomicItem> atomicItems)
-            : this(responseIdentifier, true, atomicItems)
+            : this(responseIdentifier, (string)null, true, atomicItems)
         {
         }
     }
