@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Open.Qti
 {
@@ -238,10 +239,10 @@ namespace Open.Qti
             responseCondition respCondition = null;
             setOutcomeValueCollection outcomeValueCollection = null;
 
-            // The prompt inside compositeInteraction[0] must be non-null whenever this block runs.
+            // The prompt inside compositeInteraction[0] may be null; Prompt is then left null.
             if (ItemBody != null && ItemBody.compositeInteractionCollection != null && ItemBody.compositeInteractionCollection.Count > 0)
             {
-                Prompt = new OpenPrompt(ItemBody.compositeInteractionCollection[0].prompt.Value);
+                Prompt = ItemBody.compositeInteractionCollection[0].prompt != null ? new OpenPrompt(ItemBody.compositeInteractionCollection[0].prompt.Value) : null;
                 Shuffle = ItemBody.compositeInteractionCollection[0].shuffle;
                 for (int i = 0; i < ItemBody.compositeInteractionCollection[0].subItemCollection.Count; i++)
                 {
@@ -506,7 +507,7 @@ namespace Open.Qti
 
         /// <summary>
         /// The main score a sub-item's condition sets becomes its sub-score, written with ToString
-        /// in the current culture. This changes the shared condition objects in place. SCORE is
+        /// in the invariant culture. This changes the shared condition objects in place. SCORE is
         /// then the sum of SCORE_1 to SCORE_n, numbered by list position rather than by
         /// SequenceIndex.
         /// </summary>
@@ -537,7 +538,7 @@ namespace Open.Qti
                             foreach (setOutcomeValue setOutValue in item.responseIf.setOutcomeValueCollection)
                             {
                                 if (setOutValue.identifier.IndexOf('.') < 0)
-                                    setOutValue.baseValue.Value = openSubItem.SubItemScore.ToString();
+                                    setOutValue.baseValue.Value = openSubItem.SubItemScore.ToString(CultureInfo.InvariantCulture);
                             }
                                 
                             respConditionCollection.Add(item);
