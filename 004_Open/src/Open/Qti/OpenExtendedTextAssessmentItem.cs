@@ -131,8 +131,7 @@ namespace Open.Qti
 
         /// <summary>
         /// The fields are built first because the base step runs on the finished interchange
-        /// structure. The prompt must be non-null, since BuildExtendedTextInteractionItemBody calls
-        /// it without a check.
+        /// structure. The prompt may be null; the interaction is then built without a prompt.
         /// </summary>
         protected internal override void HandleBeforeTranslateToImsItem()
         {
@@ -173,8 +172,11 @@ namespace Open.Qti
             extendedTextInteractionCollection extTextInteractions = new extendedTextInteractionCollection();
             extendedTextInteraction extTextInteraction = new extendedTextInteraction();
             prompt imsPrompt = new prompt();
-            imsPrompt = prompt.ConvertToImsPrompt();
-            extTextInteraction.prompt = imsPrompt;
+            if (prompt != null)
+            {
+                imsPrompt = prompt.ConvertToImsPrompt();
+                extTextInteraction.prompt = imsPrompt;
+            }
             // "RESPONSE" must match the identifier used by the response declaration built from it.
             extTextInteraction.responseIdentifier = "RESPONSE";
             extTextInteraction.expectedLength = expectedLength;
