@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Open.Qti
 {
@@ -214,10 +215,14 @@ namespace Open.Qti
                         if (imsOutcomeVariable.valueCollection != null && imsOutcomeVariable.valueCollection.Count > 0
                                 && imsOutcomeVariable.valueCollection[0].Value != null)
                         {
-                            // Parsed with the current culture, matching the current-culture
-                            // ToString used on export; a file written under another decimal
-                            // separator may fail or misparse.
-                            CandidateScore = double.Parse(imsOutcomeVariable.valueCollection[0].Value);
+                            // Parsed with the invariant culture, matching the invariant ToString
+                            // used on export; text that is not in invariant form is read with the
+                            // current culture, as earlier exports were.
+                            if (!double.TryParse(imsOutcomeVariable.valueCollection[0].Value, NumberStyles.Float,
+                                    CultureInfo.InvariantCulture, out CandidateScore))
+                            {
+                                CandidateScore = double.Parse(imsOutcomeVariable.valueCollection[0].Value);
+                            }
                         }
 
                         // normalMaximum from the format is passed as the fourth argument, which
@@ -355,10 +360,9 @@ namespace Open.Qti
                                 scoreOutComeVariable.interpretation = "abandoned";
                             }
                             value scoreOutComeValue = new value();
-                            // Current-culture formatting; for example 2.5 becomes "2,5" under a
-                            // comma-decimal culture and will only parse back under a similar
-                            // culture.
-                            scoreOutComeValue.Value = ScoreOutcomeVariable.CandidateScore.ToString();
+                            // Invariant-culture formatting, so 2.5 is always written as "2.5"
+                            // whatever the machine's culture.
+                            scoreOutComeValue.Value = ScoreOutcomeVariable.CandidateScore.ToString(CultureInfo.InvariantCulture);
                             scoreOutComeVariable.valueCollection = new valueCollection();
                             scoreOutComeVariable.valueCollection.Add(scoreOutComeValue);
                             x.outcomeVariableCollection.Add(scoreOutComeVariable);
