@@ -85,6 +85,7 @@ namespace Open.Qti.Rules
         [System.Xml.Serialization.XmlIgnore]
         public itemCollection itemCollection {
             get {
+                if (this.__itemCollection == null) this.__itemCollection = new itemCollection();
                 return this.__itemCollection;
             }
             set {
