@@ -108,7 +108,7 @@ namespace Open.Qti.Rules {
         /// </summary>
         public void LoadFromFile(string filename) {
             assessmentRule obj = null;
-            using (System.IO.FileStream fs = new System.IO.FileStream(filename, System.IO.FileMode.Open)) {
+            using (System.IO.FileStream fs = new System.IO.FileStream(filename, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read)) {
                 using (System.Xml.XmlReader reader = System.Xml.XmlReader.Create(fs)) {
                     obj = ((assessmentRule)(this.AssessmentRuleSerializer.Deserialize(reader)));
                 }
