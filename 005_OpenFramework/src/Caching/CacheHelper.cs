@@ -300,8 +300,19 @@ namespace Open.Framework.Caching
         #endregion
 
         #region 分布式缓存获取
+        private static Dictionary<string, DataCache> _DataCaches = new Dictionary<string, DataCache>();
+
         private static DataCache GetDistributedCache(DistributedCacheSetting distributedCacheSetting)
         {
+            string dataCacheKey = String.Format("{0}|{1}|{2}|{3}", distributedCacheSetting.Host, distributedCacheSetting.Port, distributedCacheSetting.Service, distributedCacheSetting.CacheName);
+            lock (_DataCaches)
+            {
+            DataCache cachedDataCache;
+            if (_DataCaches.TryGetValue(dataCacheKey, out cachedDataCache))
+            {
+                return cachedDataCache;
+            }
+
             DataCacheServerEndpoint[] endpoints = new DataCacheServerEndpoint[] 
             {   
                 new DataCacheServerEndpoint(distributedCacheSetting.Host,distributedCacheSetting.Port,distributedCacheSetting.Service)
@@ -315,7 +326,9 @@ namespace Open.Framework.Caching
             DataCacheFactory dataCacheFactory = new DataCacheFactory(endpoints, IsEnableLocalCache, IsLocationRegionBased);
             DataCache dataCache = dataCacheFactory.GetCache(distributedCacheSetting.CacheName);
 
+            _DataCaches[dataCacheKey] = dataCache;
             return dataCache;
+            }
         }
         #endregion
 
@@ -349,11 +362,11 @@ namespace Open.Framework.Caching
                     DataCache dataCache = GetDistributedCache(bizCacheItem.DistributedCacheSetting);
                     if (bizCacheItem.CacheDuration == TimeSpan.Zero)
                     {
-                        dataCache.Add(key, value);
+                        dataCache.Put(key, value);
                     }
                     else
                     {
-                        dataCache.Add(key, value, bizCacheItem.CacheDuration);
+                        dataCache.Put(key, value, bizCacheItem.CacheDuration);
                     }
                     break;
                 default:

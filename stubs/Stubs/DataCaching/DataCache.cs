@@ -19,24 +19,20 @@ namespace Microsoft.Data.Caching
         }
 
         /// <summary>
-        /// Adds an item that does not expire; an existing key is refused as the real client does.
+        /// Stores an item that does not expire, replacing any item under that key.
         /// </summary>
-        public void Add(string key, object value)
+        public void Put(string key, object value)
         {
-            Add(key, value, TimeSpan.MaxValue);
+            Put(key, value, TimeSpan.MaxValue);
         }
 
         /// <summary>
-        /// Adds an item that expires after timeout; an existing live key is refused.
+        /// Stores an item that expires after timeout, replacing any item under that key.
         /// </summary>
-        public void Add(string key, object value, TimeSpan timeout)
+        public void Put(string key, object value, TimeSpan timeout)
         {
             lock (_Items)
             {
-                if (Get(key) != null)
-                {
-                    throw new InvalidOperationException("The key " + key + " already exists in the cache.");
-                }
                 DateTime expires = (timeout == TimeSpan.MaxValue || DateTime.Now.Ticks + timeout.Ticks >= DateTime.MaxValue.Ticks)
                     ? DateTime.MaxValue : DateTime.Now.Add(timeout);
                 _Items[key] = new KeyValuePair<object, DateTime>(value, expires);
