@@ -239,8 +239,8 @@ namespace Open.Framework.Communication
             }
             catch (Exception ex)
             {
-                // Any exception, including one from a listener, ends the thread while serviceState
-                // stays true. After that, Send keeps queuing messages that are never sent.
+                // Any exception, including one from a listener, ends the thread; the finally block
+                // then marks the service as stopped, so Send reports it instead of queuing.
                 _Log.Error("系统发生严重错误并捕捉到Exception,CommunicationClient建立失败,请联系管理员！", ex);
             }
             finally
@@ -249,6 +249,10 @@ namespace Open.Framework.Communication
                 if (ClientUdpSocket != null)
                 {
                     ClientUdpSocket.Close();
+                }
+                if (ThreadClient == Thread.CurrentThread)
+                {
+                    serviceState = false;
                 }
                 _Log.Debug("系统CommunicationClient.ThreadClient线程结束！");
             }
