@@ -81,6 +81,14 @@ namespace Open.Framework.Communication
             // StopService creates a new socket and new threads.
             if (this.ThreadListener == null || !serviceState)
             {
+                if (this.ThreadListener != null)
+                {
+                    this.ThreadListener.Join();
+                }
+                if (this.ThreadPublish != null)
+                {
+                    this.ThreadPublish.Join();
+                }
                 serviceState = true;
                 try
                 {
@@ -133,6 +141,7 @@ namespace Open.Framework.Communication
                 // Sending one byte to our own port on loopback wakes it, so the loop sees the flag
                 // and exits.
                 serviceState = false;
+                processWaitHandle.Set();
                 if (_UdpClient != null)
                 {
                     _UdpClient.Send(new byte[1], 1, new IPEndPoint(IPAddress.Parse("127.0.0.1"), this._Setting.ReceivePort));
@@ -247,13 +256,17 @@ namespace Open.Framework.Communication
                             } //解除队列锁
                             log.Info("CommunicationServer 请求处理 CommunicationService_Watch 事件。"
                                          +" 命令内容：" + swa.ToString());
-                            // Only InvalidOperationException is caught here. Any other exception
-                            // thrown by a handler ends the publish thread.
+                            // Any exception thrown by a handler is logged and the loop goes on
+                            // with the next command.
                             this.CommunicationService_Watch(this, swa);
                         }
                         catch (InvalidOperationException ioe)
                         {
                             log.Error("CommunicationServer 从命令队列中获取命令时发生无效操作异常！", ioe);
+                        }
+                        catch (Exception e)
+                        {
+                            log.Error("CommunicationServer 处理 CommunicationService_Watch 事件时发生错误！", e);
                         }
                     }
                 }
