@@ -10,6 +10,8 @@ namespace Open.Framework.Data
             // This mirrors the SQL Server handler. The difference is that Oracle messages wrap the
             // constraint name in parentheses, and the match runs against the lower-cased text.
             ForeignKeys foreignKeys = DBContraint.DBContraints.ForeignKeys;
+            if (foreignKeys == null || foreignKeys.ForeignKeyList == null)
+                return;
 
             // The first matching key throws. With no match, the method returns normally.
             foreach (ForeignKey fk in foreignKeys.ForeignKeyList)
