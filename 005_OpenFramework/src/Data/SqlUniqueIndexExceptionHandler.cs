@@ -18,6 +18,11 @@ namespace Open.Framework.Data
         {
             UniqueIndexes uniqueIndexes = DBContraint.DBContraints.UniqueIndexes;
 
+            if (uniqueIndexes == null || uniqueIndexes.UniqueIndexList == null)
+            {
+                return;
+            }
+
             foreach(UniqueIndex uniqueIndex in uniqueIndexes.UniqueIndexList)
             {
                 if (ex.Message.ToLowerInvariant().IndexOf("'" + uniqueIndex.Name + "'") >= 0)
