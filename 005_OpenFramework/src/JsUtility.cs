@@ -52,7 +52,7 @@ namespace Open.Framework
         /// <param name="page">页面对象</param>
         public static void MessageBoxAndRedirect(string message, string targetURL, Page page)
         {
-            string strScript = "alert(\"" + FormatMessage(message) + "\"); this.location=\"" + targetURL + "\";\r\n";
+            string strScript = "alert(\"" + FormatMessage(message) + "\"); this.location=\"" + System.Web.HttpUtility.JavaScriptStringEncode(targetURL) + "\";\r\n";
 
             RegisterScript(strScript, page);
         }
@@ -116,7 +116,7 @@ namespace Open.Framework
         /// <param name="page">页面对象</param>
         public static void PopupWindow(string url,int height,int width,Page page)
         {
-            string strScript = "window.open (\"" + url + "\", \"newwindow\", \"height=" + height.ToString() + ", width=" + width.ToString() + ", top=0, left=0, toolbar=no, menubar=no, scrollbars=no, resizable=no,location=no, status=no\");\r\n";
+            string strScript = "window.open (\"" + System.Web.HttpUtility.JavaScriptStringEncode(url) + "\", \"newwindow\", \"height=" + height.ToString() + ", width=" + width.ToString() + ", top=0, left=0, toolbar=no, menubar=no, scrollbars=no, resizable=no,location=no, status=no\");\r\n";
 
             RegisterScript(strScript, page);
         }
