@@ -19,7 +19,7 @@ namespace Open.Framework.Package
 
             }
             //定义要压缩的字节流数据 
-            byte[] bbufferIn = System.Text.Encoding.ASCII.GetBytes(stringArg);
+            byte[] bbufferIn = System.Text.Encoding.UTF8.GetBytes(stringArg);
             //压缩数据
             ByteCompress byteCompress = new ByteCompress();
             //定义接受压缩过的数据字节数组
