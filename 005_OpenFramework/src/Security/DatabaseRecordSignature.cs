@@ -2,6 +2,7 @@ using System;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Data;
 using System.Data.SqlClient;
+using System.Text.RegularExpressions;
 
 namespace Open.Framework.Security {
     /* 
@@ -34,7 +35,7 @@ namespace Open.Framework.Security {
                 string command = commandText.ToUpper();
 
                 if(command.StartsWith("UPDATE")) {
-                    int iSetPos = command.IndexOf("SET");
+                    int iSetPos = Regex.Match(command, @"\sSET\s").Index;
                     strTablename = command.Substring(6, iSetPos - 6).Trim();
 
                     int iWhere = command.IndexOf("WHERE");
@@ -62,7 +63,7 @@ namespace Open.Framework.Security {
 
                 } else if(command.StartsWith("INSERT")) {
 
-                    int iBrackets = command.IndexOf("(");
+                    int iBrackets = Regex.Match(command, @"\(|\s(VALUES|SELECT|EXEC|EXECUTE|DEFAULT)\b").Index;
                     int iInto = command.IndexOf("INTO");
                     if(iInto < iBrackets) {
                         //INSERT INTO TABLENAME ...
