@@ -118,6 +118,7 @@ namespace Open.Framework
                 stringBuilderGB.Replace("零个", "");
                 stringBuilderGB.Replace("个", "");
             }
+            stringBuilderGB.Replace("亿万", "亿");
             if (stringBuilderGB.ToString().StartsWith("一十"))
             {
                 return stringBuilderGB.ToString().Substring(1);
