@@ -141,8 +141,14 @@ namespace Open.Framework.Transfers
                 }
                 System.Threading.Thread.Sleep(100);
             }
-            catch (SocketException)
+            catch (SocketException ex)
             {
+                Log.Error("连接服务器或发送传输信息失败.", ex);
+                if (_TcpClient != null)
+                {
+                    _TcpClient.Close();
+                }
+                ServiceState = false;
             }
         }
     }
