@@ -178,7 +178,7 @@ namespace Open.Framework.Transfers
                         continue;
                     }
 
-                    CarryInfo carryInfo = (CarryInfo)new Open.Framework.Transfers.Serializer().Deserialize(buf);
+                    CarryInfo carryInfo = new Open.Framework.Transfers.Serializer().Deserialize(buf) as CarryInfo;
                     if (carryInfo == null)
                     {
                         Log.Debug("得到的传输信息非法,将忽略该信息.");
@@ -196,6 +196,7 @@ namespace Open.Framework.Transfers
             catch
             {
                 Log.Error("监听网络连接时出错,传输服务将退出.");
+                ServiceState = false;
             }
         }
     }
