@@ -142,7 +142,18 @@ namespace Open.Framework.Transfers
             try
             {
                 totalBytesRcvd = 0;
-                numRcvBytes = _tcpClient.Client.Receive(dataSize, 0, 4, SocketFlags.None);
+                while (totalBytesRcvd < 4)
+                {
+                    numRcvBytes = _tcpClient.Client.Receive(dataSize, totalBytesRcvd, 4 - totalBytesRcvd, SocketFlags.None);
+                    if (numRcvBytes == 0)
+                    {
+                        // A close before the length ends the data with an empty array, as FileReceiver
+                        // expects at the end of a file; a close inside the length gives null.
+                        return totalBytesRcvd == 0 ? new byte[0] : null;
+                    }
+                    totalBytesRcvd += numRcvBytes;
+                }
+                totalBytesRcvd = 0;
                 int size = BitConverter.ToInt32(dataSize, 0);
                 if (size < 0)
                 {
