@@ -40,7 +40,7 @@ namespace Open.Framework
 
                     foreach (string ah in allowedHostArray)
                     {
-                        if (hosts.Contains(ah))
+                        if (hosts == ah || hosts.EndsWith("." + ah, StringComparison.Ordinal))
                         {
                             return true;
                         }
