@@ -221,7 +221,7 @@ namespace Open.Framework
                 if (HttpContext.Current.Request.Url.HostNameType == UriHostNameType.Dns)
                 {
                     int i = domain.IndexOf(".");
-                    if (i > 0)
+                    if (i > 0 && domain.IndexOf(".", i + 1) > 0)
                     {
                         domain = domain.Substring(i);
                     }
