@@ -4,7 +4,9 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
+using System.Net.Sockets;
 using System.Threading;
+using System.Threading.Tasks;
 using Open.Framework.Transfers;
 using Xunit;
 
@@ -133,6 +135,41 @@ namespace Open.Tests.P005A
             finally
             {
                 server.Stop();
+            }
+        }
+
+        // The length before each block may arrive in parts; the block still comes back whole,
+        // and a close before the next length gives the empty array that ends a file.
+        [Fact]
+        public void LengthArrivingInPartsStillGivesTheWholeBlock()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 17202);
+            listener.Start();
+            try
+            {
+                using (TcpClient sender = new TcpClient())
+                {
+                    sender.NoDelay = true;
+                    sender.Connect(IPAddress.Loopback, 17202);
+                    using (TcpClient receiver = listener.AcceptTcpClient())
+                    {
+                        TransfersCommon common = new TransfersCommon(receiver);
+                        Task<byte[]> block = Task.Run(() => common.ReceiveVarData());
+                        byte[] length = BitConverter.GetBytes(3);
+                        sender.Client.Send(length, 0, 2, SocketFlags.None);
+                        Thread.Sleep(200);
+                        sender.Client.Send(length, 2, 2, SocketFlags.None);
+                        sender.Client.Send(new byte[] { 7, 8, 9 });
+                        sender.Client.Shutdown(SocketShutdown.Send);
+
+                        Assert.Equal(new byte[] { 7, 8, 9 }, block.Result);
+                        Assert.Empty(common.ReceiveVarData());
+                    }
+                }
+            }
+            finally
+            {
+                listener.Stop();
             }
         }
     }
