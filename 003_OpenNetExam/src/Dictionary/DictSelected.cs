@@ -44,7 +44,12 @@ namespace Open.NetExam.Dictionary
             try
             {
                 // Same as above, but matched on display text.
-                _DropDownList.Items.FindByText(SelectValue).Selected = true;
+                ListItem item = _DropDownList.Items.FindByText(SelectValue);
+                if (item != null)
+                {
+                    _DropDownList.ClearSelection();
+                    item.Selected = true;
+                }
             }
             catch (Exception)
             {
