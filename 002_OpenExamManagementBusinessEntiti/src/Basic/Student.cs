@@ -505,7 +505,7 @@ namespace Open.ExamManagement.BusinessEntities.Basic
                     DataDictionary obj = (DataDictionary)Open.Framework.ReflectionUtility.InvokeMethod(
                         "Open.ExamManagement.BusinessLogic.Basic.DataDictionaryLogic,Open.ExamManagement.BusinessLogic",
                         "GetById", new object[] { DataDictionaryType.StudentLevel.ToString(), LevelID });
-                    _LevelName = obj.DataDictionaryName;
+                    _LevelName = obj != null ? obj.DataDictionaryName : string.Empty;
                 }
                 return _LevelName;
             }
@@ -525,7 +525,7 @@ namespace Open.ExamManagement.BusinessEntities.Basic
                     DataDictionary obj = (DataDictionary)Open.Framework.ReflectionUtility.InvokeMethod(
                         "Open.ExamManagement.BusinessLogic.Basic.DataDictionaryLogic,Open.ExamManagement.BusinessLogic",
                         "GetById", new object[] { DataDictionaryType.IdentityType.ToString(), IdentityType });
-                    _IdentityTypeName = obj.DataDictionaryName;
+                    _IdentityTypeName = obj != null ? obj.DataDictionaryName : string.Empty;
                 }
                 return _IdentityTypeName;
             }
@@ -545,7 +545,7 @@ namespace Open.ExamManagement.BusinessEntities.Basic
                     DataDictionary obj = (DataDictionary)Open.Framework.ReflectionUtility.InvokeMethod(
                         "Open.ExamManagement.BusinessLogic.Basic.DataDictionaryLogic,Open.ExamManagement.BusinessLogic",
                         "GetById", new object[] { DataDictionaryType.Nationality.ToString(), Nationality });
-                    _NationalityName = obj.DataDictionaryName;
+                    _NationalityName = obj != null ? obj.DataDictionaryName : string.Empty;
                 }
                 return _NationalityName;
             }
@@ -580,7 +580,7 @@ namespace Open.ExamManagement.BusinessEntities.Basic
                     DataDictionary obj = (DataDictionary)Open.Framework.ReflectionUtility.InvokeMethod(
                         "Open.ExamManagement.BusinessLogic.Basic.DataDictionaryLogic,Open.ExamManagement.BusinessLogic",
                         "GetById", new object[] { DataDictionaryType.EntranceBatch.ToString(), EntranceBatchID });
-                    _EntranceBatchName = obj.DataDictionaryName;
+                    _EntranceBatchName = obj != null ? obj.DataDictionaryName : string.Empty;
                 }
                 return _EntranceBatchName;
             }
