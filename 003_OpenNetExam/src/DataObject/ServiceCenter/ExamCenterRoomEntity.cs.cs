@@ -47,7 +47,7 @@ namespace Open.NetExam.DataObject.ServiceCenter {
         /// <summary>
         /// 考场表
         /// </summary>		
-        [XmlAttribute(DataType = "uniqueidentifier")]
+        [XmlAttribute(DataType = "int")]
         public int ExamRoomID;
         /// <summary>
         /// 考场表
@@ -62,12 +62,12 @@ namespace Open.NetExam.DataObject.ServiceCenter {
         /// <summary>
         /// 考场表
         /// </summary>		
-        [XmlAttribute(DataType = "nvarchar")]
+        [XmlAttribute(DataType = "string")]
         public string ExamRoomCode;
         /// <summary>
         /// 考场表
         /// </summary>		
-        [XmlAttribute(DataType = "nvarchar")]
+        [XmlAttribute(DataType = "string")]
         public string ExamRoomName;
         /// <summary>
         /// 考场表
@@ -77,7 +77,7 @@ namespace Open.NetExam.DataObject.ServiceCenter {
         /// <summary>
         /// 考场表
         /// </summary>		
-        [XmlAttribute(DataType = "nvarchar")]
+        [XmlAttribute(DataType = "string")]
         public string Password;
         /// <summary>
         /// 构造函数
