@@ -65,12 +65,12 @@ namespace Open.NetExam.DataObject.ServiceCenter {
         /// <summary>
         /// 考试中心考点表
         /// </summary>		
-        [XmlAttribute(DataType = "nvarchar")]
+        [XmlAttribute(DataType = "string")]
         public string ExamSiteCode;
         /// <summary>
         /// 考试中心考点表
         /// </summary>		
-        [XmlAttribute(DataType = "nvarchar")]
+        [XmlAttribute(DataType = "string")]
         public string ExamSiteName;
         /// <summary>
         /// 考试中心考点表
@@ -80,12 +80,12 @@ namespace Open.NetExam.DataObject.ServiceCenter {
         /// <summary>
         /// 考试中心考点表
         /// </summary>		
-        [XmlAttribute(DataType = "nvarchar")]
+        [XmlAttribute(DataType = "string")]
         public string IPAddress;
         /// <summary>
         /// 考试中心考点表
         /// </summary>		
-        [XmlAttribute(DataType = "nvarchar")]
+        [XmlAttribute(DataType = "string")]
         public string SitePwd;
         /// <summary>
         /// 考试中心考点表
