@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 
 namespace Open.ExamManagement.BusinessEntities.Plan
@@ -119,15 +120,15 @@ namespace Open.ExamManagement.BusinessEntities.Plan
             if (examStartTimeBeginField != null)
             {
 
-                // The date is formatted with the current culture's DateTime.ToString and placed
-                // between quotes, so the database must parse that format.
-                sb.Append(" AND [ExamStartTime]>='" + this.examStartTimeBeginField + "'");
+                // The date is written as yyyyMMdd HH:mm:ss inside quotes, so the text does not
+                // depend on the current culture's date format.
+                sb.Append(" AND [ExamStartTime]>='" + this.examStartTimeBeginField.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "'");
             }
 
             // Both bounds are inclusive; setting only one gives an open-ended range.
             if (examStartTimeEndField != null)
             {
-                sb.Append(" AND [ExamStartTime]<='" + this.examStartTimeEndField + "'");
+                sb.Append(" AND [ExamStartTime]<='" + this.examStartTimeEndField.Value.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture) + "'");
             }
 
             return sb.ToString();
