@@ -77,5 +77,19 @@ namespace Open.Tests.P003
             ArgumentException refused = Assert.Throws<ArgumentException>(() => IDataFactory.GetInstance().GetAppend(typeof(DeregulationItemEntity)));
             Assert.Contains(typeof(DeregulationItemEntity).FullName, refused.Message);
         }
+
+        // Job 33: an examinee's arrangement row keeps the first-entry and duration times.
+        [Fact]
+        public void ExamineeArrangeRowKeepsBothStartTimes()
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add(ExamineeArrangeEntity.FLD_ExamStartTime1, typeof(DateTime));
+            table.Columns.Add(ExamineeArrangeEntity.FLD_ExamStartTime2, typeof(DateTime));
+            table.Rows.Add(new DateTime(2024, 5, 3, 9, 0, 0), new DateTime(2024, 5, 3, 9, 40, 0));
+            ExamineeArrangeEntity arrange = new ExamineeArrangeEntity();
+            arrange.SetDataRow(table.Rows[0]);
+            Assert.Equal(new DateTime(2024, 5, 3, 9, 0, 0), arrange.ExamStartTime1);
+            Assert.Equal(new DateTime(2024, 5, 3, 9, 40, 0), arrange.ExamStartTime2);
+        }
     }
 }
