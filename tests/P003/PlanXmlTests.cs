@@ -1,9 +1,12 @@
 using System;
 using System.Data;
+using System.IO;
+using System.Xml.Serialization;
 using Open.Framework.Xml;
 using Open.NetExam;
 using Open.NetExam.DataObject.ExamPlan;
 using Open.NetExam.DataObject.ExamReport;
+using Open.NetExam.DataObject.ServiceCenter;
 using Xunit;
 
 namespace Open.Tests.P003
@@ -76,6 +79,21 @@ namespace Open.Tests.P003
             Assert.Equal(10, loaded.AdjustDuration);
             Assert.True(((ReportExamineeEntity)loaded.Examinees[0]).Absence);
             Assert.Equal(5, ((DelayRecordEntity)loaded.DelayRecords[0]).DelayDuration);
+        }
+
+        // The service centre's entities are written as XML with the schema types of their fields.
+        [Theory]
+        [InlineData(typeof(ExamCenterResultEntity))]
+        [InlineData(typeof(ExamCenterUsersEntity))]
+        [InlineData(typeof(ExamSitePwdEntity))]
+        [InlineData(typeof(ExamCenterRoomEntity))]
+        [InlineData(typeof(ExamCenterSiteEntity))]
+        public void ServiceCenterEntitiesRoundTrip(Type type)
+        {
+            XmlSerializer serializer = new XmlSerializer(type);
+            StringWriter writer = new StringWriter();
+            serializer.Serialize(writer, Activator.CreateInstance(type));
+            Assert.IsType(type, serializer.Deserialize(new StringReader(writer.ToString())));
         }
     }
 }
