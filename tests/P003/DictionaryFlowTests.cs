@@ -46,6 +46,17 @@ namespace Open.Tests.P003
             Assert.Equal("Seven", data.Rows[0]["State"]);
         }
 
+        // Job 36: selecting another value moves the drop-down's one selection to it.
+        [Fact]
+        public void SelectingAnotherValueMovesTheSelection()
+        {
+            System.Web.UI.WebControls.DropDownList web = new System.Web.UI.WebControls.DropDownList();
+            DictAdapter.Bind(ref web, new DictPackageType());
+            DictSelected.BindSelected(ref web, "3");
+            DictSelected.BindSelected(ref web, "4");
+            Assert.Equal("删除包", web.SelectedItem.Text);
+        }
+
         private static Panel PanelWith(params string[] plugIns)
         {
             Panel panel = new Panel();
