@@ -120,6 +120,19 @@ namespace Open.Tests.P010
             finally { Assert.True(desktopLock.Unlock()); }
         }
 
+        // Disposing a lock that was never unlocked removes both of its hooks.
+        [Fact]
+        public void DisposeRemovesHooksLeftByLock()
+        {
+            DesktopLock desktopLock = new DesktopLock();
+            desktopLock.Lock();
+            IntPtr keyboardHook = Field<IntPtr>(desktopLock, "_KeyboardHookHWnd");
+            IntPtr mouseHook = Field<IntPtr>(desktopLock, "_MouseHookHWnd");
+            desktopLock.Dispose();
+            Assert.False(Win32API.UnhookWindowsHookEx(keyboardHook));
+            Assert.False(Win32API.UnhookWindowsHookEx(mouseHook));
+        }
+
         // LockUserInterface shows the lock screen with the given text and swallows every key until
         // UnLockUserInterface closes it.
         [Fact]
