@@ -484,8 +484,10 @@ namespace Open.Framework.Package
         public static bool AddFileToZipPackage(ZipOutputStream zipOutputStream, Stream stream, long filesize, string filename)
         {
             // The buffer is sized from filesize, which must match the bytes left in the stream.
+            // Reads repeat until the buffer is filled or the stream ends.
             byte[] buffer = new byte[filesize];
-            stream.Read(buffer, 0, buffer.Length);
+            int readOffset = 0, readCount;
+            while (readOffset < buffer.Length && (readCount = stream.Read(buffer, readOffset, buffer.Length - readOffset)) > 0) readOffset += readCount;
 
             return AddFileToZipPackage(zipOutputStream, buffer, filesize, filename);
         }
