@@ -185,9 +185,13 @@ namespace Open.Qti
 
             // 构建prompt
             Open.Qti.prompt imsPrompt = new Open.Qti.prompt();
-            // The prompt made on the line above is replaced at once; a null prompt throws here.
-            imsPrompt = prompt.ConvertToImsPrompt();
-            upldInteraction.prompt = imsPrompt;
+            // The prompt made on the line above is replaced at once; a null prompt leaves the
+            // interaction without a prompt.
+            if (prompt != null)
+            {
+                imsPrompt = prompt.ConvertToImsPrompt();
+                upldInteraction.prompt = imsPrompt;
+            }
 
             // 构建responseIdentifier
             upldInteraction.responseIdentifier = @"RESPONSE";
@@ -207,8 +211,8 @@ namespace Open.Qti
         protected internal override List<Open.Qti.media > GetMediaList()
         {
             List<Open.Qti.media> mediaList = new List<Open.Qti.media>();
-            // Throws if Prompt is null; with no media the list is empty, not null.
-            if (Prompt.Media != null)
+            // With no prompt or no media the list is empty, not null.
+            if (Prompt != null && Prompt.Media != null)
             {
                 mediaList.Add(Prompt.Media);
             }
