@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -578,7 +579,7 @@ namespace Open.Qti
                 setOutcomeValue.identifier = isSingle ? "SCORE" : string.Format("SCORE_{0}", i + 1);
                 baseValue baseValue = new baseValue();
                 baseValue.baseType = baseType_Type.@float;
-                baseValue.Value = point.ToString();
+                baseValue.Value = point.ToString(CultureInfo.InvariantCulture);
                 setOutcomeValue.baseValue = baseValue;
                 setOutmeValueCollection1.Add(setOutcomeValue);
                 respIf.setOutcomeValueCollection = setOutmeValueCollection1;
@@ -653,7 +654,7 @@ namespace Open.Qti
                 baseValue.baseType = baseType_Type.@float;
                 // A single item always scores 1, whatever value the list holds. With several items
                 // each item uses its own score, so the items may carry different weights.
-                baseValue.Value = isSingle ? "1" : childItemScores[i].ToString();//每题的分值可以变化
+                baseValue.Value = isSingle ? "1" : childItemScores[i].ToString(CultureInfo.InvariantCulture);//每题的分值可以变化
                 setOutcomeValue.baseValue = baseValue;
                 setOutmeValueCollection1.Add(setOutcomeValue);
                 respIf.setOutcomeValueCollection = setOutmeValueCollection1;
