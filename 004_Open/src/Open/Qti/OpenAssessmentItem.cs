@@ -114,7 +114,7 @@ namespace Open.Qti
         public void LoadFromFile(string filename)
         {
             // FileMode.Open throws if the file does not exist.
-            using (FileStream fileStream = new FileStream(filename, FileMode.Open))
+            using (FileStream fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read))
             {
                 LoadFromStream(fileStream);
             }
