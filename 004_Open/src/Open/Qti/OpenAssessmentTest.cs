@@ -137,7 +137,7 @@ namespace Open.Qti
         {
             // FileMode.Open throws if the file does not exist, and the using block closes the file
             // even when deserialization fails.
-            using (FileStream s = new FileStream(filename, FileMode.Open))
+            using (FileStream s = new FileStream(filename, FileMode.Open, FileAccess.Read))
             {
                 LoadFromStream(s);
             }
