@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 using System.Xml.Serialization;
 using System.Xml;
@@ -301,12 +302,19 @@ namespace Open.Qti
                         {
                             case "SCORE":
                                 // The maximum score comes from normalMaximum, while the
-                                // candidate's score is the first value, parsed with the current
-                                // culture.
+                                // candidate's score is the first value, parsed with the invariant
+                                // culture; text not in invariant form is read with the current
+                                // culture, as earlier exports were.
                                 this.TestScore = temp.normalMaximum;
                                 if (temp.valueCollection != null && temp.valueCollection.Count > 0)
                                 {
-                                    this.CandidateScore = Double.Parse(temp.valueCollection[0].Value);
+                                    double candidateScore;
+                                    if (!Double.TryParse(temp.valueCollection[0].Value, NumberStyles.Float,
+                                            CultureInfo.InvariantCulture, out candidateScore))
+                                    {
+                                        candidateScore = Double.Parse(temp.valueCollection[0].Value);
+                                    }
+                                    this.CandidateScore = candidateScore;
                                 }
                                 break;
                         }
@@ -427,9 +435,9 @@ namespace Open.Qti
             imsScoreOutcome.baseType = baseType_Type.@float;
             imsScoreOutcome.normalMaximum = this.TestScore;
             value imsScoreOutcomeValue = new value();
-            // Written with the current culture, matching Double.Parse on load; a different culture
-            // on load may misread the decimal separator.
-            imsScoreOutcomeValue.Value = this.CandidateScore.ToString();
+            // Written with the invariant culture, so 2.5 is always "2.5" whatever the machine's
+            // culture.
+            imsScoreOutcomeValue.Value = this.CandidateScore.ToString(CultureInfo.InvariantCulture);
             imsScoreOutcome.valueCollection = new valueCollection();
             imsScoreOutcome.valueCollection.Add(imsScoreOutcomeValue);
             imsTestResult.outcomeVariableCollection.Add(imsScoreOutcome);
@@ -482,7 +490,7 @@ namespace Open.Qti
         public void LoadFromFile(string filename)
         {
             // FileMode.Open throws if the file does not exist.
-            using (System.IO.FileStream stream = new System.IO.FileStream(filename, System.IO.FileMode.Open))
+            using (System.IO.FileStream stream = new System.IO.FileStream(filename, System.IO.FileMode.Open, System.IO.FileAccess.Read))
             {
                 LoadFromStream(stream);
             }
