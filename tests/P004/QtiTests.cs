@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Open.Qti;
 using Open.Qti.Rules;
 using Xunit;
@@ -80,6 +82,35 @@ namespace Open.Tests.P004
             OpenTextEntryAssessmentItem textEntry = (OpenTextEntryAssessmentItem)OpenAssessmentItem.CreateInstance(ItemType.textEntry);
             textEntry.LoadFromFile(Path.Combine(_Dir, "text entry.xml"));
             Assert.Equal(new[] { "4", "6" }, textEntry.TextEntryInteractions.Select(t => t.CorrectResponseValues.Keys.Single()));
+        }
+
+        // A composite item made without a prompt is saved and loaded back.
+        [Fact]
+        public void CompositeWithoutPromptSaveAndLoad()
+        {
+            OpenCompositeAssessmentItem item = new OpenCompositeAssessmentItem(Guid.NewGuid(), "no prompt", false,
+                new List<OpenCompositeSubItem> { new OpenCompositeSubItem(Single("part 1"), 2, 1) });
+            string file = Path.Combine(_Dir, "composite.xml");
+            item.SaveToFile(file);
+            OpenCompositeAssessmentItem loaded = new OpenCompositeAssessmentItem();
+            loaded.LoadFromFile(file);
+            Assert.Null(loaded.Prompt);
+            Assert.Equal(2, loaded.SubItems.Single().SubItemScore);
+        }
+
+        // In a match item whose left side has choices without a partner, the one correct pair
+        // carries the whole score, once.
+        [Fact]
+        public void MatchItemLeftChoicesWithoutPartner()
+        {
+            OpenMatchAssessmentItem item = new OpenMatchAssessmentItem(Guid.NewGuid(), "match", new OpenPrompt("pair them"), false,
+                new List<OpenLeftSimpleAssociableChoiceAtomicItem> { new OpenLeftSimpleAssociableChoiceAtomicItem("L1", "fish", new List<string>()),
+                    new OpenLeftSimpleAssociableChoiceAtomicItem("L2", "dog", new List<string> { "R1" }),
+                    new OpenLeftSimpleAssociableChoiceAtomicItem("L3", "bird", new List<string>()) },
+                new List<OpenRightSimpleAssociableChoiceAtomicItem> { new OpenRightSimpleAssociableChoiceAtomicItem("R1", "bark") });
+            var entries = System.Xml.Linq.XDocument.Parse(item.GetXmlString()).Descendants().Where(e => e.Name.LocalName == "mapEntry");
+            Assert.Equal(new[] { "L2 R1" }, entries.Select(e => (string)e.Attribute("mapKey")));
+            Assert.Equal(1, (double)entries.Single().Attribute("mappedValue"));
         }
 
         // Job 17: a test paper with a part, sections and item refs, session control and time limits.
@@ -167,6 +198,34 @@ namespace Open.Tests.P004
             Assert.Equal(CompletionStatus.not_attempted, second.ItemCompletionStatus);
             Assert.Equal(new[] { 0.5, 0 }, second.ScoreOutcomeVariables.Select(v => v.CandidateScore));
             Assert.Equal(new[] { false, true }, second.ScoreOutcomeVariables.Select(v => v.AbandonScore));
+        }
+
+        // A result written on a machine whose culture uses a decimal comma keeps its fractional
+        // scores when read under another culture.
+        [Fact]
+        public void ResultScoresReadUnderAnotherCulture()
+        {
+            OpenItemResultCollection items = new OpenItemResultCollection();
+            items.Add(new OpenItemResult(Guid.NewGuid(), DateTime.Now, 1, sessionStatus_Type.final, 1, CompletionStatus.completed,
+                new List<OpenResultResponseVariable>(), new List<OpenScoreOutcomeVariable> { new OpenScoreOutcomeVariable("SCORE", 3, 2.5) }));
+            OpenAssessmentResult result = new OpenAssessmentResult(Guid.NewGuid(), 42, "C-0042", "Li Lei", 3, "English", 4, "Spring", 5, "Site", 6, "Room 6",
+                7, "Morning", 8, "Board", Guid.NewGuid(), new DateTime(2020, 5, 6), 3600, 10, 7.5, items);
+            string file = Path.Combine(_Dir, "result.xml");
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            OpenAssessmentResult loaded = new OpenAssessmentResult();
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                result.SaveToFile(file);
+                Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+                loaded.LoadFromFile(file);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal(7.5, loaded.CandidateScore);
+            Assert.Equal(2.5, loaded.ItemResultCollection[0].ScoreOutcomeVariables.Single().CandidateScore);
         }
 
         // Job 19: a paper-assembly rule file is written in one XML namespace and keeps its sections,
