@@ -3,7 +3,7 @@ using System;
 namespace Open.Framework.Package
 {
     /// <summary>
-    /// Reverses StringCompress: Base64 text, then gzip, then ASCII text.
+    /// Reverses StringCompress: Base64 text, then gzip, then UTF-8 text.
     /// </summary>
     class StringUnCompress : IUnCompress
     {
@@ -23,7 +23,7 @@ namespace Open.Framework.Package
             //定义接受解压缩过的数据字节数组
             byte[] bbufferOut = byteCompress.UnCompress(bbufferIn);
             //将解压缩过的数据解码存储在字符串变量之中
-            string strOut = System.Text.Encoding.ASCII.GetString(bbufferOut);
+            string strOut = System.Text.Encoding.UTF8.GetString(bbufferOut);
             //返回解压缩后的数据
             return strOut;
         }
