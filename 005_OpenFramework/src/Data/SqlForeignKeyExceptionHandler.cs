@@ -10,6 +10,8 @@ namespace Open.Framework.Data
             // Constraint names are looked up in the lower-cased SQL Server message wrapped in
             // double quotes, so names in config must be lower-case to match.
             ForeignKeys foreignKeys = DBContraint.DBContraints.ForeignKeys;
+            if (foreignKeys == null || foreignKeys.ForeignKeyList == null)
+                return;
 
             // If no configured key matches, the method returns normally, and the caller must
             // handle the original exception itself.
