@@ -12,6 +12,11 @@ namespace Open.Framework.Data
         {
             PrimaryKeys pks = DBContraint.DBContraints.PrimaryKeys;
 
+            if (pks == null || pks.PrimaryKeyList == null)
+            {
+                return;
+            }
+
             foreach(PrimaryKey key in pks.PrimaryKeyList)
             {
                 if (ex.Message.ToLowerInvariant().IndexOf("'" + key.Name + "'") >= 0)
