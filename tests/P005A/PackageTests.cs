@@ -114,5 +114,14 @@ namespace Open.Tests.P005A
             Assert.Equal(bytes, new BinaryReader(unpacked).ReadBytes(bytes.Length + 1));
             Assert.Throws<ArgumentException>(() => manager.GetCompress(CompressManager.CompressType.ByteCompress).Compress(new byte[0]));
         }
+
+        // StringCompress and StringUnCompress keep Chinese text.
+        [Fact]
+        public void StringCompressRoundTripsChineseText()
+        {
+            CompressManager manager = CompressManager.GetInstance();
+            object text = manager.GetCompress(CompressManager.CompressType.StringCompress).Compress("期末考试 成绩");
+            Assert.Equal("期末考试 成绩", manager.GetUnCompress(CompressManager.UnCompressType.StringCompress).UnCompress(text));
+        }
     }
 }
