@@ -39,6 +39,13 @@ namespace Open.Tests.P005B
             Assert.Equal(guid, XMLUtility.GuidDecode("_x0033_f2504e0-4f89-11d3-9a0c-0305e82c3301"));
         }
 
+        // One hundred million and the like: no ten-thousand unit after the hundred-million one.
+        [Fact]
+        public void GBNumberStringOfHundredMillions()
+        {
+            Assert.Equal("一亿", StringUtility.GetGBNumberString(100000000));
+        }
+
         [Fact]
         public void Thumbnails()
         {
