@@ -20,6 +20,20 @@ namespace Open.Tests.P005B
             Isolated.Run(typeof(WebTests), "Job13", Isolated.Config("", ""));
         }
 
+        // A site on a two-label host name gets that host as its cookie domain, not its top-level suffix.
+        [Fact]
+        public void AuthCookieDomainOfTwoLabelHost()
+        {
+            Isolated.Run(typeof(WebTests), "TwoLabelHost", Isolated.Config("", ""));
+        }
+
+        static void TwoLabelHost()
+        {
+            HttpContext.Current = new HttpContext(new HttpRequest("exam.aspx", "http://exam.com/exam.aspx", ""), new HttpResponse(new StringWriter()));
+            WebUtility.SetAuthCookieForDomain("zhang", false);
+            Assert.Equal("exam.com", HttpContext.Current.Response.Cookies[FormsAuthentication.FormsCookieName].Domain);
+        }
+
         /// <summary>An AJAX page: a form with a ScriptManager; it shows a message box on load.</summary>
         class AlertPage : Page
         {
