@@ -478,14 +478,13 @@ namespace Open.ExamManagement.BusinessEntities.Basic
                 if (_EducationTypeName == null)
                 {
                     // The dictionary is looked up by type-name string plus code. If no entry
-                    // exists and GetById returns null, the next line throws
-                    // NullReferenceException.
+                    // exists and GetById returns null, the name is empty.
                     DataDictionary obj = (DataDictionary)Open.Framework.ReflectionUtility.InvokeMethod(
                         "Open.ExamManagement.BusinessLogic.Basic.DataDictionaryLogic,Open.ExamManagement.BusinessLogic",
                         "GetById", new object[] { DataDictionaryType.EduType.ToString(), EducationType });
                     // A null DataDictionaryName leaves the cache empty, so every later read
                     // repeats the lookup.
-                    _EducationTypeName = obj.DataDictionaryName;
+                    _EducationTypeName = obj != null ? obj.DataDictionaryName : string.Empty;
                 }
                 return _EducationTypeName;
             }
@@ -506,7 +505,7 @@ namespace Open.ExamManagement.BusinessEntities.Basic
                     DataDictionary obj = (DataDictionary)Open.Framework.ReflectionUtility.InvokeMethod(
                         "Open.ExamManagement.BusinessLogic.Basic.DataDictionaryLogic,Open.ExamManagement.BusinessLogic",
                         "GetById", new object[] { DataDictionaryType.StudentLevel.ToString(), LevelID });
-                    _LevelName = obj.DataDictionaryName;
+                    _LevelName = obj != null ? obj.DataDictionaryName : string.Empty;
                 }
                 return _LevelName;
             }
@@ -526,7 +525,7 @@ namespace Open.ExamManagement.BusinessEntities.Basic
                     DataDictionary obj = (DataDictionary)Open.Framework.ReflectionUtility.InvokeMethod(
                         "Open.ExamManagement.BusinessLogic.Basic.DataDictionaryLogic,Open.ExamManagement.BusinessLogic",
                         "GetById", new object[] { DataDictionaryType.IdentityType.ToString(), IdentityType });
-                    _IdentityTypeName = obj.DataDictionaryName;
+                    _IdentityTypeName = obj != null ? obj.DataDictionaryName : string.Empty;
                 }
                 return _IdentityTypeName;
             }
@@ -546,7 +545,7 @@ namespace Open.ExamManagement.BusinessEntities.Basic
                     DataDictionary obj = (DataDictionary)Open.Framework.ReflectionUtility.InvokeMethod(
                         "Open.ExamManagement.BusinessLogic.Basic.DataDictionaryLogic,Open.ExamManagement.BusinessLogic",
                         "GetById", new object[] { DataDictionaryType.Nationality.ToString(), Nationality });
-                    _NationalityName = obj.DataDictionaryName;
+                    _NationalityName = obj != null ? obj.DataDictionaryName : string.Empty;
                 }
                 return _NationalityName;
             }
@@ -581,7 +580,7 @@ namespace Open.ExamManagement.BusinessEntities.Basic
                     DataDictionary obj = (DataDictionary)Open.Framework.ReflectionUtility.InvokeMethod(
                         "Open.ExamManagement.BusinessLogic.Basic.DataDictionaryLogic,Open.ExamManagement.BusinessLogic",
                         "GetById", new object[] { DataDictionaryType.EntranceBatch.ToString(), EntranceBatchID });
-                    _EntranceBatchName = obj.DataDictionaryName;
+                    _EntranceBatchName = obj != null ? obj.DataDictionaryName : string.Empty;
                 }
                 return _EntranceBatchName;
             }

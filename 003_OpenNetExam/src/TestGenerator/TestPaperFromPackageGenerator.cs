@@ -250,8 +250,7 @@ namespace Open.NetExam.TestGenerator
             //试卷文件
             using (MemoryStream examPaperStream = (MemoryStream)openAssessmentTest.SaveToStream())
             {
-                // SaveToStream may leave the position at the end, so the stream is rewound before
-                // AddFileToExamPaperPackage reads Length bytes from it.
+                // The stream is rewound before AddFileToExamPaperPackage reads Length bytes from it.
                 examPaperStream.Seek(0, SeekOrigin.Begin);
                 AddFileToExamPaperPackage(examPaperStream, examPaperStream.Length, examPaperXmlFileName);//把文件加入到试卷包中
             }
@@ -280,9 +279,10 @@ namespace Open.NetExam.TestGenerator
                                 Crc32 crc = new Crc32();
                                 byte[] bytes = new byte[zipEntry.Size];
                                 crc.Reset();
-                                // A single Read is assumed to fill the whole entry of
-                                // zipEntry.Size bytes.
-                                zipStream.Read(bytes, 0, bytes.Length);
+                                // Reads repeat until the whole entry of zipEntry.Size bytes
+                                // is filled or the stream ends.
+                                int readOffset = 0, readCount;
+                                while (readOffset < bytes.Length && (readCount = zipStream.Read(bytes, readOffset, bytes.Length - readOffset)) > 0) readOffset += readCount;
                                 crc.Update(bytes);
                                 ZipEntry newZipEntry = new ZipEntry(zipEntry.Name.Substring(_ExamSubjectDirectoryLength));
                                 examPlanCaptionZipOutputStream.PutNextEntry(newZipEntry);
@@ -357,7 +357,8 @@ namespace Open.NetExam.TestGenerator
                                             Crc32 crc = new Crc32();
                                             byte[] bytes = new byte[zipEntry.Size];
                                             crc.Reset();
-                                            zipStream.Read(bytes, 0, bytes.Length);
+                                            int readOffset = 0, readCount;
+                                            while (readOffset < bytes.Length && (readCount = zipStream.Read(bytes, readOffset, bytes.Length - readOffset)) > 0) readOffset += readCount;
                                             crc.Update(bytes);
                                             ZipEntry newZipEntry = new ZipEntry(zipEntry.Name.Substring(_ExamSubjectDirectoryLength));
                                             examPlanCaptionZipOutputStream.PutNextEntry(newZipEntry);
