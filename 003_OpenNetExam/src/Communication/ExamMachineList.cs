@@ -30,7 +30,7 @@ namespace Open.NetExam.Communication
         private ExamMachineList()
         {
             _TimerMain.Elapsed += new System.Timers.ElapsedEventHandler(_TimerMain_Elapsed);
-            _TimerMain.Interval = 10000;
+            _TimerMain.Interval = RegisterInterval;
             _CClient = CommunicationManager.GetInstance().GetClientObject();
             if (!_CClient.ServiceState)
                 _CClient.StartService();
@@ -75,7 +75,7 @@ namespace Open.NetExam.Communication
 
                     announce = new RegisterAnnounce();
                     announce.AnnounceCategory = 2;
-                    announce.AnnounceCommand = 1;
+                    announce.AnnounceCommand = (int)AnnounceCommand.RegisterAnnounce;
                     announce.CallBack = true;
                     announce.CallBackIP = CommonFun.GetLocalIPAddress();
                     announce.CallBackCode = AnnounceCode.GetInstance().GetCode();
@@ -162,7 +162,7 @@ namespace Open.NetExam.Communication
 
                 announce = new RegisterAnnounce();
                 announce.AnnounceCategory = 2;
-                announce.AnnounceCommand = 2;
+                announce.AnnounceCommand = (int)AnnounceCommand.UnRegisterAnnounce;
                 announce.CallBackIP = "127.0.0.1";
                 announce.CallBack = true;
 
