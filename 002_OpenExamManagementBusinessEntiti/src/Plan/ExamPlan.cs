@@ -767,9 +767,9 @@ namespace Open.ExamManagement.BusinessEntities.Plan
             {
                 if (_PlanAreaObj == null)
                 {
-                    // The area is only looked up when the organisation has type 2; for any other
+                    // The area is only looked up when the organisation has type Area; for any other
                     // type, or when there is no organisation, this property stays null.
-                    if (this.OrganizationObj != null && this.OrganizationObj.OrganizationType == 2)
+                    if (this.OrganizationObj != null && this.OrganizationObj.OrganizationType_Enum == OrganizationType.Area)
                     {
                         // Asks for the first page of one row by plan and area, with an empty sort
                         // string, and keeps whatever single object that call returns.
