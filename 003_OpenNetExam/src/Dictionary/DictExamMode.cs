@@ -21,10 +21,10 @@ namespace Open.NetExam.Dictionary
         private DictionaryList GetData()
         {
             DictionaryList datadict = new DictionaryList();
-            // Literal codes 1 to 3 with no backing enum; stored data must use these same numbers.
-            datadict.Property.Add(Convert.ToString(1), "统一考试");
-            datadict.Property.Add(Convert.ToString(2), "预约考试");
-            datadict.Property.Add(Convert.ToString(3), "随到随考");
+            // Codes 1 to 3 are the values of MiroLixEnum.ExamMode; stored data must use these same numbers.
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.ExamMode.unifiedExam), "统一考试");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.ExamMode.preregisterExam), "预约考试");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.ExamMode.freeExam), "随到随考");
             return datadict;
         }
     }

@@ -22,10 +22,10 @@ namespace Open.NetExam.Dictionary
         {
             DictionaryList datadict = new DictionaryList();
             // Codes 1, 2, 0 and 9 in that list order; 0 and 9 are distinct codes.
-            datadict.Property.Add(Convert.ToString(1), "男");
-            datadict.Property.Add(Convert.ToString(2), "女");
-            datadict.Property.Add(Convert.ToString(0), "未知");
-            datadict.Property.Add(Convert.ToString(9), "未说明");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.SYSTEM_SEX.MAN), "男");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.SYSTEM_SEX.WOMAN), "女");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.SYSTEM_SEX.UNKNOWN), "未知");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.SYSTEM_SEX.UNSPECIFIED), "未说明");
             return datadict;
         }
     }

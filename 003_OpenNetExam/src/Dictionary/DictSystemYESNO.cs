@@ -22,8 +22,8 @@ namespace Open.NetExam.Dictionary
         {
             DictionaryList datadict = new DictionaryList();
             // 1 means yes and 0 means no; "1" is listed first so it heads bound lists.
-            datadict.Property.Add(Convert.ToString(1), "是");
-            datadict.Property.Add(Convert.ToString(0), "否");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.SYSTEM_YESNO.YES), "是");
+            datadict.Property.Add(Convert.ToString((int)MiroLixEnum.SYSTEM_YESNO.NO), "否");
             return datadict;
         }
     }
