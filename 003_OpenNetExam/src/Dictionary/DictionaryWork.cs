@@ -58,7 +58,7 @@ namespace Open.NetExam.Dictionary
 
             if (_Dictcionary != null || _Dictcionary.Property.Count > 0)
             {
-                IDictionaryEnumerator ide = (IDictionaryEnumerator)_List.GetEnumerator();
+                IDictionaryEnumerator ide = _List.GetEnumerator();
 
                 // The default row goes first so it heads the list, with value -1 and the text
                 // "Please Select". It is added only to the table, not to _List, so Translate does

@@ -1535,7 +1535,7 @@ namespace Open.NetExam.DataModule
 				// SetDataRow logs its own conversion errors and does not rethrow them. A row with
 				// bad columns still adds an entity with those properties left at their defaults.
 				_Entity.SetDataRow(_DataRow);	
-				list1.Add(_Entity as T);
+				list1.Add(_Entity);
 			}
 			return list1;
 		}
@@ -1573,7 +1573,7 @@ namespace Open.NetExam.DataModule
                 _Entity.SetDataRow(_DataRow);
                 // One entity is added per row in row order, so the list count equals the first
                 // table's row count.
-                list1.Add(_Entity as T);
+                list1.Add(_Entity);
             }
             return list1;
         }

@@ -263,11 +263,11 @@ namespace Open.NetExam.PreventCheating.Lock
 
             if (hide)
             {
-                Win32API.ShowWindow(Handle, (short)SW_HIDE);
+                Win32API.ShowWindow(Handle, SW_HIDE);
             }
             else
             {
-                Win32API.ShowWindow(Handle, (short)SW_SHOW);
+                Win32API.ShowWindow(Handle, SW_SHOW);
             }
             Win32API.UpdateWindow(Handle);
             return true;
@@ -288,11 +288,11 @@ namespace Open.NetExam.PreventCheating.Lock
             }
             if (hide)
             {
-                Win32API.ShowWindow(Handle, (short)SW_HIDE);
+                Win32API.ShowWindow(Handle, SW_HIDE);
             }
             else
             {
-                Win32API.ShowWindow(Handle, (short)SW_SHOW);
+                Win32API.ShowWindow(Handle, SW_SHOW);
             }
             Win32API.UpdateWindow(Handle);
             return true;

@@ -42,7 +42,7 @@ namespace Open.NetExam.PreventCheating.ProcessManager
                 // -16 is GWL_STYLE. Setting only WS_VISIBLE strips caption and border. ShowWindow
                 // with 3 maximises it inside the panel.
                 Win32API.SetWindowLong(ProcessHwd, -16, 0x10000000);
-                Win32API.ShowWindow(ProcessHwd, (short)3);
+                Win32API.ShowWindow(ProcessHwd, 3);
 
                 return true;
             }
