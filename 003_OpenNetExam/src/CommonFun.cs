@@ -98,19 +98,19 @@ namespace Open.NetExam
 
             string strLetter = "";
 
-            int num = Convert.ToInt32((intIndex - 1) % 26) + Convert.ToInt32(1);
+            int num = (intIndex - 1) % 26 + 1;
 
-            if (intIndex < Convert.ToInt32(27))
+            if (intIndex < 27)
             {
-                strLetter = Convert.ToChar(Convert.ToInt32(64) + num).ToString();
+                strLetter = Convert.ToChar(64 + num).ToString();
             }
             else
             {
-                int num2 = Convert.ToInt32((intIndex - 1) / 26);
-                strLetter = Convert.ToChar(Convert.ToInt32(64) + num2).ToString() + Convert.ToChar(Convert.ToInt32(64) + num).ToString();
+                int num2 = (intIndex - 1) / 26;
+                strLetter = Convert.ToChar(64 + num2).ToString() + Convert.ToChar(64 + num).ToString();
             }
 
-            return strLetter.ToString();
+            return strLetter;
         }
         /// <summary>
         /// 转空格
