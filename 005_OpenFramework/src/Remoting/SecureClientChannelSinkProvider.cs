@@ -19,15 +19,14 @@ namespace Open.Framework.Remoting
         {
             foreach (DictionaryEntry entry in properties)
             {
-                string str;
                 string key = (string)entry.Key;
-                if (((str = key) != null) && (str == "customerName"))
+                if (key == "customerName")
                 {
                     this._customerName = (string)entry.Value;
                 }
                 else
                 {
-                    throw new ArgumentException("Invalid configuration entry: " + (string)entry.Key);
+                    throw new ArgumentException("Invalid configuration entry: " + key);
                 }
             }
         }
