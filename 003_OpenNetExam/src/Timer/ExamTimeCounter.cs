@@ -114,8 +114,7 @@ namespace Open.NetExam.Timer
                 this.Stop();
                 if (TimeCounter_InWatch != null)
                 {
-                    TimeCounterArgs ne1 = new TimeCounterArgs(TimeCounterArgs.WatchType.End);
-                    TimeCounter_InWatch(this, ne1);
+                    TimeCounter_InWatch(this, new TimeCounterArgs(TimeCounterArgs.WatchType.End));
                 }
             }
             this.elapsedComplate = true;

@@ -39,14 +39,12 @@ namespace Open.Framework.Security
             Open.Framework.Providers.Provider provider = AsymmetricCrypto.GetConfigProvider(providerName);
             // Every call creates a new provider instance from the configured type name; an unknown
             // provider name gives a null provider and this line throws.
-            IAsymmetricCryptoProvider aae = (IAsymmetricCryptoProvider)ReflectionUtility.CreateInstance(provider.Type);
-            return aae;
+            return (IAsymmetricCryptoProvider)ReflectionUtility.CreateInstance(provider.Type);
         }
 
         private static Provider GetConfigProvider(string providerName)
         {
-            Provider provider = (Provider)ProviderConfiguration.Providers[providerName];
-            return provider;
+            return (Provider)ProviderConfiguration.Providers[providerName];
         }
 
         public AsymmetricCrypto()

@@ -73,8 +73,7 @@ namespace Open.Framework.Security
         /// <returns></returns>
         private static Provider GetConfigProvider(string providerName)
         {
-            Provider provider = (Provider)ProviderConfiguration.Providers[providerName];
-            return provider;
+            return (Provider)ProviderConfiguration.Providers[providerName];
         }
     }
 }
