@@ -47,22 +47,22 @@ namespace Open.NetExam.Logger
         /// <param name="fileName"></param>
         private void ChangeLogFileName(string fileName)
         {
-            log4net.Repository.Hierarchy.Logger Lger = (log4net.Repository.Hierarchy.Logger)ExamLogger.Logger;
-            AppenderCollection aplist = Lger.Appenders;
-            for (int i = 0; i < aplist.Count; i++)
+            log4net.Repository.Hierarchy.Logger logger = (log4net.Repository.Hierarchy.Logger)ExamLogger.Logger;
+            AppenderCollection appenders = logger.Appenders;
+            for (int i = 0; i < appenders.Count; i++)
             {
-                FileAppender fileApd = aplist[i] as FileAppender;
+                FileAppender fileAppender = appenders[i] as FileAppender;
                 // Unlike the other loggers, this does not skip appenders whose File is null, so an
                 // unset appender is also pointed at fileName.
-                if (fileApd != null && !fileName.Equals(fileApd.File))
+                if (fileAppender != null && !fileName.Equals(fileAppender.File))
                 {
                     try
                     {
-                        fileApd.File = fileName;
+                        fileAppender.File = fileName;
                         // ActivateOptions closes the old file and opens the new one, in append mode
                         // (AppendToFile) so earlier records are kept; any failure is swallowed and
                         // logging simply goes nowhere new.
-                        fileApd.ActivateOptions();
+                        fileAppender.ActivateOptions();
                     }
                     catch (Exception exe)
                     { }

@@ -44,19 +44,19 @@ namespace Open.NetExam.Logger
 
         public FileAppender GetAppender(string fileName)
         {
-            log4net.Repository.Hierarchy.Logger Lger = (log4net.Repository.Hierarchy.Logger)ExamLogger.Logger;
-            AppenderCollection aplist = Lger.Appenders;
+            log4net.Repository.Hierarchy.Logger logger = (log4net.Repository.Hierarchy.Logger)ExamLogger.Logger;
+            AppenderCollection appenders = logger.Appenders;
 
-            FileAppender fileApd = null;
-            for (int i = 0; i < aplist.Count; i++)
+            FileAppender fileAppender = null;
+            for (int i = 0; i < appenders.Count; i++)
             {
-                fileApd = aplist[i] as FileAppender;
-                if (!fileName.Equals(fileApd.File))
+                fileAppender = appenders[i] as FileAppender;
+                if (!fileName.Equals(fileAppender.File))
                 {
                     try
                     {
-                        fileApd.File = fileName;
-                        return fileApd;
+                        fileAppender.File = fileName;
+                        return fileAppender;
                     }
                     catch (Exception exe)
                     {
@@ -64,7 +64,7 @@ namespace Open.NetExam.Logger
                     }
                 }
             }
-            return fileApd;
+            return fileAppender;
         }
 
         /// <summary>
@@ -152,22 +152,22 @@ namespace Open.NetExam.Logger
         /// <param name="fileName"></param>
         private void ChangeLogFileName(string fileName)
         {
-            log4net.Repository.Hierarchy.Logger Lger = (log4net.Repository.Hierarchy.Logger)ExamLogger.Logger;
-            AppenderCollection aplist = Lger.Appenders;
-            for (int i = 0; i < aplist.Count; i++)
+            log4net.Repository.Hierarchy.Logger logger = (log4net.Repository.Hierarchy.Logger)ExamLogger.Logger;
+            AppenderCollection appenders = logger.Appenders;
+            for (int i = 0; i < appenders.Count; i++)
             {
-                FileAppender fileApd = aplist[i] as FileAppender;
+                FileAppender fileAppender = appenders[i] as FileAppender;
                 // Appenders with no file, or already on this file, are skipped, so repeated calls
                 // for the same day keep one open writer.
-                if (fileApd != null && fileApd.File != null && !fileName.Equals(fileApd.File))
+                if (fileAppender != null && fileAppender.File != null && !fileName.Equals(fileAppender.File))
                 {
                     try
                     {
-                        fileApd.File = fileName;
+                        fileAppender.File = fileName;
                         // ActivateOptions reopens the appender on the new file; append mode
                         // (AppendToFile) keeps records already written today; an open failure is
                         // swallowed.
-                        fileApd.ActivateOptions();
+                        fileAppender.ActivateOptions();
                     }
                     catch (Exception exe)
                     { }

@@ -51,21 +51,21 @@ namespace Open.NetExam.Logger
         {
             // The cast assumes log4net's hierarchy repository; with another repository type it
             // throws.
-            log4net.Repository.Hierarchy.Logger Lger = (log4net.Repository.Hierarchy.Logger)ExamLogger.Logger;
-            AppenderCollection aplist = Lger.Appenders;
-            FileAppender fileApd = null;
-            for (int i = 0; i < aplist.Count; i++)
+            log4net.Repository.Hierarchy.Logger logger = (log4net.Repository.Hierarchy.Logger)ExamLogger.Logger;
+            AppenderCollection appenders = logger.Appenders;
+            FileAppender fileAppender = null;
+            for (int i = 0; i < appenders.Count; i++)
             {
-                fileApd = aplist[i] as FileAppender;
-                // Appenders are assumed to be FileAppenders; a non-file appender makes fileApd
+                fileAppender = appenders[i] as FileAppender;
+                // Appenders are assumed to be FileAppenders; a non-file appender makes fileAppender
                 // null and this line throw. The first appender whose file differs is retargeted
                 // and returned at once.
-                if (!fileName.Equals(fileApd.File))
+                if (!fileName.Equals(fileAppender.File))
                 {
                     try
                     {
-                        fileApd.File = fileName;
-                        return fileApd;
+                        fileAppender.File = fileName;
+                        return fileAppender;
                     }
                     catch (Exception exe)
                     {
@@ -75,7 +75,7 @@ namespace Open.NetExam.Logger
             }
             // Reached when every appender already uses fileName (the last one is returned) or when
             // there are none (null).
-            return fileApd;
+            return fileAppender;
         }
         
         /// <summary>
@@ -84,22 +84,22 @@ namespace Open.NetExam.Logger
         /// <param name="fileName"></param>
         private void ChangeLogFileName(string fileName)
         {
-            log4net.Repository.Hierarchy.Logger Lger = (log4net.Repository.Hierarchy.Logger)ExamLogger.Logger;
-            AppenderCollection aplist = Lger.Appenders;
-            for (int i = 0; i < aplist.Count; i++)
+            log4net.Repository.Hierarchy.Logger logger = (log4net.Repository.Hierarchy.Logger)ExamLogger.Logger;
+            AppenderCollection appenders = logger.Appenders;
+            for (int i = 0; i < appenders.Count; i++)
             {
-                FileAppender fileApd = aplist[i] as FileAppender;
+                FileAppender fileAppender = appenders[i] as FileAppender;
                 // Appenders with no file yet, or already on this file, are left alone, so calling
                 // again with the same path keeps the open writer.
-                if (fileApd != null && fileApd.File != null && !fileName.Equals(fileApd.File))
+                if (fileAppender != null && fileAppender.File != null && !fileName.Equals(fileAppender.File))
                 {
                     try
                     {
-                        fileApd.File = fileName;
+                        fileAppender.File = fileName;
                         // The old file is closed before the new one is opened in append mode
                         // (AppendToFile), so records from earlier in the day are kept rather than
                         // overwritten.
-                        fileApd.ActivateOptions();
+                        fileAppender.ActivateOptions();
                     }
                     catch (Exception exe)
                     { }
