@@ -28,7 +28,7 @@ namespace Open.NetExam.Dictionary
             // Temporary name is the field plus year, month, day and hour concatenated without
             // separators, e.g. "STATE202431" for hour 1 on 2024-03-01. It only has to differ from
             // existing column names.
-            string TcurentTime = TranslateField + System.DateTime.Now.Year + System.DateTime.Now.Month + System.DateTime.Now.Day + System.DateTime.Now.Hour;
+            string tempColumnName = TranslateField + System.DateTime.Now.Year + System.DateTime.Now.Month + System.DateTime.Now.Day + System.DateTime.Now.Hour;
             DictionaryList datadict = new DictionaryList();
             datadict.Property = _IDataDictionaryInstance.GetList();
             // A table without the field is left untouched.
@@ -37,7 +37,7 @@ namespace Open.NetExam.Dictionary
 
             // The original column is renamed out of the way so a string column can take its name;
             // the original may be numeric and unable to hold text.
-            CurentTable.Columns[SourceFields].ColumnName = TcurentTime;
+            CurentTable.Columns[SourceFields].ColumnName = tempColumnName;
 
             // The new column is appended at the end, so the translated field changes its position
             // in the table.
@@ -45,7 +45,7 @@ namespace Open.NetExam.Dictionary
 
             for (int i = 0; i < CurentTable.Rows.Count; i++)
             {
-                string SourceColumn = CurentTable.Rows[i][TcurentTime].ToString();
+                string SourceColumn = CurentTable.Rows[i][tempColumnName].ToString();
                 if (datadict.Property.ContainsKey(SourceColumn))
                 {
                     CurentTable.Rows[i][SourceFields] = Convert.ToString(datadict.Property[SourceColumn]);
@@ -57,7 +57,7 @@ namespace Open.NetExam.Dictionary
                 }
             }
 
-            CurentTable.Columns.Remove(TcurentTime);
+            CurentTable.Columns.Remove(tempColumnName);
         }
     }
 }
