@@ -1051,12 +1051,12 @@ namespace Open.NetExam.DataModule{
 			// whenever the current cache holds no entries. After Clear() empties the cache, the
 			// next GetInstance call swaps in a fresh instance. Callers that kept the old reference
 			// still hold the old, cleared object.
-			if(_IDataFactory1==null || _IDataFactory1._ClassCache.Count<=0)
+			if(_Instance==null || _Instance._ClassCache.Count<=0)
 			{
-				_IDataFactory1=new IDataFactory();
+				_Instance=new IDataFactory();
 			}
 		
-			return _IDataFactory1;
+			return _Instance;
 		}
 
 		/// <summary>
@@ -1407,7 +1407,7 @@ namespace Open.NetExam.DataModule{
 		/// This is the single shared instance handed out by GetInstance. It is created lazily and
 		/// replaced whenever its cache is empty.
 		/// </summary>
-		static IDataFactory _IDataFactory1;
+		static IDataFactory _Instance;
 		#endregion
 	}
 	#endregion
