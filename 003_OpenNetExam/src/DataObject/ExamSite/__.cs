@@ -1515,13 +1515,13 @@ namespace Open.NetExam.DataModule
 		/// <returns>List实体类集合</returns>
 		public List<T> ToAdapt<T>(DataSet dataSet,T t) where T : IEntity
 		{
-			List<T> list1=new List<T>();
+			List<T> list=new List<T>();
         
 			// A null data set, a data set with no tables, or a first table with no rows all yield
 			// an empty list, never null.
-			if(dataSet==null)return list1;
+			if(dataSet==null)return list;
         
-			if(dataSet.Tables.Count<=0 || dataSet.Tables[0].Rows.Count<=0) return list1;
+			if(dataSet.Tables.Count<=0 || dataSet.Tables[0].Rows.Count<=0) return list;
 
 			T _Entity;
 			// Only the first table is read. Any further tables in the data set are ignored.
@@ -1535,9 +1535,9 @@ namespace Open.NetExam.DataModule
 				// SetDataRow logs its own conversion errors and does not rethrow them. A row with
 				// bad columns still adds an entity with those properties left at their defaults.
 				_Entity.SetDataRow(_DataRow);	
-				list1.Add(_Entity);
+				list.Add(_Entity);
 			}
-			return list1;
+			return list;
 		}
 	}
 	#endregion
@@ -1556,13 +1556,13 @@ namespace Open.NetExam.DataModule
         /// <returns>List实体类集合</returns>
         public List<T> ToAdapt(DataSet dataSet)
         {
-            List<T> list1 = new List<T>();
+            List<T> list = new List<T>();
 
-            if (dataSet == null) return list1;
+            if (dataSet == null) return list;
 
             // A null data set, a data set with no tables, or a first table with no rows all yield
             // an empty list, never null.
-            if (dataSet.Tables.Count <= 0 || dataSet.Tables[0].Rows.Count <= 0) return list1;
+            if (dataSet.Tables.Count <= 0 || dataSet.Tables[0].Rows.Count <= 0) return list;
 
             T _Entity;
             foreach (DataRow _DataRow in dataSet.Tables[0].Rows)
@@ -1573,9 +1573,9 @@ namespace Open.NetExam.DataModule
                 _Entity.SetDataRow(_DataRow);
                 // One entity is added per row in row order, so the list count equals the first
                 // table's row count.
-                list1.Add(_Entity);
+                list.Add(_Entity);
             }
-            return list1;
+            return list;
         }
     }
 }
