@@ -30,7 +30,7 @@ namespace Open.Framework.DataConvert
                 throw new ArgumentException("系统所请求的二进制文件[" + fileName + "]不存在");
             }
 
-            T retrunT = default(T);
+            T result = default(T);
             try
             {
                 //打开文件流
@@ -40,12 +40,12 @@ namespace Open.Framework.DataConvert
                 BinaryFormatter fm = new BinaryFormatter();
 
                 //反序列化二进制流
-                retrunT = (T)fm.Deserialize(file);
+                result = (T)fm.Deserialize(file);
 
                 file.Close();
                 file = null;
 
-                return retrunT;
+                return result;
 
             }
             catch (Exception da)
