@@ -333,7 +333,7 @@ namespace Open.NetExam
         /// <returns></returns>
         public static bool CheckDOTNETSP2Version()
         {
-            bool _exiesSP2 = false;
+            bool existsSP2 = false;
             double _NetVersion = 0;
             int _SPVersion = 0;
             try
@@ -374,7 +374,7 @@ namespace Open.NetExam
                     //只要有一个版本满足条件，那么就跳出
                     if (_NetVersion == 2d && _SPVersion == 2)
                     {
-                        _exiesSP2 = true;
+                        existsSP2 = true;
                         break;
                     }
                 }
@@ -382,7 +382,7 @@ namespace Open.NetExam
             catch
             {
             }
-            return _exiesSP2;
+            return existsSP2;
         }
 
     }
@@ -587,8 +587,8 @@ namespace Open.NetExam
         public Image GetImageFileByCulture(string filename, System.Resources.ResourceManager recManager)
         {
             string strFile = "";
-            string strCutrue = Thread.CurrentThread.CurrentUICulture.Name;
-            strFile = string.Format("{0}_{1}", filename, strCutrue.Split('-')[1]);
+            string cultureName = Thread.CurrentThread.CurrentUICulture.Name;
+            strFile = string.Format("{0}_{1}", filename, cultureName.Split('-')[1]);
             return (Image)recManager.GetObject(strFile);
         }
     }
