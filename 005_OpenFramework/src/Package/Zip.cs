@@ -203,7 +203,7 @@ namespace Open.Framework.Package
                 throw new ArgumentException(str, "directory");
             }
 
-            string separted = "";
+            string entryName = "";
             //循环子目录，用函数本身进行递归
             string[] directoryOfInnerLevel = Directory.GetDirectories(directory);
             // Subfolders are written before this folder's own files, so entries appear
@@ -213,16 +213,16 @@ namespace Open.Framework.Package
                 // Example: directory "C:\data" and child "C:\data\img" give "\img", which stays as
                 // is under an empty entry. A file "C:\data\img\a.png" then becomes "\img/a.png",
                 // and ZipAppend cleans that to the entry name "img/a.png".
-                separted = CombinEntry(entry, child.Replace(directory, ""));
-                AppendDirectory(child, separted);
+                entryName = CombinEntry(entry, child.Replace(directory, ""));
+                AppendDirectory(child, entryName);
             }
 
             //循环子文件，将文件进行压缩
             string[] files = Directory.GetFiles(directory);
             foreach (string filename in files)
             {
-                separted = CombinEntry(entry, filename.Replace(directory, ""));
-                ZipAppend(filename, separted);
+                entryName = CombinEntry(entry, filename.Replace(directory, ""));
+                ZipAppend(filename, entryName);
             }
 
         }
