@@ -551,14 +551,14 @@ namespace Open.Qti
             
             responseProcessing respProcess = new responseProcessing();
             responseConditionCollection respCondCollection = new responseConditionCollection();
-            setOutcomeValueCollection setOutmeValueCollection = new setOutcomeValueCollection();
+            setOutcomeValueCollection setOutcomeValueCollection = new setOutcomeValueCollection();
             variableCollection variableCollection = new variableCollection();
             for (int i = 0; i < childItemCount; i++)
             {
                 //相等判断
                 responseCondition respCond = new responseCondition();
                 responseIf respIf = new responseIf();
-                setOutcomeValueCollection setOutmeValueCollection1 = new setOutcomeValueCollection();
+                setOutcomeValueCollection setOutcomeValueCollection1 = new setOutcomeValueCollection();
                 match match = new match();
                 variableCollection variableCollection1 = new variableCollection();
                 variable variable = new variable();
@@ -581,8 +581,8 @@ namespace Open.Qti
                 baseValue.baseType = baseType_Type.@float;
                 baseValue.Value = point.ToString(CultureInfo.InvariantCulture);
                 setOutcomeValue.baseValue = baseValue;
-                setOutmeValueCollection1.Add(setOutcomeValue);
-                respIf.setOutcomeValueCollection = setOutmeValueCollection1;
+                setOutcomeValueCollection1.Add(setOutcomeValue);
+                respIf.setOutcomeValueCollection = setOutcomeValueCollection1;
                 respCond.responseIf = respIf;
                 respCondCollection.Add(respCond);
                 // Each numbered SCORE_n is collected so that it can be summed into SCORE after all
@@ -605,8 +605,8 @@ namespace Open.Qti
                 sum sum = new sum();
                 sum.variableCollection = variableCollection;
                 setOutcomeValue1.sum = sum;
-                setOutmeValueCollection.Add(setOutcomeValue1);
-                respProcess.setOutcomeValueCollection = setOutmeValueCollection;
+                setOutcomeValueCollection.Add(setOutcomeValue1);
+                respProcess.setOutcomeValueCollection = setOutcomeValueCollection;
             }
             respProcess.responseConditionCollection = respCondCollection;
             return respProcess;
@@ -624,14 +624,14 @@ namespace Open.Qti
 
             responseProcessing respProcess = new responseProcessing();
             responseConditionCollection respCondCollection = new responseConditionCollection();
-            setOutcomeValueCollection setOutmeValueCollection = new setOutcomeValueCollection();
+            setOutcomeValueCollection setOutcomeValueCollection = new setOutcomeValueCollection();
             variableCollection variableCollection = new variableCollection();
             for (int i = 0; i < childItemScores.Count; i++)
             {
                 //相等判断
                 responseCondition respCond = new responseCondition();
                 responseIf respIf = new responseIf();
-                setOutcomeValueCollection setOutmeValueCollection1 = new setOutcomeValueCollection();
+                setOutcomeValueCollection setOutcomeValueCollection1 = new setOutcomeValueCollection();
                 match match = new match();
                 variableCollection variableCollection1 = new variableCollection();
                 variable variable = new variable();
@@ -656,8 +656,8 @@ namespace Open.Qti
                 // each item uses its own score, so the items may carry different weights.
                 baseValue.Value = isSingle ? "1" : childItemScores[i].ToString(CultureInfo.InvariantCulture);//每题的分值可以变化
                 setOutcomeValue.baseValue = baseValue;
-                setOutmeValueCollection1.Add(setOutcomeValue);
-                respIf.setOutcomeValueCollection = setOutmeValueCollection1;
+                setOutcomeValueCollection1.Add(setOutcomeValue);
+                respIf.setOutcomeValueCollection = setOutcomeValueCollection1;
                 respCond.responseIf = respIf;
                 respCondCollection.Add(respCond);
                 if (!isSingle)
@@ -676,8 +676,8 @@ namespace Open.Qti
                 sum sum = new sum();
                 sum.variableCollection = variableCollection;
                 setOutcomeValue1.sum = sum;
-                setOutmeValueCollection.Add(setOutcomeValue1);
-                respProcess.setOutcomeValueCollection = setOutmeValueCollection;
+                setOutcomeValueCollection.Add(setOutcomeValue1);
+                respProcess.setOutcomeValueCollection = setOutcomeValueCollection;
             }
             respProcess.responseConditionCollection = respCondCollection;
             return respProcess;
@@ -706,7 +706,7 @@ namespace Open.Qti
             bool isSingle = childItemCount == 1;
 
             responseProcessing respProcess = new responseProcessing();
-            setOutcomeValueCollection setOutmeValueCollection = new setOutcomeValueCollection();
+            setOutcomeValueCollection setOutcomeValueCollection = new setOutcomeValueCollection();
             variableCollection variableCollection = new variableCollection();
             for (int i = 0; i < childItemCount; i++)
             {
@@ -715,7 +715,7 @@ namespace Open.Qti
                 mapResponse mapResponse = new mapResponse();
                 mapResponse.identifier = isSingle ? "RESPONSE" : string.Format("RESPONSE_{0}", i + 1);
                 setOutcomeValue.mapResponse = mapResponse;
-                setOutmeValueCollection.Add(setOutcomeValue);
+                setOutcomeValueCollection.Add(setOutcomeValue);
 
                 if (!isSingle)
                 {
@@ -734,12 +734,12 @@ namespace Open.Qti
                 sum sum = new sum();
                 sum.variableCollection = variableCollection;
                 setOutcomeValue1.sum = sum;
-                setOutmeValueCollection.Add(setOutcomeValue1);
+                setOutcomeValueCollection.Add(setOutcomeValue1);
             }
 
 			// Unlike the match builders, the outcome list is attached even for a single item,
 			// because it holds the one mapResponse step.
-			respProcess.setOutcomeValueCollection = setOutmeValueCollection;
+			respProcess.setOutcomeValueCollection = setOutcomeValueCollection;
             return respProcess;
         }
 
