@@ -13,7 +13,7 @@ namespace Open.NetExam.DataModule
         {
             // The instance is created from t's runtime type before any checks, so t must not be
             // null and its type needs a public parameterless constructor.
-            IEntity entiy = (IEntity)Activator.CreateInstance(t.GetType());            
+            IEntity entity = (IEntity)Activator.CreateInstance(t.GetType());            
             // Returns the default for T, not an empty entity, when there is no data set, no table
             // or no row. Only the first row of the first table is used.
             if (dataSet == null){
@@ -22,8 +22,8 @@ namespace Open.NetExam.DataModule
             if (dataSet.Tables.Count <= 0 || dataSet.Tables[0].Rows.Count <= 0){
                 return default(T);
             }
-            entiy.SetDataRow(dataSet.Tables[0].Rows[0]);
-            return entiy as T;
+            entity.SetDataRow(dataSet.Tables[0].Rows[0]);
+            return entity as T;
         }        
     }
 
@@ -33,17 +33,17 @@ namespace Open.NetExam.DataModule
         {
             // Unlike ToAdapt, this always returns a fresh entity, left unpopulated when the data
             // set, table or first row is missing.
-            IEntity entiy = (IEntity)Activator.CreateInstance(typeof(T));
+            IEntity entity = (IEntity)Activator.CreateInstance(typeof(T));
             if (dataSet == null)
             {
-                return entiy as T;
+                return entity as T;
             }
             if (dataSet.Tables.Count <= 0 || dataSet.Tables[0].Rows.Count <= 0)
             {
-                return entiy as T;
+                return entity as T;
             }
-            entiy.SetDataRow(dataSet.Tables[0].Rows[0]);
-            return entiy as T;
+            entity.SetDataRow(dataSet.Tables[0].Rows[0]);
+            return entity as T;
         }
     }
 
