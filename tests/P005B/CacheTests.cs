@@ -12,11 +12,11 @@ namespace Open.Tests.P005B
         [Fact]
         public void ConfiguredItemsExpireDependAndDistribute()
         {
-            Isolated.Run(typeof(CacheTests), "Job4", Isolated.Config("", "<appSettings><add key=\"BizCacheConfigurationFile\" value=\"" +
+            Isolated.Run(typeof(CacheTests), "ConfiguredItemsExpireDependAndDistributeInDomain", Isolated.Config("", "<appSettings><add key=\"BizCacheConfigurationFile\" value=\"" +
                 Path.Combine(Path.GetTempPath(), "p005b-" + Guid.NewGuid().ToString("N") + ".config") + "\"/></appSettings>"));
         }
 
-        static void Job4()
+        static void ConfiguredItemsExpireDependAndDistributeInDomain()
         {
             string dir = Isolated.AppPath, dependency = Path.Combine(dir, "dependency.txt");
             string config = ConfigurationManager.AppSettings["BizCacheConfigurationFile"];

@@ -15,10 +15,10 @@ namespace Open.Tests.P005B
         [Fact]
         public void ConstraintErrorsBecomeConfiguredMessages()
         {
-            Isolated.Run(typeof(DBContraintTests), "Job10", Isolated.Config("", ""));
+            Isolated.Run(typeof(DBContraintTests), "ConstraintErrorsBecomeConfiguredMessagesInDomain", Isolated.Config("", ""));
         }
 
-        static void Job10()
+        static void ConstraintErrorsBecomeConfiguredMessagesInDomain()
         {
             // The web site's ~/DBContraint.config, found through the request of the page.
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DBContraint.config"), Path.Combine(Isolated.AppPath, "DBContraint.config"));

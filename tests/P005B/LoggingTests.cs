@@ -16,10 +16,10 @@ namespace Open.Tests.P005B
         [Fact]
         public void BusinessAndErrorLogsWriteTheirFields()
         {
-            Isolated.Run(typeof(LoggingTests), "Job8", Isolated.Config("", "<connectionStrings><add name=\"Logging\" providerName=\"System.Data.SqlClient\" connectionString=\"Data Source=127.0.0.1,17399;Connect Timeout=2\"/></connectionStrings>"));
+            Isolated.Run(typeof(LoggingTests), "BusinessAndErrorLogsWriteTheirFieldsInDomain", Isolated.Config("", "<connectionStrings><add name=\"Logging\" providerName=\"System.Data.SqlClient\" connectionString=\"Data Source=127.0.0.1,17399;Connect Timeout=2\"/></connectionStrings>"));
         }
 
-        static void Job8()
+        static void BusinessAndErrorLogsWriteTheirFieldsInDomain()
         {
             string bin = AppDomain.CurrentDomain.BaseDirectory;
             string[] files = { Path.Combine(bin, "logs", "BusinessLog.log"), Path.Combine(bin, "logs", "ErrorLog.log"), Path.Combine(bin, "logs", "Log.xml") };

@@ -21,10 +21,10 @@ namespace Open.Tests.P005B
         [Fact]
         public void CreatesTypesAndProvidersAndCallsByName()
         {
-            Isolated.Run(typeof(ReflectionTests), "Job3", ProviderConfig);
+            Isolated.Run(typeof(ReflectionTests), "CreatesTypesAndProvidersAndCallsByNameInDomain", ProviderConfig);
         }
 
-        static void Job3()
+        static void CreatesTypesAndProvidersAndCallsByNameInDomain()
         {
             const string hashType = "Open.Framework.Security.HashProvider, Open.Framework";
             Assert.Same(typeof(HashProvider), ReflectionUtility.CreateType(hashType));

@@ -28,10 +28,10 @@ namespace Open.Tests.P005B
         [Fact]
         public void RsaFromFactoriesEncryptsAndSigns()
         {
-            Isolated.Run(typeof(SecurityTests), "Job11", ReflectionTests.ProviderConfig);
+            Isolated.Run(typeof(SecurityTests), "RsaFromFactoriesEncryptsAndSignsInDomain", ReflectionTests.ProviderConfig);
         }
 
-        static void Job11()
+        static void RsaFromFactoriesEncryptsAndSignsInDomain()
         {
             string publicKey, bothKeys;
             AsymmetricCrypto.GetProvider().GenerateKey(out publicKey, out bothKeys);

@@ -160,10 +160,10 @@ namespace Open.Tests.P005B
         [Fact]
         public void RemotingCallsCarryTheCustomerName()
         {
-            Isolated.Run(typeof(TaskTests), "Job15Remoting", Isolated.Config("", ""));
+            Isolated.Run(typeof(TaskTests), "RemotingCallsCarryTheCustomerNameInDomain", Isolated.Config("", ""));
         }
 
-        static void Job15Remoting()
+        static void RemotingCallsCarryTheCustomerNameInDomain()
         {
             Hashtable properties = new Hashtable();
             properties["name"] = "p005b-server";

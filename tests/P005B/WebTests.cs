@@ -17,7 +17,7 @@ namespace Open.Tests.P005B
         [Fact]
         public void HelpersWorkOnARequest()
         {
-            Isolated.Run(typeof(WebTests), "Job13", Isolated.Config("", ""));
+            Isolated.Run(typeof(WebTests), "HelpersWorkOnARequestInDomain", Isolated.Config("", ""));
         }
 
         // A site on a two-label host name gets that host as its cookie domain, not its top-level suffix.
@@ -59,7 +59,7 @@ namespace Open.Tests.P005B
             return output;
         }
 
-        static void Job13()
+        static void HelpersWorkOnARequestInDomain()
         {
             StringWriter output = Request("id=5&g=" + Guid.Empty + "&bad=x");
             Assert.Equal(5, WebRequestUtility.GetQueryStringInt("id"));
