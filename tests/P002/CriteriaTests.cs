@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Open.Tests.P002
 {
-    // Job 22: criteria objects become SQL Server conditions that follow an existing WHERE.
+    // Criteria objects become SQL Server conditions that follow an existing WHERE.
     public class CriteriaTests
     {
         [Fact]

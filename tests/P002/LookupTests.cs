@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Open.Tests.P002
 {
-    // Job 21: entity properties look related records up by type name through
+    // Entity properties look related records up by type name through
     // ReflectionUtility.InvokeMethod in Open.ExamManagement.BusinessLogic (the stand-in, IDs 21xx).
     public class LookupTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Open.Tests.P002
 {
-    // Job 23: a collected exam-data package carries the invigilation report and each examinee's
+    // A collected exam-data package carries the invigilation report and each examinee's
     // test and result as XML text, parsed into 003's report and 004's QTI objects when set.
     public class PackageTests
     {

@@ -9,7 +9,7 @@ namespace Open.Tests.P003
 {
     public class CommonFunTests
     {
-        // Job 41: IP rules expand to addresses, indexes become letters, DES text goes both ways
+        // IP rules expand to addresses, indexes become letters, DES text goes both ways
         // and permutations hold every index once.
         [Fact]
         public void HelpersWork()

@@ -13,7 +13,7 @@ namespace Open.Tests.P003
 {
     public class DataTests
     {
-        // Job 32: a folder tree is copied with its files and sub-folders; files are written,
+        // A folder tree is copied with its files and sub-folders; files are written,
         // opened and renamed.
         [Fact]
         public void FileHandlerCopiesFoldersAndFiles()
@@ -42,7 +42,7 @@ namespace Open.Tests.P003
             }
         }
 
-        // Job 33: rows become models through column-name attributes, and entities through
+        // Rows become models through column-name attributes, and entities through
         // SetDataRow; the data factory refuses a type that lacks the asked interface.
         [Fact]
         public void RowsBecomeObjects()
@@ -78,7 +78,7 @@ namespace Open.Tests.P003
             Assert.Contains(typeof(DeregulationItemEntity).FullName, refused.Message);
         }
 
-        // Job 33: an examinee's arrangement row keeps the first-entry and duration times.
+        // An examinee's arrangement row keeps the first-entry and duration times.
         [Fact]
         public void ExamineeArrangeRowKeepsBothStartTimes()
         {

@@ -11,7 +11,7 @@ namespace Open.Tests.P003
 {
     public class DictionaryFlowTests
     {
-        // Job 36: code-to-text dictionaries fill list controls and translate codes.
+        // Code-to-text dictionaries fill list controls and translate codes.
         [Fact]
         public void DictionariesBindAndTranslate()
         {
@@ -46,7 +46,7 @@ namespace Open.Tests.P003
             Assert.Equal("Seven", data.Rows[0]["State"]);
         }
 
-        // Job 36: selecting another value moves the drop-down's one selection to it.
+        // Selecting another value moves the drop-down's one selection to it.
         [Fact]
         public void SelectingAnotherValueMovesTheSelection()
         {
@@ -74,7 +74,7 @@ namespace Open.Tests.P003
             return panel.Controls["Open.NetExam.Controls.ExamSite.PlugIn." + plugIn].Enabled;
         }
 
-        // Job 37: the console's plug-in buttons follow the plan, package and room states.
+        // The console's plug-in buttons follow the plan, package and room states.
         [Fact]
         public void FlowsFollowState()
         {

@@ -18,7 +18,7 @@ namespace Open.Tests.P003
             return XElement.Parse("<logs>" + File.ReadAllText(file) + "</logs>").Elements("log").ToArray();
         }
 
-        // Job 31: through the shipped ExamLog.config, site, plan and examinee records go as XML to the
+        // Through the shipped ExamLog.config, site, plan and examinee records go as XML to the
         // files the loggers are pointed at, with & and < in their values kept readable.
         [Fact]
         public void ExamLogsWriteXmlRecords()

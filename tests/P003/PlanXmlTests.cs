@@ -13,7 +13,7 @@ namespace Open.Tests.P003
 {
     public class PlanXmlTests
     {
-        // Job 34: a unified plan package built through the *Object wrappers is written as XML
+        // A unified plan package built through the *Object wrappers is written as XML
         // with its extension namespace and read back; a subject row keeps its exam and time modes.
         [Fact]
         public void ExamPlanPackageRoundTrips()
@@ -56,7 +56,7 @@ namespace Open.Tests.P003
             Assert.Equal("Walk-in", readBack.ExamPlanName);
         }
 
-        // Job 35: the invigilation report built through ReportObject is written as XML and read back.
+        // The invigilation report built through ReportObject is written as XML and read back.
         [Fact]
         public void InvigilationReportRoundTrips()
         {

@@ -8,7 +8,7 @@ namespace Open.Tests.P003
 {
     public class SettingsTests
     {
-        // Job 29: a section saved through OpenSectionManager is read back from its file; the
+        // A section saved through OpenSectionManager is read back from its file; the
         // service's backup schedule is kept in NetExamServiceCenter.config.
         [Fact]
         public void SectionsAreSavedAndReadBack()
@@ -51,7 +51,7 @@ namespace Open.Tests.P003
             }
         }
 
-        // Job 41: the exam client's ExamConfigure.xml is written with defaults on first use and
+        // The exam client's ExamConfigure.xml is written with defaults on first use and
         // saved again when a session object is finalized.
         [Fact]
         public void ExamConfigureIsCreatedAndSavedBySession()

@@ -17,7 +17,7 @@ namespace Open.Tests.P004
             return (T)serializer.Deserialize(new StringReader(xml));
         }
 
-        // Job 20: a MathML math element and an IMS LIP learnerinformation document through XmlSerializer.
+        // A MathML math element and an IMS LIP learnerinformation document through XmlSerializer.
         [Fact]
         public void MathAndLearnerInformationRoundTrip()
         {

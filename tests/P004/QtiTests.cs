@@ -53,7 +53,7 @@ namespace Open.Tests.P004
                 new List<OpenOrderSimpleChoiceAtomicItem> { new OpenOrderSimpleChoiceAtomicItem("A", "two", 2), new OpenOrderSimpleChoiceAtomicItem("B", "one", 1) });
         }
 
-        // Job 16: items of every type saved and loaded back through CreateInstance keep their fields.
+        // Items of every type saved and loaded back through CreateInstance keep their fields.
         [Fact]
         public void ItemsOfEveryTypeSaveAndLoad()
         {
@@ -113,7 +113,7 @@ namespace Open.Tests.P004
             Assert.Equal(1, (double)entries.Single().Attribute("mappedValue"));
         }
 
-        // Job 17: a test paper with a part, sections and item refs, session control and time limits.
+        // A test paper with a part, sections and item refs, session control and time limits.
         [Fact]
         public void TestPaperSaveAndLoad()
         {
@@ -160,7 +160,7 @@ namespace Open.Tests.P004
             Assert.Equal(600, section.TimeLimits.maxTime);
         }
 
-        // Job 18: a result with examinee identification and item scores.
+        // A result with examinee identification and item scores.
         [Fact]
         public void ResultSaveAndLoad()
         {
@@ -228,7 +228,7 @@ namespace Open.Tests.P004
             Assert.Equal(2.5, loaded.ItemResultCollection[0].ScoreOutcomeVariables.Single().CandidateScore);
         }
 
-        // Job 19: a paper-assembly rule file is written in one XML namespace and keeps its sections,
+        // A paper-assembly rule file is written in one XML namespace and keeps its sections,
         // item groups and mandatory items.
         [Fact]
         public void RuleSaveAndLoad()

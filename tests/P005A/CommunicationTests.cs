@@ -18,7 +18,7 @@ namespace Open.Tests.P005A
             }
         }
 
-        // Job 5: a notice sent by CommunicationClient reaches CommunicationServer (ports from
+        // A notice sent by CommunicationClient reaches CommunicationServer (ports from
         // CommunicationSection in tests/App.config); DefaultExecuter runs it and AnnounceCallBack
         // sends the result back to CallBackIP:CallBackPort.
         [Fact]

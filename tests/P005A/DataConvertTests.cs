@@ -25,7 +25,7 @@ namespace Open.Tests.P005A
 
     public class DataConvertTests
     {
-        // Job 12: XML/binary export and import, XmlConverter<T>.
+        // XML/binary export and import, XmlConverter<T>.
         [Fact]
         public void XmlAndBinaryExportImportRoundTrip()
         {

@@ -32,7 +32,7 @@ namespace Open.Tests.P005A
             return File.ReadAllText(Path.Combine(parts));
         }
 
-        // Job 7: folders, strings and bytes into a zip with a password, extracted back in place;
+        // Folders, strings and bytes into a zip with a password, extracted back in place;
         // FileAndPathCompress/FileUnCompress and ZipTools keep folders too.
         [Fact]
         public void ZipWithFoldersAndPasswordExtractsEveryFileInPlace()
@@ -74,7 +74,7 @@ namespace Open.Tests.P005A
             Assert.Equal(new byte[] { 1, 2, 3, 250 }, File.ReadAllBytes(Path.Combine(dir, "out4", "pkg", "src", "sub", "deep", "c.bin")));
         }
 
-        // Job 7: a second Zip on the same file appends and keeps the earlier entries.
+        // A second Zip on the same file appends and keeps the earlier entries.
         [Fact]
         public void AppendingToExistingZipKeepsEarlierEntries()
         {
@@ -92,7 +92,7 @@ namespace Open.Tests.P005A
             Assert.Equal("alpha", Read(outDir, "second", "a.txt"));
         }
 
-        // Job 7: gzip of bytes, strings, objects and streams through CompressManager.
+        // Gzip of bytes, strings, objects and streams through CompressManager.
         [Fact]
         public void CompressManagerGzipRoundTrips()
         {

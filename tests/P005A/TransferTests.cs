@@ -98,7 +98,7 @@ namespace Open.Tests.P005A
             return server;
         }
 
-        // Job 6: upload and download over TCP on NetExam.Transport.Port (tests/App.config);
+        // Upload and download over TCP on NetExam.Transport.Port (tests/App.config);
         // two tasks started together each arrive whole; a server that is not listening leaves
         // the task unfinished.
         [Fact]

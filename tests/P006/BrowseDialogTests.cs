@@ -10,7 +10,7 @@ namespace Open.Tests.P006
 {
     public class BrowseDialogTests
     {
-        // Job 25: the search dialog lists the exam-site stand-in started on this machine
+        // The search dialog lists the exam-site stand-in started on this machine
         // (appSettings ExamSiteSvcBroadcastAddress in tests/App.config sends the search to
         // 127.0.0.1; the stand-in answers on port 9011 from its own App.config).
         [Fact]

@@ -73,7 +73,7 @@ namespace Open.Tests.P006
             yield return new object[] { new MachineInitSettingAnnounce { ServerIP = "10.1.2.1", VirtualPath = "ExamSite", MachineManagementPWD = "pwd" } };
         }
 
-        // Job 24: each notice kind goes out through CommunicationClient, arrives at
+        // Each notice kind goes out through CommunicationClient, arrives at
         // CommunicationServer and parses back to every field it was sent with.
         [Theory]
         [MemberData(nameof(Notices))]
@@ -91,7 +91,7 @@ namespace Open.Tests.P006
             }
         }
 
-        // Job 24: AnnounceHelper's notice carries its parameter list.
+        // AnnounceHelper's notice carries its parameter list.
         [Fact]
         public void HelperNoticeCarriesItsParameters()
         {
@@ -104,7 +104,7 @@ namespace Open.Tests.P006
             Assert.Equal(parameters, AnnounceHelper.GetAnnounceParams(parsed));
         }
 
-        // Job 24: a notice of another command is refused by the register and settings notices.
+        // A notice of another command is refused by the register and settings notices.
         [Fact]
         public void NoticeOfAnotherCommandIsRefused()
         {
@@ -113,7 +113,7 @@ namespace Open.Tests.P006
             Assert.Throws<ArgumentException>(() => new MachineInitSettingAnnounce(text));
         }
 
-        // Job 24: ExamMachineList registers each machine of its list every 10 s and asks for a
+        // ExamMachineList registers each machine of its list every 10 s and asks for a
         // reply at this machine's address.
         [Fact]
         public void ExamMachineListRegistersItsMachines()

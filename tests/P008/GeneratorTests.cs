@@ -98,7 +98,7 @@ namespace Open.Tests.P008
             return ((MemoryStream)stream).ToArray();
         }
 
-        // Job 38: a plan package with a test of every scored type becomes two shuffled papers, one
+        // A plan package with a test of every scored type becomes two shuffled papers, one
         // {GUID}.oewp each, and one {testId}.resx with the test's and the items' resources.
         [Fact]
         public void PapersFromPlanPackage()
@@ -132,7 +132,7 @@ namespace Open.Tests.P008
             }
         }
 
-        // Job 38: the same from a test file (paper/ beside AssessmentItems/) through TestPaperGenerator,
+        // The same from a test file (paper/ beside AssessmentItems/) through TestPaperGenerator,
         // two copies zipped with the password of the settings (tests/App.config); the second copy is
         // numbered from 1 again.
         [Fact]

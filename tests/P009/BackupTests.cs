@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Open.Tests.P009
 {
-    // Job 30. ExamSitePath roots the plan folders, the schedule file and the Backup folder in the
+    // ExamSitePath roots the plan folders, the schedule file and the Backup folder in the
     // program folder; the tests use organizer 9009 there and remove what they made.
     public class BackupTests : IDisposable
     {

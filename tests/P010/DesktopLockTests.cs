@@ -51,7 +51,7 @@ namespace Open.Tests.P010
             return Process.Start(Path.Combine(dir, name), "60");
         }
 
-        // Job 27: a forbidden program is found by the watch, shown in ForbiddenProcessForm and
+        // A forbidden program is found by the watch, shown in ForbiddenProcessForm and
         // killed; unlocking lifts the task-manager policy again.
         [Fact]
         public void DefaultLockKillsForbiddenProgramAndUnlockUndoesIt()
