@@ -21,7 +21,7 @@ namespace Open.Tests
             Keep();
         }
 
-        /// <summary>Also called in each new AppDomain of P005B's Isolated.</summary>
+        /// <summary>Also called in each new AppDomain of Isolated.Run.</summary>
         internal static void Keep()
         {
             FieldInfo system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);

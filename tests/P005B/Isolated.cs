@@ -6,7 +6,7 @@ namespace Open.Tests.P005B
 {
     /// <summary>
     /// Runs a static method of this assembly in a new AppDomain whose app config is the given XML,
-    /// so each job reads the settings a host would give it, without a shared App.config.
+    /// so each test body reads the settings a host would give it, without a shared App.config.
     /// </summary>
     public sealed class Isolated : MarshalByRefObject
     {

@@ -44,7 +44,7 @@ namespace Open.Tests.P039
             Directory.Delete(dir, true);
         }
 
-        // An exam result package described by a NetExamCarryInfo goes up to job 6's
+        // An exam result package described by a NetExamCarryInfo goes up to the TCP transfer test's
         // TransportServer (NetExam.Transport.Port of tests/App.config); the server must read the
         // whole serialized description (examinee list, result package) to store the file, and the
         // result task source gets the description back, with its own fields, when it is finished.
