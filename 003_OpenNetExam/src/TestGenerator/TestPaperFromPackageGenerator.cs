@@ -1,4 +1,5 @@
 using System;
+using ICSharpCode.SharpZipLib.Core;
 using ICSharpCode.SharpZipLib.Zip;
 using ICSharpCode.SharpZipLib.Checksum;
 using Open.Qti;
@@ -281,8 +282,7 @@ namespace Open.NetExam.TestGenerator
                                 crc.Reset();
                                 // Reads repeat until the whole entry of zipEntry.Size bytes
                                 // is filled or the stream ends.
-                                int readOffset = 0, readCount;
-                                while (readOffset < bytes.Length && (readCount = zipStream.Read(bytes, readOffset, bytes.Length - readOffset)) > 0) readOffset += readCount;
+                                StreamUtils.ReadRequestedBytes(zipStream, bytes, 0, bytes.Length);
                                 crc.Update(bytes);
                                 ZipEntry newZipEntry = new ZipEntry(zipEntry.Name.Substring(_ExamSubjectDirectoryLength));
                                 examPlanCaptionZipOutputStream.PutNextEntry(newZipEntry);
@@ -357,8 +357,7 @@ namespace Open.NetExam.TestGenerator
                                             Crc32 crc = new Crc32();
                                             byte[] bytes = new byte[zipEntry.Size];
                                             crc.Reset();
-                                            int readOffset = 0, readCount;
-                                            while (readOffset < bytes.Length && (readCount = zipStream.Read(bytes, readOffset, bytes.Length - readOffset)) > 0) readOffset += readCount;
+                                            StreamUtils.ReadRequestedBytes(zipStream, bytes, 0, bytes.Length);
                                             crc.Update(bytes);
                                             ZipEntry newZipEntry = new ZipEntry(zipEntry.Name.Substring(_ExamSubjectDirectoryLength));
                                             examPlanCaptionZipOutputStream.PutNextEntry(newZipEntry);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using ICSharpCode.SharpZipLib.Core;
 using ICSharpCode.SharpZipLib.Zip;
 
 namespace Open.Framework.Package
@@ -486,8 +487,7 @@ namespace Open.Framework.Package
             // The buffer is sized from filesize, which must match the bytes left in the stream.
             // Reads repeat until the buffer is filled or the stream ends.
             byte[] buffer = new byte[filesize];
-            int readOffset = 0, readCount;
-            while (readOffset < buffer.Length && (readCount = stream.Read(buffer, readOffset, buffer.Length - readOffset)) > 0) readOffset += readCount;
+            StreamUtils.ReadRequestedBytes(stream, buffer, 0, buffer.Length);
 
             return AddFileToZipPackage(zipOutputStream, buffer, filesize, filename);
         }
