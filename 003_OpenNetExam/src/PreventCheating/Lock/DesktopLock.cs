@@ -97,7 +97,9 @@ namespace Open.NetExam.PreventCheating.Lock
 
         private bool RemoveKeyboardHook()
         {
-            return Win32API.UnhookWindowsHookEx(_KeyboardHookHWnd);
+            bool removed = Win32API.UnhookWindowsHookEx(_KeyboardHookHWnd);
+            _KeyboardHookHWnd = IntPtr.Zero;
+            return removed;
         }
 
         private IntPtr KeyboardHookProcedureCallback(int nCode, IntPtr wParam, IntPtr lParam)
@@ -211,7 +213,9 @@ namespace Open.NetExam.PreventCheating.Lock
 
         private bool RemoveMouseHook()
         {
-            return Win32API.UnhookWindowsHookEx(_MouseHookHWnd);
+            bool removed = Win32API.UnhookWindowsHookEx(_MouseHookHWnd);
+            _MouseHookHWnd = IntPtr.Zero;
+            return removed;
         }
 
         private IntPtr MouseHookProcedureCallback(int nCode, IntPtr wParam, IntPtr lParam)
@@ -373,8 +377,6 @@ namespace Open.NetExam.PreventCheating.Lock
 
             bool removeKeyboardHookSuccess = RemoveKeyboardHook();
             bool removeMouseHookSuccess = RemoveMouseHook();
-            _KeyboardHookHWnd = IntPtr.Zero;
-            _MouseHookHWnd = IntPtr.Zero;
 
             return showTaskbarSuccess && showDesktopSuccess && removeKeyboardHookSuccess && removeMouseHookSuccess;
         }
@@ -454,12 +456,10 @@ namespace Open.NetExam.PreventCheating.Lock
                 if (_KeyboardHookHWnd != IntPtr.Zero)
                 {
                     RemoveKeyboardHook();
-                    _KeyboardHookHWnd = IntPtr.Zero;
                 }
                 if (_MouseHookHWnd != IntPtr.Zero)
                 {
                     RemoveMouseHook();
-                    _MouseHookHWnd = IntPtr.Zero;
                 }
                 if (disposing)
                 {                  
