@@ -24,10 +24,10 @@ namespace Open.Tests.P005B
         [Fact]
         public void AuthCookieDomainOfTwoLabelHost()
         {
-            Isolated.Run(typeof(WebTests), "TwoLabelHost", Isolated.Config("", ""));
+            Isolated.Run(typeof(WebTests), "AuthCookieDomainOfTwoLabelHostInDomain", Isolated.Config("", ""));
         }
 
-        static void TwoLabelHost()
+        static void AuthCookieDomainOfTwoLabelHostInDomain()
         {
             HttpContext.Current = new HttpContext(new HttpRequest("exam.aspx", "http://exam.com/exam.aspx", ""), new HttpResponse(new StringWriter()));
             WebUtility.SetAuthCookieForDomain("zhang", false);
