@@ -1,3 +1,5 @@
+using System;
+using System.Collections;
 using System.IO;
 using System.Runtime;
 using System.Runtime.Serialization;
@@ -38,7 +40,7 @@ namespace Open.Framework.Transfers
         }
 
         /// <summary>
-        /// 反序列化函数
+        /// 反序列化函数，只还原传输项(CarryInfo及其子类)
         /// </summary>
         /// <param name="objectData">对象序列化之后的byte[]</param>
         /// <returns>object</returns>
@@ -51,6 +53,7 @@ namespace Open.Framework.Transfers
 
             byte[] buf = (byte[])objectData;
             IFormatter formatter = new BinaryFormatter();
+            formatter.Binder = new CarryInfoBinder();
             MemoryStream stream = new MemoryStream();
             stream.Write(buf, 0, buf.Length);
             stream.Position = 0;
@@ -64,6 +67,22 @@ namespace Open.Framework.Transfers
             }
             stream.Close();
             return resultObject;
+        }
+
+        /// <summary>
+        /// 只允许传输项(CarryInfo及其子类)和其字段用到的类型被反序列化
+        /// </summary>
+        private class CarryInfoBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName);
+                if (type != null && (typeof(CarryInfo).IsAssignableFrom(type) || type.IsEnum || type == typeof(Guid) || type == typeof(ArrayList)))
+                {
+                    return type;
+                }
+                throw new SerializationException(typeName);
+            }
         }
     }
 }
