@@ -95,5 +95,33 @@ namespace Open.Tests.P003
             serializer.Serialize(writer, Activator.CreateInstance(type));
             Assert.IsType(type, serializer.Deserialize(new StringReader(writer.ToString())));
         }
+
+        // The service centre's result, room and site-key rows are keyed by a uniqueidentifier
+        // column; a loaded entity keeps that key.
+        [Fact]
+        public void ServiceCenterGuidKeysLoad()
+        {
+            Guid key = Guid.NewGuid();
+            DataTable results = new DataTable();
+            results.Columns.Add(ExamCenterResultEntity.FLD_ResultID, typeof(Guid));
+            results.Rows.Add(key);
+            ExamCenterResultEntity result = new ExamCenterResultEntity();
+            result.SetDataRow(results.Rows[0]);
+            Assert.Equal<object>(key, result.ResultID);
+
+            DataTable rooms = new DataTable();
+            rooms.Columns.Add(ExamCenterRoomEntity.FLD_ExamRoomID, typeof(Guid));
+            rooms.Rows.Add(key);
+            ExamCenterRoomEntity room = new ExamCenterRoomEntity();
+            room.SetDataRow(rooms.Rows[0]);
+            Assert.Equal<object>(key, room.ExamRoomID);
+
+            DataTable pwds = new DataTable();
+            pwds.Columns.Add(ExamSitePwdEntity.FLD_VersionID, typeof(Guid));
+            pwds.Rows.Add(key);
+            ExamSitePwdEntity pwd = new ExamSitePwdEntity();
+            pwd.SetDataRow(pwds.Rows[0]);
+            Assert.Equal<object>(key, pwd.VersionID);
+        }
     }
 }

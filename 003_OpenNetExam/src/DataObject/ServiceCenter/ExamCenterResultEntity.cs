@@ -74,8 +74,8 @@ namespace Open.NetExam.DataObject.ServiceCenter {
         /// names. Renaming a column means changing the constant, the field and the log text
         /// together.
         /// </summary>
-        [XmlAttribute(DataType = "int")]
-        public int ResultID;
+        [XmlAttribute]
+        public Guid ResultID;
         [XmlAttribute(DataType = "int")]
         public int OrganizerID;
         [XmlAttribute(DataType = "int")]
@@ -107,7 +107,7 @@ namespace Open.NetExam.DataObject.ServiceCenter {
         /// <summary>
         /// 构造函数
         /// </summary>		
-        public ExamCenterResultEntity( int PKValue) {
+        public ExamCenterResultEntity( Guid PKValue) {
             // Only the key is set here. Every other field keeps its default: 0 for numbers, null
             // for strings and DateTime.MinValue for UploadTime.
             this.ResultID = PKValue;
@@ -130,14 +130,14 @@ namespace Open.NetExam.DataObject.ServiceCenter {
             // and the rest of the row is still copied. A failed field keeps whatever value it held
             // before the call.
             try {
-                // Convert.ToInt32 throws on DBNull, so a null numeric column always leaves the
+                // A null key column gives new Guid an empty string, which throws, so it leaves the
                 // field unchanged and writes a log entry.
-                this.ResultID = Convert.ToInt32(_DataRow[FLD_ResultID]);
+                this.ResultID = new Guid(Convert.ToString(_DataRow[FLD_ResultID]));
             }
             catch (Exception exp) {
                 // Only the stack trace is appended, not exp.Message. The statement text in the
                 // message is what identifies which column failed.
-                log.Error("ExamCenterResultEntity::SetDataRow : 【语句 this.ResultID = Convert.ToInt32( _DataRow[FLD_ResultID]) 数据转换错误!】\r\n" + exp.StackTrace);
+                log.Error("ExamCenterResultEntity::SetDataRow : 【语句 this.ResultID = new Guid(Convert.ToString( _DataRow[FLD_ResultID])) 数据转换错误!】\r\n" + exp.StackTrace);
             }
            
             try {

@@ -47,8 +47,8 @@ namespace Open.NetExam.DataObject.ServiceCenter {
         /// <summary>
         /// 考场表
         /// </summary>		
-        [XmlAttribute(DataType = "int")]
-        public int ExamRoomID;
+        [XmlAttribute]
+        public Guid ExamRoomID;
         /// <summary>
         /// 考场表
         /// </summary>		
@@ -87,7 +87,7 @@ namespace Open.NetExam.DataObject.ServiceCenter {
         /// <summary>
         /// 构造函数
         /// </summary>		
-        public ExamCenterRoomEntity( int PKValue) {
+        public ExamCenterRoomEntity( Guid PKValue) {
             // Only the key is set. The other fields keep their defaults until SetDataRow runs.
             this.ExamRoomID = PKValue;
         }
@@ -104,12 +104,12 @@ namespace Open.NetExam.DataObject.ServiceCenter {
             // Each assignment is guarded on its own, so one bad column does not stop the rest of
             // the row from loading. A failed field keeps its prior value and is logged.
             try {
-                // Convert.ToInt32 throws on DBNull, so a null numeric column is never written as
-                // 0. The field keeps its previous value and an error is logged.
-                this.ExamRoomID = Convert.ToInt32(_DataRow[FLD_ExamRoomID]);
+                // A null key column gives new Guid an empty string, which throws, so it is never
+                // written as Guid.Empty. The field keeps its previous value and an error is logged.
+                this.ExamRoomID = new Guid(Convert.ToString(_DataRow[FLD_ExamRoomID]));
             }
             catch (Exception exp) {
-                log.Error("ExamCenterRoomEntity::SetDataRow : 【语句 this.ExamRoomID = Convert.ToInt32( _DataRow[FLD_ExamRoomID]) 数据转换错误!】\r\n" + exp.StackTrace);
+                log.Error("ExamCenterRoomEntity::SetDataRow : 【语句 this.ExamRoomID = new Guid(Convert.ToString( _DataRow[FLD_ExamRoomID])) 数据转换错误!】\r\n" + exp.StackTrace);
             }
            
             try {

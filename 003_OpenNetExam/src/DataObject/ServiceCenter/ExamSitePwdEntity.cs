@@ -39,8 +39,8 @@ namespace Open.NetExam.DataObject.ServiceCenter {
         /// <summary>
         /// 考点身份验证
         /// </summary>		
-        [XmlAttribute(DataType = "int")]
-        public int VersionID;
+        [XmlAttribute]
+        public Guid VersionID;
         /// <summary>
         /// 考点身份验证
         /// </summary>		
@@ -69,7 +69,7 @@ namespace Open.NetExam.DataObject.ServiceCenter {
         /// <summary>
         /// 构造函数
         /// </summary>		
-        public ExamSitePwdEntity( int PKValue) {
+        public ExamSitePwdEntity( Guid PKValue) {
             // Only the key field is set. Both keys stay null until SetDataRow copies them.
             this.VersionID = PKValue;
         }
@@ -90,12 +90,10 @@ namespace Open.NetExam.DataObject.ServiceCenter {
             // Each column has its own try block, so a failure here does not prevent the key
             // columns below from loading.
             try {
-                this.VersionID = Convert.ToInt32(_DataRow[FLD_VersionID]);
+                this.VersionID = new Guid(Convert.ToString(_DataRow[FLD_VersionID]));
             }
             catch (Exception exp) {
-                // The statement quoted in this message reads ToString, while the call above uses
-                // ToInt32. The quoted text is not a reliable guide to which conversion ran.
-                log.Error("ExamSitePwdEntity::SetDataRow : 【语句 this.VersionID = Convert.ToString( _DataRow[FLD_VersionID]) 数据转换错误!】\r\n" + exp.StackTrace);
+                log.Error("ExamSitePwdEntity::SetDataRow : 【语句 this.VersionID = new Guid(Convert.ToString( _DataRow[FLD_VersionID])) 数据转换错误!】\r\n" + exp.StackTrace);
             }
            
             try {
