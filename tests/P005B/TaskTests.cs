@@ -23,6 +23,7 @@ namespace Open.Tests.P005B
         class CountTask : PlanTaskBase
         {
             public int Runs;
+            public int Takes;
             public readonly ManualResetEvent Ran = new ManualResetEvent(false);
 
             public override void Execute()
@@ -30,6 +31,7 @@ namespace Open.Tests.P005B
                 Runs++;
                 base.Execute();
                 Ran.Set();
+                Thread.Sleep(Takes);
             }
         }
 
@@ -53,6 +55,17 @@ namespace Open.Tests.P005B
                 Assert.Equal(1, daily.Runs);
                 Assert.Equal(0, later.Runs);
                 Assert.Equal(due.AddDays(1), daily.NextExecuteTime);
+
+                // A task added while a slow tick runs does not stop that tick removing its once
+                // task, so a new task under the same key is taken and runs.
+                CountTask slow = new CountTask { NextExecuteTime = due, TaskExecuteCyc = TaskExecuteCyc.Once, Takes = 300 };
+                manager.AddNewTask(slow);
+                Assert.True(slow.Ran.WaitOne(5000));
+                manager.AddNewTask(new CountTask { NextExecuteTime = DateTime.Now.AddHours(1) });
+                Thread.Sleep(600);
+                CountTask again = new CountTask { ObjectKey = slow.ObjectKey, NextExecuteTime = due };
+                manager.AddNewTask(again);
+                Assert.True(again.Ran.WaitOne(5000));
             }
             finally
             {

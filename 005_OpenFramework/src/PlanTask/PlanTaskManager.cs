@@ -87,27 +87,32 @@ namespace Open.Framework.PlanTask
         /// <param name="e"></param>
         void timer_Elapsed(object sender, ElapsedEventArgs e)
         {
-            // Once-only tasks are collected here and removed after the loop, because removing
-            // entries from the Hashtable while enumerating it throws.
-            removeKeys.Clear();
-            PlanTaskBase task;
-            foreach (DictionaryEntry item in planTasks)
+            // The tick holds the lock that adding and removing take, so the table does not change
+            // while it is enumerated and a tick that overlaps a slow one waits for it.
+            lock (this)
             {
-                task = item.Value as PlanTaskBase;
-                if (task.IsOnTime)
+                // Once-only tasks are collected here and removed after the loop, because removing
+                // entries from the Hashtable while enumerating it throws.
+                removeKeys.Clear();
+                PlanTaskBase task;
+                foreach (DictionaryEntry item in planTasks)
                 {
-                    task.Execute();
-                    // Once tasks are dropped after their first run, while tasks with other
-                    // frequencies stay registered.
-                    if (task.TaskExecuteCyc == TaskExecuteCyc.Once)
+                    task = item.Value as PlanTaskBase;
+                    if (task.IsOnTime)
                     {
-                        removeKeys.Add(task.ObjectKey);
+                        task.Execute();
+                        // Once tasks are dropped after their first run, while tasks with other
+                        // frequencies stay registered.
+                        if (task.TaskExecuteCyc == TaskExecuteCyc.Once)
+                        {
+                            removeKeys.Add(task.ObjectKey);
+                        }
                     }
                 }
-            }
-            foreach (string key in removeKeys)
-            {
-                RemovePlanTask(key);
+                foreach (string key in removeKeys)
+                {
+                    RemovePlanTask(key);
+                }
             }
         }
         /// <summary>
