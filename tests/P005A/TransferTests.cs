@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using Open.Framework.Transfers;
@@ -135,6 +137,58 @@ namespace Open.Tests.P005A
             finally
             {
                 server.Stop();
+            }
+        }
+
+        // On a manager of its own, as at a program's first use: a task deleted before its transfer
+        // began just leaves the list; a download deleted while a later one runs stops its own
+        // transfer, which closes its connection, and the later one goes on.
+        [Fact]
+        public void DeletingATaskStopsItsOwnTransfer()
+        {
+            CarryManager manager = (CarryManager)Activator.CreateInstance(typeof(CarryManager), true);
+            CarryInfo lost = Carry(CallerType.Sender, MakeFile("lost.bin", 10), Path.Combine(dir, "nowhere.bin"), 17201);
+            manager.AddTasks(lost);
+            manager.DeleteTasks(lost.Identifier);
+            Assert.DoesNotContain(manager.GetList(), c => c.Identifier == lost.Identifier);
+
+            // The server takes each download's description, sends the length and the first block, then waits.
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 17202);
+            listener.Start();
+            List<TcpClient> accepted = new List<TcpClient>();
+            Task.Run(() =>
+            {
+                for (;;)
+                {
+                    TcpClient client = listener.AcceptTcpClient();
+                    lock (accepted) accepted.Add(client);
+                    TransfersCommon common = new TransfersCommon(client);
+                    common.ReceiveVarData();
+                    common.SendVarData(Encoding.Unicode.GetBytes("100000"));
+                    common.SendVarData(new byte[50000]);
+                }
+            });
+            try
+            {
+                CarryInfo first = Carry(CallerType.Receiver, "first.bin", Path.Combine(dir, "client", "first.bin"), 17202);
+                CarryInfo second = Carry(CallerType.Receiver, "second.bin", Path.Combine(dir, "client", "second.bin"), 17202);
+                manager.AddTasks(first);
+                Assert.True(Within20s(() => File.Exists(first.TargetFullName)));
+                manager.AddTasks(second);
+                Assert.True(Within20s(() => File.Exists(second.TargetFullName)));
+
+                manager.DeleteTasks(first.Identifier);
+                Socket one = accepted[0].Client, two = accepted[1].Client;
+                Assert.True(Within20s(() => one.Poll(0, SelectMode.SelectRead) && one.Available == 0));
+                Assert.False(two.Poll(0, SelectMode.SelectRead));
+                Assert.Equal(new[] { second.Identifier }, manager.GetList().Select(c => c.Identifier));
+                manager.DeleteTasks(second.Identifier);
+                Assert.True(Within20s(() => two.Poll(0, SelectMode.SelectRead) && two.Available == 0));
+            }
+            finally
+            {
+                listener.Stop();
+                lock (accepted) accepted.ForEach(c => c.Close());
             }
         }
 

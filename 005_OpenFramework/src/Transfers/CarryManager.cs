@@ -14,9 +14,9 @@ namespace Open.Framework.Transfers
         private static CarryManager _CarryManager;
         private ClientExecuter _Client;
         /// <summary>
-        /// 文件读取/存储
+        /// 文件读取/存储, one per transfer, keyed by CarryInfo.Identifier
         /// </summary>
-        private ITransport _ITransport;
+        private Dictionary<Guid, ITransport> _ITransport = new Dictionary<Guid, ITransport>();
         /// <summary>
         /// 传输信息缓存
         /// </summary>
@@ -92,7 +92,10 @@ namespace Open.Framework.Transfers
             {
                 transport = new FileSender(e);
             }
-            _ITransport = transport;
+            lock (CarryBuffer)
+            {
+                _ITransport[e.CarryInfo.Identifier] = transport;
+            }
 
             if (transport != null)
             {
@@ -169,7 +172,12 @@ namespace Open.Framework.Transfers
                 {
                     // The entry is removed in the same lock, so later state events for this id are
                     // dropped.
-                    _ITransport.Stop(taskId.ToString());
+                    // A task whose transfer has not begun yet has no transport to stop.
+                    if (_ITransport.ContainsKey(taskId))
+                    {
+                        _ITransport[taskId].Stop(taskId.ToString());
+                        _ITransport.Remove(taskId);
+                    }
                     CarryBuffer.Remove(taskId);
                 }
             }
