@@ -6,6 +6,7 @@ using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -189,6 +190,47 @@ namespace Open.Tests.P005A
             {
                 listener.Stop();
                 lock (accepted) accepted.ForEach(c => c.Close());
+            }
+        }
+
+        private class FailingTasks : ITasks
+        {
+            public int Polls;
+
+            public int Identifier
+            {
+                get { return 5006; }
+            }
+
+            public CarryInfo[] GetTask()
+            {
+                Polls++;
+                throw new IOException("source unreachable");
+            }
+
+            public bool SetTaskFinished(CarryInfo carryInfo, CarryArgs e)
+            {
+                return true;
+            }
+        }
+
+        // A task source that throws on a poll is asked again at the next one.
+        [Fact]
+        public void PollingGoesOnAfterASourceThrows()
+        {
+            CarryManager manager = (CarryManager)Activator.CreateInstance(typeof(CarryManager), true);
+            // The manager polls every five minutes; poll every 50 ms here.
+            System.Timers.Timer timer = (System.Timers.Timer)typeof(CarryManager).GetField("_TimerMain", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(manager);
+            timer.Interval = 50;
+            FailingTasks tasks = new FailingTasks();
+            manager.Init(tasks);
+            try
+            {
+                Assert.True(Within20s(() => tasks.Polls >= 2));
+            }
+            finally
+            {
+                timer.Interval = 300000;
             }
         }
 

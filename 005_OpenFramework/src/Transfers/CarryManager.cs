@@ -200,10 +200,16 @@ namespace Open.Framework.Transfers
         private void _TimerMain_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
             // The timer is turned off during a poll so that a poll running past five minutes does
-            // not overlap the next one.
+            // not overlap the next one, and turned on again even when a task source throws.
             _TimerMain.Enabled = false;
-            AutoExecuteTasks();
-            _TimerMain.Enabled = true;
+            try
+            {
+                AutoExecuteTasks();
+            }
+            finally
+            {
+                _TimerMain.Enabled = true;
+            }
         }
         /// <summary>
         /// 读取任务信息
