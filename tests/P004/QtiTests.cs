@@ -84,12 +84,15 @@ namespace Open.Tests.P004
             Assert.Equal(new[] { "4", "6" }, textEntry.TextEntryInteractions.Select(t => t.CorrectResponseValues.Keys.Single()));
         }
 
-        // A composite item made without a prompt is saved and loaded back.
+        // A composite item made without a prompt is saved and loaded back, and a choice sub-item
+        // without a prompt has no media.
         [Fact]
         public void CompositeWithoutPromptSaveAndLoad()
         {
             OpenCompositeAssessmentItem item = new OpenCompositeAssessmentItem(Guid.NewGuid(), "no prompt", false,
                 new List<OpenCompositeSubItem> { new OpenCompositeSubItem(Single("part 1"), 2, 1) });
+            Assert.Null(OpenAssessmentItemRef.GetMediaByOpenAssessmentItem(new OpenCompositeAssessmentItem(Guid.NewGuid(), "no prompt", false,
+                new List<OpenCompositeSubItem> { new OpenCompositeSubItem(new OpenSingleChoiceAssessmentItem(Guid.NewGuid(), "sub", null, false, Choices(false, true)), 2, 1) })));
             string file = Path.Combine(_Dir, "composite.xml");
             item.SaveToFile(file);
             OpenCompositeAssessmentItem loaded = new OpenCompositeAssessmentItem();

@@ -340,9 +340,9 @@ namespace Open.Qti
             List<media> mediaList = new List<media>();
             foreach (OpenChoiceInteraction openChoiceInteraction in OpenChoiceInteractions)
             {
-                // Prompt must be non-null for each interaction. The choice items of this library
+                // An interaction without a prompt adds nothing. The choice items of this library
                 // list their prompt's media in OpenChoiceBaseAssessmentItem instead.
-                if (openChoiceInteraction.Prompt.Media != null)
+                if (openChoiceInteraction.Prompt != null && openChoiceInteraction.Prompt.Media != null)
                 {
                     mediaList.Add(openChoiceInteraction.Prompt.Media);
                 }

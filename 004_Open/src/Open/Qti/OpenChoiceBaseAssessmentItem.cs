@@ -186,7 +186,7 @@ namespace Open.Qti
         protected internal override List<media> GetMediaList()
         {
             List<media> mediaList = new List<media>();
-            if (Prompt.Media != null)
+            if (Prompt != null && Prompt.Media != null)
                 mediaList.Add(Prompt.Media);
             return mediaList;
         }
