@@ -276,5 +276,21 @@ namespace Open.Tests.P004
             Assert.Equal(1.5f, loadedGroup.itemScore);
             Assert.Equal(mandatory.identifier, loadedSection.mandatoryItemGroup[0].identifier);
         }
+
+        // A rule and its chapter, knowledge and subject scopes just made take entries without a
+        // collection assigned first.
+        [Fact]
+        public void RuleAndScopesFilledWhenNew()
+        {
+            assessmentRule rule = new assessmentRule();
+            rule.Add(new section());
+            chapterScope chapters = new chapterScope();
+            chapters.Add(3);
+            knowledgeScope knowledge = new knowledgeScope();
+            knowledge.Add(7);
+            subjectScope subjects = new subjectScope();
+            subjects.Add(new subject());
+            Assert.Equal(new[] { 1, 1, 1, 1 }, new[] { rule.Count, chapters.Count, knowledge.Count, subjects.Count });
+        }
     }
 }

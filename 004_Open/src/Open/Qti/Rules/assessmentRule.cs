@@ -36,8 +36,7 @@ namespace Open.Qti.Rules {
         
         /// <summary>
         /// Each section is written as a repeated "section" element directly under the root, with no
-        /// wrapper element. The collection stays null until assigned, so the section helpers below
-        /// throw until it is set.
+        /// wrapper element. The collection is made on first use when none was assigned.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(ElementName="section", IsNullable=false, Form=System.Xml.Schema.XmlSchemaForm.Qualified, Type=typeof(section), Namespace="http://schemas.exam-rules.example/exam/rule_v1")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -235,6 +234,7 @@ namespace Open.Qti.Rules {
         [System.Xml.Serialization.XmlIgnore()]
         public sectionCollection sectionCollection {
             get {
+                if (this.__sectionCollection == null) this.__sectionCollection = new sectionCollection();
                 return this.__sectionCollection;
             }
             set {

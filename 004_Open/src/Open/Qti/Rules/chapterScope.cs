@@ -2,7 +2,7 @@ namespace Open.Qti.Rules {
     
     /// <summary>
     /// Chapter IDs are written as repeated chapterID elements with no wrapper element. The
-    /// collection must be assigned before any helper is used.
+    /// collection is made on first use when none was assigned.
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(ElementName="chapterScope", Namespace="http://schemas.exam-rules.example/exam/rule_v1", IsNullable=false)]
@@ -64,6 +64,7 @@ namespace Open.Qti.Rules {
         [System.Xml.Serialization.XmlIgnore()]
         public chapterIDCollection chapterIDCollection {
             get {
+                if (this.__chapterIDCollection == null) this.__chapterIDCollection = new chapterIDCollection();
                 return this.__chapterIDCollection;
             }
             set {

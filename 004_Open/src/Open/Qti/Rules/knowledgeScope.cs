@@ -2,7 +2,7 @@ namespace Open.Qti.Rules {
     
     /// <summary>
     /// Knowledge-point IDs are written as repeated knowledgeID elements with no wrapper element.
-    /// The collection must be assigned before any helper is used.
+    /// The collection is made on first use when none was assigned.
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(ElementName="knowledgeScope", Namespace="http://schemas.exam-rules.example/exam/rule_v1", IsNullable=false)]
@@ -64,6 +64,7 @@ namespace Open.Qti.Rules {
         [System.Xml.Serialization.XmlIgnore()]
         public knowledgeIDCollection knowledgeIDCollection {
             get {
+                if (this.__knowledgeIDCollection == null) this.__knowledgeIDCollection = new knowledgeIDCollection();
                 return this.__knowledgeIDCollection;
             }
             set {

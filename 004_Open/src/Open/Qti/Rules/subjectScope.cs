@@ -2,7 +2,7 @@ namespace Open.Qti.Rules {
     
     /// <summary>
     /// Subjects are written as repeated subject elements with no wrapper element. The collection
-    /// must be assigned before any helper is used.
+    /// is made on first use when none was assigned.
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(ElementName="subjectScope", Namespace="http://schemas.exam-rules.example/exam/rule_v1", IsNullable=false)]
@@ -60,6 +60,7 @@ namespace Open.Qti.Rules {
         [System.Xml.Serialization.XmlIgnore()]
         public subjectCollection subjectCollection {
             get {
+                if (this.__subjectCollection == null) this.__subjectCollection = new subjectCollection();
                 return this.__subjectCollection;
             }
             set {
