@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Xml.Serialization;
 using Imslip;
 using MathML;
@@ -17,7 +18,8 @@ namespace Open.Tests.P004
             return (T)serializer.Deserialize(new StringReader(xml));
         }
 
-        // A MathML math element and an IMS LIP learnerinformation document through XmlSerializer.
+        // A MathML math element, one with a two-row matrix, and an IMS LIP learnerinformation
+        // document through XmlSerializer.
         [Fact]
         public void MathAndLearnerInformationRoundTrip()
         {
@@ -33,6 +35,9 @@ namespace Open.Tests.P004
             Assert.Equal(display.block, loadedMath.display);
             Assert.Equal(mathvariant23.bold_italic, loadedMath.mi.mathvariant);
             Assert.Equal("2", loadedMath.mn.Value);
+            RoundTrip((math)new XmlSerializer(typeof(math)).Deserialize(new StringReader("<math xmlns=\"http://www.w3.org/1998/Math/MathML\"><matrix>"
+                + "<matrixrow><cn>1</cn></matrixrow><matrixrow><cn>3</cn></matrixrow></matrix></math>")), out xml);
+            Assert.Equal(new[] { "1", "3" }, System.Xml.Linq.XDocument.Parse(xml).Descendants().Where(e => e.Name.LocalName == "cn").Select(e => e.Value));
 
             demographics person = new demographics();
             person.gender = new gender();

@@ -40,7 +40,7 @@ namespace MathML {
     /// <remarks/>
     [XmlElement(ElementName="matrixrow", Type=typeof(matrixrow), IsNullable=false)]
     [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-    public matrixrow __matrixrow;
+    public matrixrow[] __matrixrow;
 
 
     /// <remarks/>
@@ -106,17 +106,16 @@ namespace MathML {
 
     /// <remarks/>
     [XmlIgnore()]
-    public matrixrow matrixrow {
-      // Reading this property never returns null: the first get creates an empty matrixrow and
-      // stores it in the field, so a later serialize writes a matrixrow element even if the caller
-      // only looked.
+    public matrixrow[] matrixrow {
+      // Reading this property never returns null: the first get stores an empty array, which
+      // serializes as no matrixrow element.
       get {
         if (this.__matrixrow == null)
-          this.__matrixrow = new matrixrow();
+          this.__matrixrow = new matrixrow[0];
         return this.__matrixrow;
       }
-      // Assigning null here clears the field, so serializing omits the matrixrow element, but the
-      // next get will create a fresh empty row again.
+      // Assigning null here clears the field, so serializing omits the matrixrow elements, but the
+      // next get will store an empty array again.
       set {
         this.__matrixrow = value;
       }
