@@ -116,6 +116,15 @@ namespace Open.Tests.P004
             Assert.Equal(1, (double)entries.Single().Attribute("mappedValue"));
         }
 
+        // Free-answer, upload and composite items are marked by hand, the mode the marking modes
+        // call User_defined; objective items are marked automatically.
+        [Fact]
+        public void MarkingModeOfItemTypes()
+        {
+            Assert.Equal(new[] { JudgementMode.Automatism, JudgementMode.User_defined, JudgementMode.User_defined, JudgementMode.User_defined },
+                new[] { ItemType.singleChoice, ItemType.extendedText, ItemType.upload, ItemType.composite }.Select(t => Enums.GetJudgementMode(t)).ToArray());
+        }
+
         // A test paper with a part, sections and item refs, session control and time limits.
         [Fact]
         public void TestPaperSaveAndLoad()

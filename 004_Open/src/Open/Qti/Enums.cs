@@ -62,8 +62,8 @@ namespace Open.Qti
 
         /// <summary>
         /// Maps each question type to how it is marked: objective types are auto-marked,
-        /// free-answer, upload and composite types are marked by hand, and any type not listed
-        /// falls through to User_defined.
+        /// free-answer, upload and composite types are marked by hand (User_defined), and any type
+        /// not listed falls through to User_defined as well.
         /// </summary>
         public static JudgementMode GetJudgementMode(ItemType type)
         {
@@ -82,7 +82,7 @@ namespace Open.Qti
                 case ItemType.extendedText:
                 case ItemType.upload:
                 case ItemType.composite:
-                    return JudgementMode.Manual;
+                    return JudgementMode.User_defined;
                 default:
                     return JudgementMode.User_defined;
             }
