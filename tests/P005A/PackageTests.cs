@@ -92,6 +92,24 @@ namespace Open.Tests.P005A
             Assert.Equal("alpha", Read(outDir, "second", "a.txt"));
         }
 
+        // Two folder zips started before either is ended each end with their own outcome.
+        [Fact]
+        public void OverlappingAsyncFolderZipsEachEndWithTheirOwnResult()
+        {
+            string msg, other = Path.Combine(dir, "other");
+            Directory.CreateDirectory(other);
+            File.WriteAllText(Path.Combine(other, "o.txt"), "omega");
+            IAsyncResult first = Zip.BeginZipDirectory(src, out msg, null, null);
+            IAsyncResult second = Zip.BeginZipDirectory(other, out msg, null, null);
+            Assert.True(Zip.EndZipDirectory(out msg, first));
+            Assert.Equal("Successed!", msg);
+            Assert.True(Zip.EndZipDirectory(out msg, second));
+            Assert.True(Zip.ExtractFilesFromZip(src + ".zip", Path.Combine(dir, "out"), ""));
+            Assert.Equal("beta", Read(dir, "out", "sub", "b.txt"));
+            Assert.True(Zip.ExtractFilesFromZip(other + ".zip", Path.Combine(dir, "out2"), ""));
+            Assert.Equal("omega", Read(dir, "out2", "o.txt"));
+        }
+
         // Gzip of bytes, strings, objects and streams through CompressManager.
         [Fact]
         public void CompressManagerGzipRoundTrips()

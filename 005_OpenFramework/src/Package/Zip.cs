@@ -48,8 +48,8 @@ namespace Open.Framework.Package
         }
 
         /// <summary>
-        /// Shared by all callers. Each BeginZipDirectory call replaces it, and EndZipDirectory ends
-        /// through whichever delegate was stored last.
+        /// Shared by all callers. Each BeginZipDirectory call replaces it; EndZipDirectory ends
+        /// through the delegate that started the given call.
         /// </summary>
         private static Zip.ZipFileDelegate zipFileDelegate = null;
         private ZipOutputStream zos = null;
@@ -864,7 +864,7 @@ namespace Open.Framework.Package
         public static bool EndZipDirectory(out string msg, IAsyncResult ia)
         {
             //EndInvoke() 的调用会一直阻塞 等到异步委托运行结束 才会返回结果值
-            return zipFileDelegate.EndInvoke(out msg, ia);
+            return ((ZipFileDelegate)((System.Runtime.Remoting.Messaging.AsyncResult)ia).AsyncDelegate).EndInvoke(out msg, ia);
         }
 
         /// <summary>
