@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Runtime.CompilerServices;
 using System.Text;
 using ICSharpCode.SharpZipLib.Zip;
 using Open.Framework.Package;
@@ -108,6 +109,34 @@ namespace Open.Tests.P005A
             Assert.Equal("beta", Read(dir, "out", "sub", "b.txt"));
             Assert.True(Zip.ExtractFilesFromZip(other + ".zip", Path.Combine(dir, "out2"), ""));
             Assert.Equal("omega", Read(dir, "out2", "o.txt"));
+        }
+
+        // Zips left undisposed are finalized without writing through their closed file streams.
+        [Fact]
+        public void UndisposedZipsAreFinalizedWithoutError()
+        {
+            LeaveUndisposed(Path.Combine(dir, "lost"));
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.Equal(0, Observed.Failures);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void LeaveUndisposed(string name)
+        {
+            for (int i = 0; i < 20; i++) new Observed(name + i + ".zip").AppendString("hello", "a.txt");
+        }
+
+        // Counts what the cleanup throws, which the runtime would otherwise get on the finalizer thread.
+        private class Observed : Zip
+        {
+            public static int Failures;
+            public Observed(string zippedFileName) : base(zippedFileName) { }
+            protected override void Dispose(bool disposing)
+            {
+                try { base.Dispose(disposing); }
+                catch (Exception) { System.Threading.Interlocked.Increment(ref Failures); }
+            }
         }
 
         // Gzip of bytes, strings, objects and streams through CompressManager.

@@ -1007,8 +1007,9 @@ namespace Open.Framework.Package
 		protected virtual void Dispose(bool disposing) //虚方法
 		{
 			// The flag is set before cleanup, so a second call, or one after a failed cleanup,
-			// does nothing more.
-			if (!IsDisposed)
+			// does nothing more. The finalizer leaves the streams alone, as the file stream may
+			// have been finalized already.
+			if (!IsDisposed && disposing)
 			{
 				IsDisposed = true;
 				try
