@@ -498,7 +498,7 @@ namespace Open.Framework.Package
                 // New files are written first so their names are known before the old archive is
                 // scanned.
                 ZipFile(sourceFolder, fileName, zipOutputStream);
-                storedNames.Add(PatchKnownProblems(MakePathRelative(sourceFolder, fileName)));
+                storedNames.Add(ZipEntry.CleanName(PatchKnownProblems(MakePathRelative(sourceFolder, fileName))));
             }
             ZipEntry zipEntry;
             ZipEntry zipEntry2;
