@@ -44,7 +44,7 @@ namespace Open.NetExam
             /// <summary>
             /// 打标记
             /// </summary>
-            Mark = 2
+            Mark = 3
         }
 
         /// <summary>
