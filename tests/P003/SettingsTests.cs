@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading;
 using Open.NetExam.Configure;
 using Open.NetExam.Configure.ExamSite;
 using Xunit;
@@ -64,7 +65,10 @@ namespace Open.Tests.P003
                 Assert.Contains("<UploadFileFilter>rar,zip,txt,doc</UploadFileFilter>", File.ReadAllText(file));
 
                 section.ServerIP = "127.0.0.1";
-                CreateSession();
+                // Made on a thread of its own, so no stack slot of this one still points at it.
+                Thread session = new Thread(CreateSession);
+                session.Start();
+                session.Join();
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
                 Assert.Contains("<ServerIP>127.0.0.1</ServerIP>", File.ReadAllText(file));
