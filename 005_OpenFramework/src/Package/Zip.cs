@@ -47,11 +47,6 @@ namespace Open.Framework.Package
             Maximum = 9
         }
 
-        /// <summary>
-        /// Shared by all callers. Each BeginZipDirectory call replaces it; EndZipDirectory ends
-        /// through the delegate that started the given call.
-        /// </summary>
-        private static Zip.ZipFileDelegate zipFileDelegate = null;
         private ZipOutputStream zos = null;
         private FileStream StreamToZip = null;
         private bool IsDisposed = false;
@@ -856,7 +851,8 @@ namespace Open.Framework.Package
         /// </summary>
         public static IAsyncResult BeginZipDirectory(string path, out string msg, AsyncCallback callback, object AsyncState)
         {
-            zipFileDelegate = new ZipFileDelegate(Zip.beginZipDirectory);
+            // EndZipDirectory ends the call through this delegate, which the IAsyncResult carries.
+            ZipFileDelegate zipFileDelegate = new ZipFileDelegate(Zip.beginZipDirectory);
             return zipFileDelegate.BeginInvoke(path, out msg, callback, AsyncState);
 
         }
