@@ -102,26 +102,19 @@ namespace Open.Tests.P003
         public void ServiceCenterGuidKeysLoad()
         {
             Guid key = Guid.NewGuid();
-            DataTable results = new DataTable();
-            results.Columns.Add(ExamCenterResultEntity.FLD_ResultID, typeof(Guid));
-            results.Rows.Add(key);
+            Func<string, DataRow> row = column =>
+            {
+                DataTable table = new DataTable();
+                table.Columns.Add(column, typeof(Guid));
+                return table.Rows.Add(key);
+            };
             ExamCenterResultEntity result = new ExamCenterResultEntity();
-            result.SetDataRow(results.Rows[0]);
-            Assert.Equal<object>(key, result.ResultID);
-
-            DataTable rooms = new DataTable();
-            rooms.Columns.Add(ExamCenterRoomEntity.FLD_ExamRoomID, typeof(Guid));
-            rooms.Rows.Add(key);
+            result.SetDataRow(row(ExamCenterResultEntity.FLD_ResultID));
             ExamCenterRoomEntity room = new ExamCenterRoomEntity();
-            room.SetDataRow(rooms.Rows[0]);
-            Assert.Equal<object>(key, room.ExamRoomID);
-
-            DataTable pwds = new DataTable();
-            pwds.Columns.Add(ExamSitePwdEntity.FLD_VersionID, typeof(Guid));
-            pwds.Rows.Add(key);
+            room.SetDataRow(row(ExamCenterRoomEntity.FLD_ExamRoomID));
             ExamSitePwdEntity pwd = new ExamSitePwdEntity();
-            pwd.SetDataRow(pwds.Rows[0]);
-            Assert.Equal<object>(key, pwd.VersionID);
+            pwd.SetDataRow(row(ExamSitePwdEntity.FLD_VersionID));
+            Assert.Equal(new[] { key, key, key }, new[] { result.ResultID, room.ExamRoomID, pwd.VersionID });
         }
     }
 }
